@@ -1,0 +1,28 @@
+using SuperMap.RealEstate;
+using SuperMap.RealEstate.ServiceModel;
+using SuperMap.RealEstate.MobileServicePlatform;
+
+namespace SuperMap.RealEstate.MobileServicePlatform.References
+{
+    /// <summary>
+    /// A static helper, not tied to any record, that sends a database command through the same
+    /// certificate-secured service.
+    /// </summary>
+    public class CommonHelper
+    {
+        /// <summary>
+        /// Opens a new client for each call, with the certificate and the deployed endpoint set
+        /// first. The result is whatever the service returns.
+        /// </summary>
+        public static bool Data_ExecuteNonQuery(string Sql)
+        {
+            MobileServicePlatform.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.ServiceClient();
+            client.ClientCredentials.ClientCertificate.Certificate = SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
+            client.Endpoint.Address = SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
+            // The command text is passed to the service exactly as given, and this helper does not
+            // catch exceptions from the call.
+            return client.Data_ExecuteNonQuery(Sql);
+        }
+
+    }
+}

@@ -1,0 +1,78 @@
+using SuperMap.RealEstate.MobileServicePlatform.Model;
+using SuperMap.RealEstate.MobileServicePlatform.Interface;
+using SuperMap.RealEstate.MobileServicePlatform.References;
+using SuperMap.RealEstate.ServiceModel;
+using System.Collections.Generic;
+using System.Data;
+
+namespace SuperMap.RealEstate.MobileServicePlatform.Business
+{
+    /// <summary>
+    /// 实体类SCORESETTING 。（属性说明自动提取数据库字段的描述信息）
+    /// </summary>
+
+    public class SCORESETTING : SuperMap.RealEstate.MobileServicePlatform.References.SCORESETTING
+    {
+        #region #构造函数
+        /// <summary>
+        /// Constructors only forward to the base entity. The outer form ties it to a parent
+        /// business model, and the transaction form enlists it in that transaction.
+        /// </summary>
+        public SCORESETTING()
+            : base()
+        {
+        }
+
+        public SCORESETTING(IBusinessModel outer)
+            : base(outer)
+        {
+        }
+
+        public SCORESETTING(SuperMap.RealEstate.ServiceModel.Transaction transaction)
+            : base(transaction)
+        {
+        }
+
+
+        public SCORESETTING(System.Data.DataRow dataRow)
+            : base(dataRow)
+        {
+
+        }
+        public SCORESETTING(System.Data.DataRow dataRow, IBusinessModel outer)
+            : base(dataRow, outer)
+        {
+
+        }
+        public SCORESETTING(System.Data.DataRow dataRow, SuperMap.RealEstate.ServiceModel.Transaction transaction)
+            : base(dataRow, transaction)
+        {
+
+        }
+
+        #endregion
+
+        #region #方法-事务+业务
+
+        /// <summary>
+        /// Loads every row matching the where clause as a SCORESETTING linked to this instance as
+        /// its outer model. If no row matches, the list comes back empty rather than null.
+        /// </summary>
+        public List<SCORESETTING> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            List<SCORESETTING> Collection = new List<SCORESETTING>();
+            DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
+            foreach (DataRow Row in DataSource.Rows)
+            {
+                using (SCORESETTING Value = new SCORESETTING(Row, this))
+                {
+                    Collection.Add(Value);
+                }
+            }
+
+            return Collection;
+        }
+
+        #endregion
+    }
+}

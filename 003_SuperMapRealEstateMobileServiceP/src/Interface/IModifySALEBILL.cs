@@ -1,0 +1,58 @@
+namespace SuperMap.RealEstate.MobileServicePlatform.Interface
+{
+    /// <summary>
+    /// Per-field modification flags for a sales order.
+    /// </summary>
+    public interface IModifySALEBILL
+    {
+        bool Modify_PAY_METHOD { get; set; }
+        bool Modify_SALEBILL_ID { get; set; }
+        bool Modify_SALEBILL_CODE { get; set; }
+        bool Modify_MEMBERSHIP_ID { get; set; }
+        bool Modify_WECHAT_OPENID { get; set; }
+        bool Modify_WECHAT_UNIONID { get; set; }
+        bool Modify_SALEBILL_TYPE { get; set; }
+        bool Modify_TABLE_NUMBER { get; set; }
+        bool Modify_TAKE_TYPE { get; set; }
+        bool Modify_PACK_TYPE { get; set; }
+        bool Modify_PROVINCE_CODE { get; set; }
+        bool Modify_SERVERPART_ID { get; set; }
+        bool Modify_SERVERPART_CODE { get; set; }
+        bool Modify_SERVERPART_NAME { get; set; }
+        bool Modify_SERVERPARTSHOP_ID { get; set; }
+        bool Modify_SHOPCODE { get; set; }
+        bool Modify_SHOPNAME { get; set; }
+        bool Modify_MACHINECODE { get; set; }
+        bool Modify_ORDER_PERSON { get; set; }
+        bool Modify_ORDER_PERSONTEL { get; set; }
+        bool Modify_ORDER_DATE { get; set; }
+        bool Modify_RESERVATION_DATE { get; set; }
+        bool Modify_RESERVATION_ENDDATE { get; set; }
+        bool Modify_RECORD_COUNT { get; set; }
+        bool Modify_TOTAL_COUNT { get; set; }
+        /// <summary>
+        /// Each money and count figure is flagged on its own, so changing one amount does not mark
+        /// any other.
+        /// </summary>
+        bool Modify_ORDER_AMOUNT { get; set; }
+        bool Modify_PACK_AMOUNT { get; set; }
+        bool Modify_CONSUME_SCORE { get; set; }
+        bool Modify_COST_AMOUNT { get; set; }
+        bool Modify_SALEBILL_STATE { get; set; }
+        bool Modify_SALEBILL_DESC { get; set; }
+        bool Modify_COUPON_AMOUNT { get; set; }
+        bool Modify_PAY_AMOUNT { get; set; }
+        bool Modify_COUPON_ID { get; set; }
+        bool Modify_COUPON_SEND_ID { get; set; }
+        bool Modify_TRANSFER_STATE { get; set; }
+        bool Modify_COMMENT_STATE { get; set; }
+        bool Modify_WECHATAPPSIGN_ID { get; set; }
+        bool Modify_WECHATAPP_APPID { get; set; }
+        bool Modify_WECHATAPPSIGN_NAME { get; set; }
+        bool Modify_OWNERUNIT_ID { get; set; }
+        bool Modify_OWNERUNIT_NAME { get; set; }
+        bool Modify_TAKE_NUMBER { get; set; }
+        bool Modify_RECOMMEND_ID { get; set; }
+        bool Modify_RECOMMEND_NAME { get; set; }
+    }
+}
