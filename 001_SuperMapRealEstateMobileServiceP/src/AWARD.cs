@@ -12,7 +12,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
     /// <summary>
     /// 玩家竞猜（AWARD.cs）
     /// </summary>
-    public abstract class AWARD : BusinessModelLogging<Model.AWARD, MobileServicePlatform.ServiceClient, TableSchema_AWARD>, IAWARD
+    public abstract class AWARD : BusinessModelLogging<Model.AWARD, References.ServiceClient, TableSchema_AWARD>, IAWARD
     {
         /// <summary>
         /// Each constructor only forwards to the base class, so any setup added here runs after the
@@ -62,7 +62,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
         /// </summary>
         protected override ServiceClient CreateServerClientWithCertficate()
         {
-            SuperMap.RealEstate.MobileServicePlatform.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.ServiceClient();
+            SuperMap.RealEstate.MobileServicePlatform.References.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.References.ServiceClient();
             // The certificate must be in place before the first service call. Without it, a
             // certificate-secured binding cannot authenticate the client.
             client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();

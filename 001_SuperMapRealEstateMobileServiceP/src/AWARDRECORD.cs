@@ -12,7 +12,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
     /// <summary>
     /// 玩家中奖记录（AWARDRECORD.cs）
     /// </summary>
-    public abstract class AWARDRECORD : BusinessModelLogging<Model.AWARDRECORD, MobileServicePlatform.ServiceClient, TableSchema_AWARDRECORD>, IAWARDRECORD
+    public abstract class AWARDRECORD : BusinessModelLogging<Model.AWARDRECORD, References.ServiceClient, TableSchema_AWARDRECORD>, IAWARDRECORD
     {
         public AWARDRECORD() : base()
         {
@@ -45,7 +45,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
         /// </summary>
         protected override ServiceClient CreateServerClientWithCertficate()
         {
-            SuperMap.RealEstate.MobileServicePlatform.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.ServiceClient();
+            SuperMap.RealEstate.MobileServicePlatform.References.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.References.ServiceClient();
             // This must be assigned before any request is sent, or a certificate-secured binding
             // cannot authenticate.
             client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();

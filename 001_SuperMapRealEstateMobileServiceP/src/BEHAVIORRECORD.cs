@@ -12,7 +12,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
     /// <summary>
     /// 玩家微行为事件（BEHAVIORRECORD.cs）
     /// </summary>
-    public abstract class BEHAVIORRECORD : BusinessModelLogging<Model.BEHAVIORRECORD, MobileServicePlatform.ServiceClient, TableSchema_BEHAVIORRECORD>, IBEHAVIORRECORD
+    public abstract class BEHAVIORRECORD : BusinessModelLogging<Model.BEHAVIORRECORD, References.ServiceClient, TableSchema_BEHAVIORRECORD>, IBEHAVIORRECORD
     {
         public BEHAVIORRECORD() : base()
         {
@@ -45,7 +45,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
         /// </summary>
         protected override ServiceClient CreateServerClientWithCertficate()
         {
-            SuperMap.RealEstate.MobileServicePlatform.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.ServiceClient();
+            SuperMap.RealEstate.MobileServicePlatform.References.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.References.ServiceClient();
             // Without this certificate, a certificate-secured binding rejects the first request.
             client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
             // Only the address is replaced. The binding and contract still come from the client's

@@ -12,7 +12,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
     /// <summary>
     /// 商户信息（BUSINESSMAN.cs）
     /// </summary>
-    public abstract class BUSINESSMAN : BusinessModelLogging<Model.BUSINESSMAN, MobileServicePlatform.ServiceClient, TableSchema_BUSINESSMAN>, IBUSINESSMAN
+    public abstract class BUSINESSMAN : BusinessModelLogging<Model.BUSINESSMAN, References.ServiceClient, TableSchema_BUSINESSMAN>, IBUSINESSMAN
     {
         /// <summary>
         /// The constructors only forward to the base, which decides how the record is filled and
@@ -49,7 +49,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
         /// </summary>
         protected override ServiceClient CreateServerClientWithCertficate()
         {
-            SuperMap.RealEstate.MobileServicePlatform.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.ServiceClient();
+            SuperMap.RealEstate.MobileServicePlatform.References.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.References.ServiceClient();
             // Must be set before the first request, or a certificate-secured binding cannot
             // authenticate.
             client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();

@@ -12,7 +12,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
     /// <summary>
     /// 会员消费记录（CONSUMPTIONRECORD.cs）
     /// </summary>
-    public abstract class CONSUMPTIONRECORD : BusinessModelLogging<Model.CONSUMPTIONRECORD, MobileServicePlatform.ServiceClient, TableSchema_CONSUMPTIONRECORD>, ICONSUMPTIONRECORD
+    public abstract class CONSUMPTIONRECORD : BusinessModelLogging<Model.CONSUMPTIONRECORD, References.ServiceClient, TableSchema_CONSUMPTIONRECORD>, ICONSUMPTIONRECORD
     {
         public CONSUMPTIONRECORD() : base()
         {
@@ -45,7 +45,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
         /// </summary>
         protected override ServiceClient CreateServerClientWithCertficate()
         {
-            SuperMap.RealEstate.MobileServicePlatform.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.ServiceClient();
+            SuperMap.RealEstate.MobileServicePlatform.References.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.References.ServiceClient();
             // Without this certificate, a certificate-secured binding rejects every request.
             client.ClientCredentials.ClientCertificate.Certificate = NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
             client.Endpoint.Address = NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);

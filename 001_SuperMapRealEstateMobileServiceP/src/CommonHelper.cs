@@ -16,7 +16,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
         /// </summary>
         public static bool Data_ExecuteNonQuery(string Sql)
         {
-            MobileServicePlatform.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.ServiceClient();
+            References.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.References.ServiceClient();
             client.ClientCredentials.ClientCertificate.Certificate = SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
             client.Endpoint.Address = SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
             // The command text is passed to the service exactly as given, and this helper does not

@@ -1,13 +1,9 @@
 using System;
 using System.Data;
-using SuperMap.RealEstate.ServiceAgent;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.ServiceModel.Configuration;
-using SuperMap.RealEstate.KVObject.Configuration;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.MobileServicePlatform.Model;
 using SuperMap.RealEstate.MobileServicePlatform.Interface;
-using SuperMap.RealEstate.FrameWork.Configuration;
 
 
 namespace SuperMap.RealEstate.MobileServicePlatform.References

@@ -1214,5 +1214,16 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/DISTRIBUTERECORD_Search", ReplyAction="http://tempuri.org/IService/DISTRIBUTERECORD_SearchResponse")]
         SuperMap.RealEstate.MobileServicePlatform.Model.DISTRIBUTERECORD DISTRIBUTERECORD_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/APPLYAPPROVE_Insert", ReplyAction="http://tempuri.org/IService/APPLYAPPROVE_InsertResponse")]
+        SuperMap.RealEstate.MobileServicePlatform.Model.APPLYAPPROVE APPLYAPPROVE_Insert(SuperMap.RealEstate.MobileServicePlatform.Model.APPLYAPPROVE aPPLYAPPROVE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/APPLYAPPROVE_Update", ReplyAction="http://tempuri.org/IService/APPLYAPPROVE_UpdateResponse")]
+        bool APPLYAPPROVE_Update(SuperMap.RealEstate.MobileServicePlatform.Model.APPLYAPPROVE aPPLYAPPROVE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/APPLYAPPROVE_Delete", ReplyAction="http://tempuri.org/IService/APPLYAPPROVE_DeleteResponse")]
+        void APPLYAPPROVE_Delete(int aPPLYAPPROVE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
+
+        [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IService/APPLYAPPROVE_Search", ReplyAction="http://tempuri.org/IService/APPLYAPPROVE_SearchResponse")]
+        SuperMap.RealEstate.MobileServicePlatform.Model.APPLYAPPROVE APPLYAPPROVE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo);
     }
 }

@@ -288,6 +288,12 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
             return this.Select(this.MEMBERADDRESS_ID.Value);
         }
 
+        public string MEMBERADDRESS_CODE
+        {
+            get { return base.PropertyObject.MEMBERADDRESS_CODE; }
+            set { base.PropertyObject.MEMBERADDRESS_CODE = value; }
+        }
+
         public override void Delete()
         {
             // Deletes by MEMBERADDRESS_ID only. A null ID throws InvalidOperationException before

@@ -6,11 +6,7 @@ using System.ServiceModel;
 
 using SuperMap.RealEstate;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.DataChange.DataReport;
-using SuperMap.RealEstate.DataChange.ReceiveData;
 using SuperMap.RealEstate.MobileServicePlatform.Interface;
-using SuperMap.RealEstate.MobileServicePlatform.Security.Account;
-using SuperMap.RealEstate.MobileServicePlatform.Files;
 using SuperMap.RealEstate.MobileServicePlatform.Model;
 using SuperMap.RealEstate.NetworkDeployed;
 

@@ -233,6 +233,30 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
 
 
 
+		public int? SEND_MODE
+		{
+		    get { return base.PropertyObject.SEND_MODE; }
+		    set { base.PropertyObject.SEND_MODE = value; }
+		}
+
+		public short? MIX_PAY
+		{
+		    get { return base.PropertyObject.MIX_PAY; }
+		    set { base.PropertyObject.MIX_PAY = value; }
+		}
+
+		public double? BALANCE_PAYMENT
+		{
+		    get { return base.PropertyObject.BALANCE_PAYMENT; }
+		    set { base.PropertyObject.BALANCE_PAYMENT = value; }
+		}
+
+		public double? TAX_FEE
+		{
+		    get { return base.PropertyObject.TAX_FEE; }
+		    set { base.PropertyObject.TAX_FEE = value; }
+		}
+
 		/// <summary>
 		/// 删除记录。
 		/// </summary>

@@ -5,12 +5,7 @@ using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.MobileServicePlatform.Model;
 using SuperMap.RealEstate.MobileServicePlatform.Interface;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.FrameWork;
-using SuperMap.RealEstate.FrameWork.Logger;
-using SuperMap.RealEstate.FrameWork.Extensions;
 using SuperMap.RealEstate.Core;
-using SuperMap.RealEstate.Core.Resource;
-using SuperMap.RealEstate.Core.XmlExtension;
 
 namespace SuperMap.RealEstate.MobileServicePlatform.References
 {

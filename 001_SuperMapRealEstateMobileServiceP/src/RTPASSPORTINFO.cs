@@ -3,7 +3,6 @@ using System.Linq;
 using System.Data;
 
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.ServiceModel.DataConvert;
 using SuperMap.RealEstate.NetworkDeployed;
 
 using SuperMap.RealEstate.MobileServicePlatform.Model;

@@ -208,6 +208,12 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
 		#endregion
 		#region Delete方法
 
+		public string SALEADDRESS_CODE
+		{
+		    get { return base.PropertyObject.SALEADDRESS_CODE; }
+		    set { base.PropertyObject.SALEADDRESS_CODE = value; }
+		}
+
 		public override void Delete()
 		{
 			// Deletes by the current key; a null key throws and nothing is deleted.

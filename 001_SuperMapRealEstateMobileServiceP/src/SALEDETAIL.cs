@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-using SuperMap.RealEstate.FrameWork;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;	
 
@@ -355,6 +354,12 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
             // The id must be set first; a null id throws before the record is loaded.
             return base.Select(SALEDETAIL_ID.Value);
         }
+		public double? DUTY_PARAGRAPH
+		{
+		    get { return base.PropertyObject.DUTY_PARAGRAPH; }
+		    set { base.PropertyObject.DUTY_PARAGRAPH = value; }
+		}
+
 		/// <summary>
 		/// 删除这个实例对象
 		/// </summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 
-using SuperMap.RealEstate.FrameWork;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.NetworkDeployed;	
 

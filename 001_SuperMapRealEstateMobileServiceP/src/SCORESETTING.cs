@@ -3,12 +3,9 @@ using System.Data;
 using System.Net.Security;
 using System.ServiceModel.Security;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Foundation;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.Security;
 using SuperMap.RealEstate.MobileServicePlatform.Model;
 using SuperMap.RealEstate.MobileServicePlatform.Interface;
-using ServiceClient = SuperMap.RealEstate.MobileServicePlatform.MobileServicePlatformClient;
 
 
 namespace SuperMap.RealEstate.MobileServicePlatform.References

@@ -1610,5 +1610,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References {
         public SuperMap.RealEstate.MobileServicePlatform.Model.DISTRIBUTERECORD DISTRIBUTERECORD_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo){
               return Channel.DISTRIBUTERECORD_Search(parameters, loggingInfo);
         }
+        public SuperMap.RealEstate.MobileServicePlatform.Model.APPLYAPPROVE APPLYAPPROVE_Insert(SuperMap.RealEstate.MobileServicePlatform.Model.APPLYAPPROVE aPPLYAPPROVE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo){
+              return Channel.APPLYAPPROVE_Insert(aPPLYAPPROVE, loggingInfo);
+        }
+
+        public bool APPLYAPPROVE_Update(SuperMap.RealEstate.MobileServicePlatform.Model.APPLYAPPROVE aPPLYAPPROVE, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo){
+              return Channel.APPLYAPPROVE_Update(aPPLYAPPROVE, loggingInfo);
+        }
+
+        public void APPLYAPPROVE_Delete(int aPPLYAPPROVE_ID, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo){
+              Channel.APPLYAPPROVE_Delete(aPPLYAPPROVE_ID, loggingInfo);
+        }
+
+        public SuperMap.RealEstate.MobileServicePlatform.Model.APPLYAPPROVE APPLYAPPROVE_Search(SuperMap.RealEstate.ServiceModel.SearchParameter[] parameters, SuperMap.RealEstate.ServiceModel.Logging.ServiceLoggingInfo loggingInfo){
+              return Channel.APPLYAPPROVE_Search(parameters, loggingInfo);
+        }
     }
 }

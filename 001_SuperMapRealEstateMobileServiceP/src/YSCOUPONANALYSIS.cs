@@ -2,12 +2,7 @@ using System;
 using System.Data;
 using System.ServiceModel;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.FrameWork.DataAccess;
-using SuperMap.RealEstate.FrameWork.CodeUnion;
 using SuperMap.RealEstate.NetworkDeployed;
-using SuperMap.RealEstate.ServiceModel.Serialization;
-using SuperMap.RealEstate.FrameWork.Pattern;
-using SuperMap.RealEstate.FrameWork.DataConvert;
 using SuperMap.RealEstate.MobileServicePlatform.Interface;
 using SuperMap.RealEstate.MobileServicePlatform.Model;
 

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Web.UI.WebControls;
 using SuperMap.RealEstate.Web.UI.WebControls;
 using System.Data;
-using System.RealEstate_Extend;
 using SuperMap.RealEstate.MobileServicePlatform.Model;
 
 namespace SuperMap.RealEstate.MobileServicePlatform.Business

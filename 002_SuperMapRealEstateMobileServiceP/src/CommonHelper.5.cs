@@ -11,13 +11,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
     /// <summary>
     /// 配送进货通用业务类
     /// </summary>
-    public class CommonHelper
+    public partial class CommonHelper
     {
-        /// <summary>
-        /// 存放当前服务网点代码
-        /// </summary>
-        protected string ServerpartID;
-
         /// <summary>
         /// 将经营的商品的配送进货流程实例上所包含的商品信息存入商品库存
         /// </summary>
@@ -149,7 +144,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
 
             #region 写入商品审批信息
 
-            foreach (APPROVED temp in new APPROVED(transaction).FillCollection("where HIGHWAYPROINST_ID = " + HIGHWAYPROINST_ID.ToString()))
+            foreach (SuperMap.RealEstate.HighWay.Running.Business.APPROVED temp in new SuperMap.RealEstate.HighWay.Running.Business.APPROVED(transaction).FillCollection("where HIGHWAYPROINST_ID = " + HIGHWAYPROINST_ID.ToString()))
             {
                 SuperMap.RealEstate.HighWay.Storage.Business.APPROVED approved
                     = new SuperMap.RealEstate.HighWay.Storage.Business.APPROVED(transaction);

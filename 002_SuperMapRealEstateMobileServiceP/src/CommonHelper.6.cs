@@ -81,9 +81,9 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                 IMAGE g_Image = new IMAGE(transaction);
                 g_Image.IMAGE_TYPE = (short)1000;
                 Uri uri = HttpContext.Current.Request.Url;
-                if (Image.Split(";base64,").Length > 1)
+                if (Image.Split(new[] { ";base64," }, StringSplitOptions.None).Length > 1)
                 {
-                    Image = Image.Split(";base64,")[1];
+                    Image = Image.Split(new[] { ";base64," }, StringSplitOptions.None)[1];
                 }
                 Image = Image.Trim().Replace("%", "").Replace(",", "").Replace(" ", "+");
                 g_Image.IMAGE_CONTENT = Convert.FromBase64String(Image);

@@ -18,7 +18,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
     /// <summary>
     /// CommonHelper
     /// </summary>
-    public class CommonHelper
+    public partial class CommonHelper
     {
         public static void BindServerPartTreeView(TreeView MyTreeView, string SERVERPART_IDS, Transaction _Transaction, bool ShowShopTree, bool Expanded, string ShopString, string _NavigateUrl, string _Target, DataTable ServerPartDataTable)
         {

@@ -95,6 +95,13 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             #endregion
         }
 
+        /// <summary>取得指定个数的制表符，用于缩进生成的文本</summary>
+        /// <param name="Count">制表符个数</param>
+        public static string GetTabChar(int Count)
+        {
+            return Count > 0 ? new string('\t', Count) : string.Empty;
+        }
+
         #region "获取数据字典函数"
 
         /// <summary>

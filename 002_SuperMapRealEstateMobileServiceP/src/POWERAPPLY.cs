@@ -13,7 +13,6 @@ using SuperMap.RealEstate.Web.UI.WebControls;
 using SuperMap.RealEstate.Web.Utility;
 using System.Web;
 using System.Drawing.Imaging;
-using RTMessage;
 using Newtonsoft.Json;
 using System.Web.UI.WebControls;
 using System.Web.UI;
@@ -146,9 +145,9 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                 nGroupPushDetail.PUSH_LASTCONTENT = "点击详情处理";
                 if (PushType == 1 || PushType == 2)
                 {
-                    // Types 1 and 2 go to the current approvers. NOW_APPROVERID is a comma list of
-                    // staff ids and is passed through ToIdList before it enters the SQL.
-                    DataTable PushIDDt = nGroupPushDetail.ExecuteDataTable(@"SELECT RTWECHATPUSH_IDS FROM T_RTPASSPORTINFO WHERE STAFF_ID IN (" + ToIdList(nPowerApply.NOW_APPROVERID) + ")");
+                    // Types 1 and 2 go to the current approvers. NOW_APPROVERID (a staff id) is
+                    // passed through ToIdList before it enters the SQL.
+                    DataTable PushIDDt = nGroupPushDetail.ExecuteDataTable(@"SELECT RTWECHATPUSH_IDS FROM T_RTPASSPORTINFO WHERE STAFF_ID IN (" + ToIdList(nPowerApply.NOW_APPROVERID.ToString()) + ")");
                     if (PushIDDt.Rows.Count > 0)
                     {
                         for (int i = 0; i < PushIDDt.Rows.Count; i++)
@@ -181,7 +180,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                 {
                     // Type 3 goes to the applicant's push ids, leaving out any staff who are also
                     // current approvers.
-                    DataTable PushIDDt = nGroupPushDetail.ExecuteDataTable(@"SELECT RTWECHATPUSH_IDS FROM MOBILESERVICE_PLATFORM.T_RTPASSPORTINFO WHERE USER_ID IN (" + nPowerApply.OPERATE_USERID + ") AND STAFF_ID NOT IN (" + ToIdList(nPowerApply.NOW_APPROVERID) + ")");
+                    DataTable PushIDDt = nGroupPushDetail.ExecuteDataTable(@"SELECT RTWECHATPUSH_IDS FROM MOBILESERVICE_PLATFORM.T_RTPASSPORTINFO WHERE USER_ID IN (" + nPowerApply.OPERATE_USERID + ") AND STAFF_ID NOT IN (" + ToIdList(nPowerApply.NOW_APPROVERID.ToString()) + ")");
                     if (PushIDDt.Rows.Count > 0)
                     {
                         for (int i = 0; i < PushIDDt.Rows.Count; i++)

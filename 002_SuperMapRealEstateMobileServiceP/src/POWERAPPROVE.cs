@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.EntityClient;
 using System.Linq;
 using System.Collections.Generic;
-using System.Text.RegularExpression;
 using System.Web.UI.WebControls;
 
 using SuperMap.RealEstate.ServiceModel;

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Data.EntityClient;
 using System.Collections.Generic;
-using System.Text.RegularExpression;
 
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.MobileServicePlatform.Model;

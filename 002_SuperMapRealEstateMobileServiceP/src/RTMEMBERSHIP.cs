@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.EntityClient;
 using System.Collections.Generic;
-using System.Text.RegularExpression;
 using System.Configuration;
 using System.Web;
 

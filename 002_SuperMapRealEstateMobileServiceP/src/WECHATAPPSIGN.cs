@@ -1,13 +1,10 @@
 using System;
-using System.RealEstate_Extend;
 using System.Data;
 using System.Collections.Generic;
 
 using SuperMap.RealEstate.CoreFrameWork;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.ServiceModel.Exception;
 using SuperMap.RealEstate.MobileServicePlatform.Model;
-using SuperMap.RealEstate.MobileServicePlatform.Business.Data;
 using System.Web.UI.WebControls;
 using SuperMap.RealEstate.Web.Utility;
 using SuperMap.RealEstate.Web.UI.WebControls;

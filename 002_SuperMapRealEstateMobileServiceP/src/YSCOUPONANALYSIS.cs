@@ -1,5 +1,4 @@
 using System;
-using System.RealEstate_Extend;
 using System.Data;
 using System.Collections.Generic;
 

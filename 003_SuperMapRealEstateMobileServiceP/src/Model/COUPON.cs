@@ -1,6 +1,5 @@
 using System;
 using SuperMap.RealEstate.MobileServicePlatform.Interface;
-using SuperMap.RealEstate.MobileServicePlatform.Enum;
 using SuperMap.RealEstate.MobileServicePlatform.Model;
 using System.Runtime.Serialization;
 

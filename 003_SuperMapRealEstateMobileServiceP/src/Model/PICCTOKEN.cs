@@ -1,6 +1,5 @@
 namespace SuperMap.RealEstate.MobileServicePlatform.Model
 {
-    using System.RealEstate_Extend;
     using SuperMap.RealEstate.MobileServicePlatform.Interface;
 
     /// <summary>

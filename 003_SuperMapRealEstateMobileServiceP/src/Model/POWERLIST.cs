@@ -3,7 +3,6 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
     using System;
     using System.Data.SqlClient;
     using System.Runtime.Serialization;
-    using System.RealEstate_Extend;
     using SuperMap.RealEstate.MobileServicePlatform.Interface;
     /// <summary>
     /// Model 【POWERLIST】

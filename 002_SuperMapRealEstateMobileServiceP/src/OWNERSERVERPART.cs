@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+using System.Data;
+using SuperMap.RealEstate.ServiceModel;
+
+namespace SuperMap.RealEstate.MobileServicePlatform.Business
+{
+    /// <summary>
+    /// 业主单位服务区关联关系表 业务类
+    /// </summary>
+    public class OWNERSERVERPART : References.OWNERSERVERPART
+    {
+
+        /// <summary>
+        /// Constructors only pass their arguments to the base class. The DataRow forms load the
+        /// entity from an existing row.
+        /// </summary>
+        public OWNERSERVERPART() { }
+
+        public OWNERSERVERPART(IBusinessModel outer) : base(outer) { }
+
+        public OWNERSERVERPART(Transaction transaction) : base(transaction) { }
+
+        public OWNERSERVERPART(DataRow dataRow) : base(dataRow) { }
+
+        public OWNERSERVERPART(DataRow dataRow, IBusinessModel outer) : base(dataRow, outer) { }
+
+        public OWNERSERVERPART(DataRow dataRow, Transaction transaction) : base(dataRow, transaction) { }
+
+        /// <summary>
+        /// 填充业主单位服务区关联关系集合
+        /// </summary>
+        /// <param name="whereSQLString">查询条件</param>
+        /// <param name="Parameters">查询参数</param>
+        public List<OWNERSERVERPART> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
+        {
+            List<OWNERSERVERPART> coll = new List<OWNERSERVERPART>();
+            // An empty result gives an empty list, never null. Each row becomes an entity whose
+            // outer model is this instance.
+            DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
+            foreach (DataRow dataRow in dtSource.Rows)
+            {
+                using (OWNERSERVERPART entity = new OWNERSERVERPART(dataRow, this))
+                {
+                    coll.Add(entity);
+                }
+            }
+            return coll;
+        }
+
+    }
+}

@@ -1,0 +1,386 @@
+using System;
+using System.Runtime.Serialization;
+using SuperMap.RealEstate.MobileServicePlatform.Interface;
+
+namespace SuperMap.RealEstate.MobileServicePlatform.Model
+{
+    /// <summary>
+    /// T_OWNERSERVERPART 的数据实体。
+    /// </summary>
+    [DataContract]
+    public class OWNERSERVERPART : IOWNERSERVERPART, IModifyOWNERSERVERPART
+    {
+        private string _OWNERSERVERPART_ID_Encrypt;
+        private int? _OWNERSERVERPART_ID = null;
+        private bool _Modify_OWNERSERVERPART_ID = false;
+        private int? _AUTOTYPE_ID = null;
+        private bool _Modify_AUTOTYPE_ID = false;
+        private string _AUTOTYPE_NAME = null;
+        private bool _Modify_AUTOTYPE_NAME = false;
+        private int? _PROVINCE_CODE = null;
+        private bool _Modify_PROVINCE_CODE = false;
+        private int? _OWNERUNIT_ID = null;
+        private bool _Modify_OWNERUNIT_ID = false;
+        private string _OWNERUNIT_NAME = null;
+        private bool _Modify_OWNERUNIT_NAME = false;
+        private int? _SERVERPART_HOSTID = null;
+        private bool _Modify_SERVERPART_HOSTID = false;
+        private int? _PROVINCE_BUSINESSCODE = null;
+        private bool _Modify_PROVINCE_BUSINESSCODE = false;
+        private int? _SERVERPART_ID = null;
+        private bool _Modify_SERVERPART_ID = false;
+        private string _SERVERPART_CODE = null;
+        private bool _Modify_SERVERPART_CODE = false;
+        private string _SERVERPART_NAME = null;
+        private bool _Modify_SERVERPART_NAME = false;
+        private int? _STAFF_ID = null;
+        private bool _Modify_STAFF_ID = false;
+        private string _STAFF_NAME = null;
+        private bool _Modify_STAFF_NAME = false;
+        private DateTime? _OPERATE_DATE = null;
+        private bool _Modify_OPERATE_DATE = false;
+        private string _OWNERSERVERPART_DESC = null;
+        private bool _Modify_OWNERSERVERPART_DESC = false;
+
+        [DataMember]
+        public string OWNERSERVERPART_ID_Encrypt
+        {
+            get
+            {
+                if (string.IsNullOrEmpty(this._OWNERSERVERPART_ID_Encrypt))
+                {
+                    this._OWNERSERVERPART_ID_Encrypt = RealEstate_Extend.ToEncrypt(this._OWNERSERVERPART_ID);
+                }
+                return this._OWNERSERVERPART_ID_Encrypt;
+            }
+            set
+            {
+                this._OWNERSERVERPART_ID_Encrypt = value;
+                if (!string.IsNullOrEmpty(value))
+                {
+                    this._OWNERSERVERPART_ID = RealEstate_Extend.ToDecryptInt32(value);
+                }
+                else
+                {
+                    this._OWNERSERVERPART_ID = null;
+                }
+            }
+        }
+
+        [DataMember]
+        public int? OWNERSERVERPART_ID
+        {
+            get { return this._OWNERSERVERPART_ID; }
+            set
+            {
+                if (this._OWNERSERVERPART_ID != value)
+                {
+                    this._OWNERSERVERPART_ID = value;
+                    this._Modify_OWNERSERVERPART_ID = true;
+                }
+                this._OWNERSERVERPART_ID_Encrypt = null;
+            }
+        }
+
+        [DataMember]
+        public bool Modify_OWNERSERVERPART_ID
+        {
+            get { return this._Modify_OWNERSERVERPART_ID; }
+            set { this._Modify_OWNERSERVERPART_ID = value; }
+        }
+
+        [DataMember]
+        public int? AUTOTYPE_ID
+        {
+            get { return this._AUTOTYPE_ID; }
+            set
+            {
+                if (this._AUTOTYPE_ID != value)
+                {
+                    this._AUTOTYPE_ID = value;
+                    this._Modify_AUTOTYPE_ID = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_AUTOTYPE_ID
+        {
+            get { return this._Modify_AUTOTYPE_ID; }
+            set { this._Modify_AUTOTYPE_ID = value; }
+        }
+
+        [DataMember]
+        public string AUTOTYPE_NAME
+        {
+            get { return this._AUTOTYPE_NAME; }
+            set
+            {
+                if (this._AUTOTYPE_NAME != value)
+                {
+                    this._AUTOTYPE_NAME = value;
+                    this._Modify_AUTOTYPE_NAME = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_AUTOTYPE_NAME
+        {
+            get { return this._Modify_AUTOTYPE_NAME; }
+            set { this._Modify_AUTOTYPE_NAME = value; }
+        }
+
+        [DataMember]
+        public int? PROVINCE_CODE
+        {
+            get { return this._PROVINCE_CODE; }
+            set
+            {
+                if (this._PROVINCE_CODE != value)
+                {
+                    this._PROVINCE_CODE = value;
+                    this._Modify_PROVINCE_CODE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_PROVINCE_CODE
+        {
+            get { return this._Modify_PROVINCE_CODE; }
+            set { this._Modify_PROVINCE_CODE = value; }
+        }
+
+        [DataMember]
+        public int? OWNERUNIT_ID
+        {
+            get { return this._OWNERUNIT_ID; }
+            set
+            {
+                if (this._OWNERUNIT_ID != value)
+                {
+                    this._OWNERUNIT_ID = value;
+                    this._Modify_OWNERUNIT_ID = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_OWNERUNIT_ID
+        {
+            get { return this._Modify_OWNERUNIT_ID; }
+            set { this._Modify_OWNERUNIT_ID = value; }
+        }
+
+        [DataMember]
+        public string OWNERUNIT_NAME
+        {
+            get { return this._OWNERUNIT_NAME; }
+            set
+            {
+                if (this._OWNERUNIT_NAME != value)
+                {
+                    this._OWNERUNIT_NAME = value;
+                    this._Modify_OWNERUNIT_NAME = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_OWNERUNIT_NAME
+        {
+            get { return this._Modify_OWNERUNIT_NAME; }
+            set { this._Modify_OWNERUNIT_NAME = value; }
+        }
+
+        [DataMember]
+        public int? SERVERPART_HOSTID
+        {
+            get { return this._SERVERPART_HOSTID; }
+            set
+            {
+                if (this._SERVERPART_HOSTID != value)
+                {
+                    this._SERVERPART_HOSTID = value;
+                    this._Modify_SERVERPART_HOSTID = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_SERVERPART_HOSTID
+        {
+            get { return this._Modify_SERVERPART_HOSTID; }
+            set { this._Modify_SERVERPART_HOSTID = value; }
+        }
+
+        [DataMember]
+        public int? PROVINCE_BUSINESSCODE
+        {
+            get { return this._PROVINCE_BUSINESSCODE; }
+            set
+            {
+                if (this._PROVINCE_BUSINESSCODE != value)
+                {
+                    this._PROVINCE_BUSINESSCODE = value;
+                    this._Modify_PROVINCE_BUSINESSCODE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_PROVINCE_BUSINESSCODE
+        {
+            get { return this._Modify_PROVINCE_BUSINESSCODE; }
+            set { this._Modify_PROVINCE_BUSINESSCODE = value; }
+        }
+
+        [DataMember]
+        public int? SERVERPART_ID
+        {
+            get { return this._SERVERPART_ID; }
+            set
+            {
+                if (this._SERVERPART_ID != value)
+                {
+                    this._SERVERPART_ID = value;
+                    this._Modify_SERVERPART_ID = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_SERVERPART_ID
+        {
+            get { return this._Modify_SERVERPART_ID; }
+            set { this._Modify_SERVERPART_ID = value; }
+        }
+
+        [DataMember]
+        public string SERVERPART_CODE
+        {
+            get { return this._SERVERPART_CODE; }
+            set
+            {
+                if (this._SERVERPART_CODE != value)
+                {
+                    this._SERVERPART_CODE = value;
+                    this._Modify_SERVERPART_CODE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_SERVERPART_CODE
+        {
+            get { return this._Modify_SERVERPART_CODE; }
+            set { this._Modify_SERVERPART_CODE = value; }
+        }
+
+        [DataMember]
+        public string SERVERPART_NAME
+        {
+            get { return this._SERVERPART_NAME; }
+            set
+            {
+                if (this._SERVERPART_NAME != value)
+                {
+                    this._SERVERPART_NAME = value;
+                    this._Modify_SERVERPART_NAME = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_SERVERPART_NAME
+        {
+            get { return this._Modify_SERVERPART_NAME; }
+            set { this._Modify_SERVERPART_NAME = value; }
+        }
+
+        [DataMember]
+        public int? STAFF_ID
+        {
+            get { return this._STAFF_ID; }
+            set
+            {
+                if (this._STAFF_ID != value)
+                {
+                    this._STAFF_ID = value;
+                    this._Modify_STAFF_ID = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_STAFF_ID
+        {
+            get { return this._Modify_STAFF_ID; }
+            set { this._Modify_STAFF_ID = value; }
+        }
+
+        [DataMember]
+        public string STAFF_NAME
+        {
+            get { return this._STAFF_NAME; }
+            set
+            {
+                if (this._STAFF_NAME != value)
+                {
+                    this._STAFF_NAME = value;
+                    this._Modify_STAFF_NAME = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_STAFF_NAME
+        {
+            get { return this._Modify_STAFF_NAME; }
+            set { this._Modify_STAFF_NAME = value; }
+        }
+
+        [DataMember]
+        public DateTime? OPERATE_DATE
+        {
+            get { return this._OPERATE_DATE; }
+            set
+            {
+                if (this._OPERATE_DATE != value)
+                {
+                    this._OPERATE_DATE = value;
+                    this._Modify_OPERATE_DATE = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_OPERATE_DATE
+        {
+            get { return this._Modify_OPERATE_DATE; }
+            set { this._Modify_OPERATE_DATE = value; }
+        }
+
+        [DataMember]
+        public string OWNERSERVERPART_DESC
+        {
+            get { return this._OWNERSERVERPART_DESC; }
+            set
+            {
+                if (this._OWNERSERVERPART_DESC != value)
+                {
+                    this._OWNERSERVERPART_DESC = value;
+                    this._Modify_OWNERSERVERPART_DESC = true;
+                }
+            }
+        }
+
+        [DataMember]
+        public bool Modify_OWNERSERVERPART_DESC
+        {
+            get { return this._Modify_OWNERSERVERPART_DESC; }
+            set { this._Modify_OWNERSERVERPART_DESC = value; }
+        }
+    }
+}
