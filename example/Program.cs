@@ -17,7 +17,7 @@ namespace Example
                 SERVERPART serverPart = new SERVERPART(transaction);
                 serverPart.SERVERPART_CODE = "340101";
                 serverPart.SERVERPART_NAME = "Example service area";
-                serverPart.PROVINCE_CODE = 340000;
+                serverPart.PROVINCE_CODE = "340000";
                 serverPart.Insert();
                 Console.WriteLine("inserted service area " + serverPart.KeyID);
 

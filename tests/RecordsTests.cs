@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using SuperMap.RealEstate.MobileServicePlatform.Business;
 using SuperMap.RealEstate.MobileServicePlatform.References;
+using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.ServiceModel;
 using Xunit;
 
@@ -9,6 +11,46 @@ namespace Tests
 {
     public class RecordsTests
     {
+        /// <summary>A record's life through a Business class in a Transaction, and a rollback that keeps nothing.</summary>
+        [Fact]
+        public void BusinessRecordInsertsSelectsUpdatesListsAndDeletes()
+        {
+            string code = Guid.NewGuid().ToString("N").Substring(0, 12);
+            int id;
+            using (var transaction = new Transaction())
+            {
+                var serverPart = new SuperMap.RealEstate.MobileServicePlatform.Business.SERVERPART(transaction) { SERVERPART_CODE = code, SERVERPART_NAME = "A", PROVINCE_CODE = "340000" };
+                serverPart.Insert();
+                id = serverPart.SERVERPART_ID.Value;
+
+                var loaded = new SuperMap.RealEstate.MobileServicePlatform.Business.SERVERPART(transaction) { SERVERPART_ID_Encrypt = serverPart.SERVERPART_ID_Encrypt };
+                Assert.True(loaded.Select());
+                Assert.Equal(code, loaded.SERVERPART_CODE);
+                loaded.SERVERPART_NAME = "B";
+                loaded.Update();
+
+                var list = new SuperMap.RealEstate.MobileServicePlatform.Business.SERVERPART(transaction).FillCollection("WHERE SERVERPART_CODE = '" + code + "'");
+                Assert.Equal("B", Assert.Single(list).SERVERPART_NAME);
+                Assert.Equal("340000", list[0].PROVINCE_CODE);
+
+                var shop = new SuperMap.RealEstate.MobileServicePlatform.Business.SERVERPARTSHOP(transaction) { SERVERPART_ID = id, SHOPNAME = "shop" };
+                shop.Insert();
+                shop.Delete();
+                Assert.False(shop.Exists());
+                transaction.Commit();
+            }
+            Assert.Equal(1, new SuperMap.RealEstate.MobileServicePlatform.Business.SERVERPART().GetCount("WHERE SERVERPART_ID = " + id));
+
+            using (var transaction = new Transaction())
+            {
+                new SuperMap.RealEstate.MobileServicePlatform.Business.SERVERPART(transaction) { SERVERPART_ID = id }.Delete();
+                new SuperMap.RealEstate.MobileServicePlatform.Business.SERVERPART(transaction) { SERVERPART_CODE = code + "x" }.Insert();
+                transaction.Rollback();
+            }
+            Assert.Equal(1, Db.Query("SELECT * FROM T_SERVERPART WHERE SERVERPART_CODE LIKE @p0", code + "%").Rows.Count);
+            Db.Execute("DELETE FROM T_SERVERPART WHERE SERVERPART_ID = @p0", id);
+        }
+
         private static object Sample(Type type, int seed)
         {
             type = Nullable.GetUnderlyingType(type) ?? type;
@@ -31,6 +73,7 @@ namespace Tests
             Assert.Equal(96, operations.Count);
             using (var client = new ServiceClient())
             {
+                client.Endpoint.Address = NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
                 client.BeginTransaction();
                 try
                 {

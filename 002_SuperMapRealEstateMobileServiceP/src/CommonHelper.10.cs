@@ -40,7 +40,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             }
             if (!string.IsNullOrEmpty(PROVINCE_CODE))
             {
-                SERVERPART_IDS = " AND PROVINCE_CODE IN (" + PROVINCE_CODE + ")";
+                SERVERPART_IDS += " AND PROVINCE_CODE IN (" + PROVINCE_CODE + ")";
             }
             DataTable ProvinceDataTable = new SuperMap.RealEstate.CoreFrameWork.Dictionary.Business.FieldEnum(_Transaction).ExecuteDataTable(@"SELECT FIELDENUM_NAME,FIELDENUM_VALUE,FIELDENUM_INDEX FROM PLATFORM_DICTIONARY.T_FIELDENUM A 
                 WHERE EXISTS (SELECT 1 FROM PLATFORM_DICTIONARY.T_FIELDEXPLAIN B WHERE A.FIELDEXPLAIN_ID = B.FIELDEXPLAIN_ID AND 
@@ -235,7 +235,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             }
             if (!string.IsNullOrEmpty(PROVINCE_CODE))
             {
-                SERVERPART_IDS = " AND PROVINCE_CODE IN (" + PROVINCE_CODE + ")";
+                SERVERPART_IDS += " AND PROVINCE_CODE IN (" + PROVINCE_CODE + ")";
             }
             DataTable ProvinceDataTable = new SuperMap.RealEstate.CoreFrameWork.Dictionary.Business.FieldEnum(_Transaction).ExecuteDataTable(@"SELECT FIELDENUM_NAME,FIELDENUM_VALUE,FIELDENUM_INDEX FROM PLATFORM_DICTIONARY.T_FIELDENUM A 
                 WHERE EXISTS (SELECT 1 FROM PLATFORM_DICTIONARY.T_FIELDEXPLAIN B WHERE A.FIELDEXPLAIN_ID = B.FIELDEXPLAIN_ID AND 

@@ -360,7 +360,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             private string GetOpenIdAndSessionKeyString(string code)
             {
                 //组合URL
-                string url = "https://api.weixin.qq.com/sns/jscode2session?appid=" + appId +
+                string url = WeChatApi + "/sns/jscode2session?appid=" + appId +
                     "&secret=" + appSecret + "&js_code=" + code + "&grant_type=authorization_code";
 
                 return GetResponse(url);

@@ -393,8 +393,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                         _RTMESSAGE.ADDTIME = DateTime.Now;
                         if (staffId != null)
                         {
-                            _MESSAGE.STAFF_ID = staffId.TryParseToInt(0);
-                            _MESSAGE.STAFF_NAME = staffName;
+                            _RTMESSAGE.STAFF_ID = staffId.TryParseToInt(0);
+                            _RTMESSAGE.STAFF_NAME = staffName;
                         }
                         _RTMESSAGE.Insert();
                     }

@@ -369,7 +369,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                             drAuthority["SERVERPART_IDS"] = drAuthority["SERVERPART_IDS"] + (drAuthority["SERVERPART_IDS"].ToString() == "" ? "" : ",") + strServerPart.Split('|')[0];
                             drAuthority["SERVERPART_NAMES"] = drAuthority["SERVERPART_NAMES"] + (drAuthority["SERVERPART_NAMES"].ToString() == "" ? "" : ",") + strServerPart.Split('|')[1];
                             drAuthority["SERVERPART_ID_NAME"] = drAuthority["SERVERPART_ID_NAME"] + (drAuthority["SERVERPART_ID_NAME"].ToString() == "" ? "" : ",") + strServerPart;
-                            drAuthority["PROSERVERPART_IDS"] = drAuthority["PROSERVERPART_IDS"] + (drAuthority["PROSERVERPART_IDS"].ToString() == "" ? "" : ",") + strServerPart.Split('|')[0] + "|" + strServerPart.Split('|')[1];
+                            drAuthority["PROSERVERPART_IDS"] = drAuthority["PROSERVERPART_IDS"] + (drAuthority["PROSERVERPART_IDS"].ToString() == "" ? "" : ",") + strServerPart.Split('|')[0] + "|" + strServerPart.Split('|')[2];
                             drAuthority["PROVINCE_CODE"] = strServerPart.Split('|')[2];
                         }
                     }

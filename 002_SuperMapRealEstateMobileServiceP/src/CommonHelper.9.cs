@@ -228,7 +228,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             }
             if (!string.IsNullOrEmpty(PROVINCE_CODE))
             {
-                SERVERPART_IDS = " AND PROVINCE_CODE IN (" + PROVINCE_CODE + ")";
+                SERVERPART_IDS += " AND PROVINCE_CODE IN (" + PROVINCE_CODE + ")";
             }
             foreach (DataRow _ProvinceNode in new FieldEnum(_Transaction).ExecuteDataTable("SELECT FIELDENUM_NAME,FIELDENUM_VALUE,FIELDENUM_INDEX FROM PLATFORM_DICTIONARY.T_FIELDENUM A \r\n                WHERE EXISTS (SELECT 1 FROM PLATFORM_DICTIONARY.T_FIELDEXPLAIN B WHERE A.FIELDEXPLAIN_ID = B.FIELDEXPLAIN_ID AND \r\n                    FIELDEXPLAIN_FIELD = 'DIVISION_CODE') AND FIELDENUM_PID = -1").Select("", "FIELDENUM_INDEX,FIELDENUM_VALUE"))
             {

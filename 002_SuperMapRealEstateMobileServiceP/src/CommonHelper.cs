@@ -178,6 +178,18 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             return str;
         }
 
+        /// <summary>WeChat's API: the setting WeChatApi, by default https://api.weixin.qq.com.</summary>
+        private static string WeChatApi
+        {
+            get { return System.Configuration.ConfigurationManager.AppSettings["WeChatApi"] ?? "https://api.weixin.qq.com"; }
+        }
+
+        /// <summary>The access-token relay: the setting AccessTokenRelay, by default https://api.service-platform.example.</summary>
+        private static string AccessTokenRelay
+        {
+            get { return System.Configuration.ConfigurationManager.AppSettings["AccessTokenRelay"] ?? "https://api.service-platform.example"; }
+        }
+
         /// <summary>
         /// MessageSend
         /// 获取Access_Token
@@ -185,7 +197,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
         public static string GetAccess(TextBoxEx RefreshTime = null, string _AppID = "", string _AppSecret = "")
         {
             // 创建一个请求
-            var request = (HttpWebRequest)WebRequest.Create("https://api.weixin.qq.com/cgi-bin/token?grant_type=client_credential&appid=" + _AppID + "&secret=" + _AppSecret);
+            var request = (HttpWebRequest)WebRequest.Create(WeChatApi + "/cgi-bin/token?grant_type=client_credential&appid=" + _AppID + "&secret=" + _AppSecret);
             request.Method = "get";
             using (var rep = ((HttpWebResponse)request.GetResponse()).GetResponseStream())
             using (var sr = new StreamReader(rep))
@@ -310,7 +322,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                 //Access信息
                 try
                 {
-                    ReturnString = HttpPost("https://api.weixin.qq.com/cgi-bin/message/template/send?access_token=" + access_token.Text, postJson);
+                    ReturnString = HttpPost(WeChatApi + "/cgi-bin/message/template/send?access_token=" + access_token.Text, postJson);
                     LogUtil.WriteLog(null, ReturnString, DateTime.Now.ToString("yyyyMMdd") + "_StartToSend");
                 }
                 catch (Exception ex)
@@ -325,13 +337,13 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                     {
                         access_token.Text = GetAccess(RefreshTime, _AppID, _AppSecret);
 
-                        string RedisUrlString = @"https://api.service-platform.example/WebAPI_Push/Push/RedisAccessToken";
+                        string RedisUrlString = AccessTokenRelay + @"/WebAPI_Push/Push/RedisAccessToken";
                         string redisResponseResult = HttpUrlPost("wechatAppid=" + _AppID + "&access_token=" + access_token.Text, RedisUrlString, "application/x-www-form-urlencoded", 0);//0是不加密
                         LogUtil.WriteLog(null, redisResponseResult, DateTime.Now.ToString("yyyyMMdd") + "_RedisAccessToken");
 
                         try
                         {
-                            ReturnString = HttpPost("https://api.weixin.qq.com/cgi-bin/message/template/send?access_token=" + access_token.Text, postJson);
+                            ReturnString = HttpPost(WeChatApi + "/cgi-bin/message/template/send?access_token=" + access_token.Text, postJson);
                         }
                         catch (Exception ex)
                         {
@@ -466,7 +478,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                         WHERE A.MODULE_GUID='ce6f442c-fbaa-4512-9754-44b563457dda' AND 
                             EXISTS (SELECT 1 FROM MOBILESERVICE_PLATFORM.V_MEMBERSHIPAUTHORITY B
                             WHERE B.MODULE_GUID = A.MODULE_PGUID  AND A.MEMBERSHIP_ID = B.MEMBERSHIP_ID AND 
-                                ','||SERVERPART_IDS||','  LIKE '%{0}%')", Convert.ToString(_MBWA.SERVERPART_ID).Replace("'", "''"));
+                                ','||SERVERPART_IDS||','  LIKE '%,{0},%')", Convert.ToString(_MBWA.SERVERPART_ID).Replace("'", "''"));
                     _MngPersonal = new MODULEAUTHORITY(_Transaction).ExecuteDataTable(_SQL, null).Rows[0]["MEMBERSHIP_IDS"].ToString();
 
                     if (!string.IsNullOrEmpty(_MngPersonal))

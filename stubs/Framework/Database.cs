@@ -13,10 +13,10 @@ namespace StandIn
 {
     public static class Database
     {
-        /// <summary>The connection string of the setting StandInDatabase (MariaDB on this machine).</summary>
+        /// <summary>The connection string of the environment variable or setting StandInDatabase (MariaDB on this machine).</summary>
         public static string ConnectionString
         {
-            get { return ConfigurationManager.AppSettings["StandInDatabase"]; }
+            get { return Environment.GetEnvironmentVariable("StandInDatabase") ?? ConfigurationManager.AppSettings["StandInDatabase"]; }
         }
 
         /// <summary>An open connection in Oracle mode whose default schema is the one given.</summary>
@@ -31,11 +31,21 @@ namespace StandIn
             return connection;
         }
 
-        /// <summary>Oracle SQL as MariaDB takes it: DELETE without FROM, and no NOORDER sequence option.</summary>
+        /// <summary>
+        /// Oracle SQL as MariaDB takes it: DELETE without FROM; no NOORDER sequence option;
+        /// WM_CONCAT(DISTINCT x), which a stored aggregate can't take; a date plus or minus days;
+        /// "--" comments without a space; a number run into the next keyword ("1ORDER BY");
+        /// REGEXP_REPLACE without its replacement.
+        /// </summary>
         public static string Adapt(string sql)
         {
             sql = Regex.Replace(sql, @"^(\s*DELETE)\s+(?!FROM\b)", "$1 FROM ", RegexOptions.IgnoreCase);
-            return Regex.Replace(sql, @"\bNOORDER\b", string.Empty, RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bNOORDER\b", string.Empty, RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"\bWM_CONCAT\s*\(\s*DISTINCT\b", "GROUP_CONCAT(DISTINCT", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"((?:TRUNC\s*\(\s*)?SYSDATE(?:\s*\))?)\s*([-+])\s*(\d+)\b(?!\s*/)", "$1 $2 INTERVAL $3 DAY", RegexOptions.IgnoreCase);
+            sql = Regex.Replace(sql, @"--(?=\S)", "-- ");
+            sql = Regex.Replace(sql, @"(?<![\w.])(\d+)(AND|OR|ORDER|GROUP)\b", "$1 $2", RegexOptions.IgnoreCase);
+            return Regex.Replace(sql, @"\bREGEXP_REPLACE\s*\(([^,()]+(?:\([^()]*\))?),\s*('[^']*')\s*\)", "REGEXP_REPLACE($1, $2, '')", RegexOptions.IgnoreCase);
         }
 
         public static MySqlCommand Command(MySqlConnection connection, MySqlTransaction transaction, string sql, Dictionary<string, object> parameters)

@@ -16,10 +16,13 @@ namespace SuperMap.RealEstate.NetworkDeployed
             return string.IsNullOrEmpty(file) ? null : new X509Certificate2(file);
         }
 
-        /// <summary>The endpoint's address on this machine: the setting ServiceAddress, else the configured one.</summary>
+        /// <summary>
+        /// The endpoint's address on this machine: the environment variable or setting ServiceAddress,
+        /// else the configured one.
+        /// </summary>
         public static EndpointAddress GetEndPointAddress_Service(ServiceEndpoint endpoint)
         {
-            string address = ConfigurationManager.AppSettings["ServiceAddress"];
+            string address = System.Environment.GetEnvironmentVariable("ServiceAddress") ?? ConfigurationManager.AppSettings["ServiceAddress"];
             return string.IsNullOrEmpty(address) ? endpoint.Address : new EndpointAddress(address);
         }
     }

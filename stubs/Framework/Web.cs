@@ -62,7 +62,8 @@ namespace SuperMap.RealEstate.Web.Utility
     {
         /// <summary>
         /// The url with the query-string parameter key set to value (URL-encoded): an existing
-        /// parameter of that name is replaced, else the parameter is appended. A #fragment stays last.
+        /// parameter of that name is replaced, else the parameter is appended; an empty key adds none
+        /// (the trees call it so for their root node). A #fragment stays last.
         /// </summary>
         public static string AddRequestToUrl(string url, string key, string value)
         {
@@ -88,8 +89,8 @@ namespace SuperMap.RealEstate.Web.Utility
                 string name = pair.Split('=')[0];
                 if (!string.Equals(HttpUtility.UrlDecode(name), key, StringComparison.OrdinalIgnoreCase)) pairs.Add(pair);
             }
-            pairs.Add(HttpUtility.UrlEncode(key) + "=" + HttpUtility.UrlEncode(value ?? string.Empty));
-            return path + "?" + string.Join("&", pairs) + fragment;
+            if (!string.IsNullOrEmpty(key)) pairs.Add(HttpUtility.UrlEncode(key) + "=" + HttpUtility.UrlEncode(value ?? string.Empty));
+            return path + (pairs.Count > 0 ? "?" + string.Join("&", pairs) : string.Empty) + fragment;
         }
     }
 }

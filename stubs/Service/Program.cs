@@ -1,7 +1,7 @@
 // Stand-in for the MobileServicePlatform WCF service: the console program. Usage: Service.exe [PORT]
-// (default: the setting ServicePort, else 8731). It prints "listening on ADDRESS" and runs until its
-// standard input (a terminal or a pipe) closes, or, started with no usable input (/dev/null, as
-// `mono Service.exe &` in a script), until it is killed.
+// (default: the environment variable ServicePort, else the setting ServicePort, else 8731).
+// It prints "listening on ADDRESS" and runs until its standard input (a terminal or a pipe) closes,
+// or, started with no usable input (/dev/null, as `mono Service.exe &` in a script), until killed.
 using System;
 using System.Configuration;
 using System.Runtime.InteropServices;
@@ -17,7 +17,8 @@ namespace StandIn.Service
         public static int Main(string[] args)
         {
             int port;
-            string setting = args.Length > 0 ? args[0] : ConfigurationManager.AppSettings["ServicePort"];
+            string setting = args.Length > 0 ? args[0]
+                : Environment.GetEnvironmentVariable("ServicePort") ?? ConfigurationManager.AppSettings["ServicePort"];
             if (string.IsNullOrEmpty(setting)) port = DefaultPort;
             else if (!int.TryParse(setting, out port))
             {
