@@ -9,4 +9,8 @@ fi
 dotnet build tests/Tests.csproj -nologo -v q -clp:ErrorsOnly
 ./start.sh
 trap ./stop.sh EXIT
-mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Debug/net48/Tests.dll -parallel none
+set +e
+mono "$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" tests/bin/Debug/net48/Tests.dll -parallel none | tee .run/tests.log
+status=${PIPESTATUS[0]}
+sed -nE 's/.*Total: ([0-9]+), Errors: ([0-9]+), Failed: ([0-9]+), Skipped: ([0-9]+).*/echo "$((\1-\2-\3-\4)) passed, $((\2+\3)) failed, \4 skipped"/p' .run/tests.log | bash
+exit "$status"

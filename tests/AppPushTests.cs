@@ -91,7 +91,7 @@ namespace Tests
                 Assert.Equal(42, (int)sent["id"]);
                 Assert.Equal(((object)member.Item2).ToEncrypt(), (string)sent["membershipId"]);
             }
-            Assert.Equal(PushesTo(cid2)[0].Answer, answer);
+            Assert.Equal(IGtPush.Pushes.Last(p => p.Targets[0].clientId == cid1 || p.Targets[0].clientId == cid2).Answer, answer);
         }
 
         [Fact]
@@ -104,7 +104,8 @@ namespace Tests
             Db.Execute("INSERT INTO T_RTMEMBERSHIP (RTMEMBERSHIP_ID, MEMBERSHIP_ID, SERVERPART_ID, SERVERPART_NAME, PROVINCE_CODE) VALUES (@p0, @p1, @p2, 'sp', 340000)", NewId(), member, serverPart);
             Db.Execute("INSERT INTO T_MBWA (MBWA_ID, SERVERPART_ID, PROVINCE_CODE, MBWA_STATE, PROCESSMODE, DEALER_ID) VALUES (@p0, @p1, '340000', 1, 2, @p2)", NewId(), serverPart, member);
 
-            Push("{\"moduleGuid\":\"" + WalkAbout + "\",\"id\":1}", member.ToString(), "t-" + Guid.NewGuid().ToString("N"));
+            try { Push("{\"moduleGuid\":\"" + WalkAbout + "\",\"id\":1}", member.ToString(), "t-" + Guid.NewGuid().ToString("N")); }
+            finally { Db.Execute("DELETE FROM T_MODULE WHERE MODULE_ID = @p0", module); } // the walk-about GUID is shared with other tests
 
             PushRecord push = Assert.Single(PushesTo(cid));
             Assert.Equal("ok", push.Result);

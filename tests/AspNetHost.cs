@@ -47,6 +47,9 @@ namespace Tests
             config.Root.Add(XElement.Parse("<system.web><httpHandlers><add verb=\"*\" path=\"run.axd\" type=\"Tests.AspNetHost, Tests\" /></httpHandlers></system.web>"));
             config.Save(Path.Combine(site, "web.config"));
             Site = site;
+            EventHandler removeSite = (sender, e) => { try { Directory.Delete(site, true); } catch (IOException) { } };
+            AppDomain.CurrentDomain.DomainUnload += removeSite;
+            AppDomain.CurrentDomain.ProcessExit += removeSite;
             return (AspNetHost)ApplicationHost.CreateApplicationHost(typeof(AspNetHost), "/", site);
         }
 

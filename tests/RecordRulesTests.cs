@@ -37,11 +37,15 @@ namespace Tests
             }
         }
 
-        /// <summary>Order, delivery, sale-bill and child codes from their sequences, inside a Transaction.</summary>
+        /// <summary>
+        /// Order, delivery, sale-bill and child codes from their sequences inside a Transaction: a used
+        /// sequence with no code of today restarts, a missing one is created.
+        /// </summary>
         [Fact]
         public void BillCodesComeFromTheirSequencesInATransaction()
         {
             int serverpart = NewId();
+            Db.Execute("CREATE SEQUENCE SEQ_SALEBILL_34" + serverpart + " START WITH 5");
             try
             {
                 using (var transaction = new Transaction())

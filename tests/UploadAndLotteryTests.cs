@@ -36,7 +36,7 @@ namespace Tests
             Assert.Equal(1, row.Rows.Count);
             string path = (string)row.Rows[0]["IMAGE_PATH"];
             Assert.StartsWith(folder, path);
-            Assert.Equal("http://localhost" + path, row.Rows[0]["IMAGE_URL"]);
+            Assert.Equal("http://127.0.0.1" + path, row.Rows[0]["IMAGE_URL"]);
             Assert.Equal(image, (byte[])row.Rows[0]["IMAGE_CONTENT"]);
             Assert.Equal(image, File.ReadAllBytes(AspNetHost.Site + path));
         }

@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Configuration;
 using System.Linq;
-using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
+using System.Xml.Linq;
 using StandIn.WeChat;
 using SuperMap.RealEstate.MobileServicePlatform.Business;
 using SuperMap.RealEstate.ServiceModel;
@@ -130,20 +129,20 @@ namespace Tests
         [Fact]
         public void PatrolMessageGoesToTheRecipientsOfItsProcessMode()
         {
-            int area = Random.Next(100000000, 999999999);
-            Account(340000, "340000", "MBWA", "tpl-mbwa");
+            int area = Random.Next(100000000, 999999999), sign = NewId();
+            Account(sign, "340000", "MBWA", "tpl-mbwa");
             string parent = Guid.NewGuid().ToString();
             int child = Module("ce6f442c-fbaa-4512-9754-44b563457dda", parent), parentModule = Module(parent, null);
             // Managers of the area and of area "1" + area, which the area's id must not match.
             var managers = new[] { area, int.Parse("1" + area) }.Select(serverpart =>
             {
-                int push = Subscriber(340000, "manager"), member = Member(push);
+                int push = Subscriber(sign, "manager"), member = Member(push);
                 Db.Execute("INSERT INTO T_RTMEMBERSHIP (RTMEMBERSHIP_ID, MEMBERSHIP_ID, SERVERPART_ID, PROVINCE_CODE) VALUES (@p0, @p1, @p2, 340000)", NewId(), member, serverpart);
                 foreach (int module in new[] { child, parentModule })
                     Db.Execute("INSERT INTO T_MODULEAUTHORITY (MODULEAUTHORITY_ID, MEMBERSHIP_ID, MODULE_ID) VALUES (@p0, @p1, @p2)", NewId(), member, module);
                 return new { push, member };
             }).ToList();
-            int dealerPush = Subscriber(340000, "dealer"), reporterPush = Subscriber(340000, "reporter");
+            int dealerPush = Subscriber(sign, "dealer"), reporterPush = Subscriber(sign, "reporter");
             var mbwa = new MBWA
             {
                 MBWA_ID = NewId(), SERVERPART_ID = area, SERVERPART_NAME = "area", MBWA_ADDRESS = "gate", MBWA_CONTENT = "litter",
@@ -165,16 +164,27 @@ namespace Tests
             }
         }
 
-        /// <summary>Sets a setting of this process (the host's config is read-only once loaded).</summary>
-        private static string Setting(string key, string value)
+        /// <summary>Pushes a suggestion in an application whose config has minProgramePush set as given (settings are fixed once an application has read them).</summary>
+        public class SuggestionPusher : MarshalByRefObject
         {
-            NameValueCollection settings = ConfigurationManager.AppSettings;
-            PropertyInfo readOnly = typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance);
-            string old = settings[key];
-            readOnly.SetValue(settings, false, null);
-            settings[key] = value;
-            readOnly.SetValue(settings, true, null);
-            return old;
+            public static bool Run(string minProgramePush, int suggestionId, int member)
+            {
+                var config = XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+                config.Descendants("add").Single(e => (string)e.Attribute("key") == "minProgramePush").SetAttributeValue("value", minProgramePush);
+                string file = System.IO.Path.GetTempFileName();
+                config.Save(file);
+                AppDomain domain = AppDomain.CreateDomain("minProgramePush=" + minProgramePush, null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = file });
+                try { return ((SuggestionPusher)domain.CreateInstanceAndUnwrap(typeof(SuggestionPusher).Assembly.FullName, typeof(SuggestionPusher).FullName)).Push(suggestionId, member); }
+                finally { AppDomain.Unload(domain); System.IO.File.Delete(file); }
+            }
+
+            public bool Push(int suggestionId, int member)
+            {
+                var suggestion = new SUGGESTION { SUGGESTION_ID = suggestionId, SUGGESTION_STATE = 2000, DISPOSITION_ID = member, PROVINCE_CODE = 340000, SERVERPART_NAME = "area", SUGGESTION_NAME = "noise" };
+                string errors = "";
+                using (var transaction = new Transaction())
+                    return CommonHelper.PushMsgBySUGGESTION(transaction, suggestion, ref errors);
+            }
         }
 
         [Fact]
@@ -183,28 +193,29 @@ namespace Tests
             Account(1, "mini-program", "Suggestion", "tpl-suggestion");
             Db.Execute("DELETE FROM T_MODULECONFIG WHERE PROVINCE_CODE = 330000 AND OPERATION_TYPE = 100000");
             Db.Execute("INSERT INTO T_MODULECONFIG (MODULECONFIG_ID, OPERATION_TYPE, PROVINCE_CODE, WECHATAPP_APPID, PAGEPATH) VALUES (@p0, 100000, 330000, 'wxmini', 'pages/suggestion/detail?id=')", NewId());
-            int push = Subscriber(1, "disposer"), member = Member(push);
+            int push = Subscriber(1, "disposer"), member = Member(push), suggestion = NewId();
             Db.Execute("INSERT INTO T_RTPASSPORTINFO (RTPASSPORTINFO_ID, PROVINCE_CODE, MEMBERSHIP_ID, RTWECHATPUSH_IDS) VALUES (@p0, 340000, @p1, @p2)", NewId(), member, push.ToString());
-            var suggestion = new SUGGESTION { SUGGESTION_ID = NewId(), SUGGESTION_STATE = 2000, DISPOSITION_ID = member, PROVINCE_CODE = 340000, SERVERPART_NAME = "area", SUGGESTION_NAME = "noise" };
 
-            foreach (string on in new[] { "true", "false" })
+            try
             {
-                int before = Server.Sent.Length;
-                string old = Setting("minProgramePush", on), errors = "";
-                try
+                foreach (string on in new[] { "true", "false" })
                 {
-                    using (var transaction = new Transaction())
-                        Assert.True(CommonHelper.PushMsgBySUGGESTION(transaction, suggestion, ref errors));
+                    int before = Server.Sent.Length;
+                    Assert.True(SuggestionPusher.Run(on, suggestion, member));
+                    var sent = Server.Sent.Skip(before).Where(m => To(m) == "o" + push).ToList();
+                    Assert.Equal(on == "true" ? 1 : 0, sent.Count);
+                    if (sent.Count == 1)
+                    {
+                        Assert.Equal("wxmini", (string)sent[0].Body["miniprogram"]["appid"]);
+                        Assert.Equal("pages/suggestion/detail?id=" + suggestion + "&source=push", (string)sent[0].Body["miniprogram"]["pagepath"]);
+                        Assert.Equal("tpl-suggestion", (string)sent[0].Body["template_id"]);
+                    }
                 }
-                finally { Setting("minProgramePush", old); }
-                var sent = Server.Sent.Skip(before).Where(m => To(m) == "o" + push).ToList();
-                Assert.Equal(on == "true" ? 1 : 0, sent.Count);
-                if (sent.Count == 1)
-                {
-                    Assert.Equal("wxmini", (string)sent[0].Body["miniprogram"]["appid"]);
-                    Assert.Equal("pages/suggestion/detail?id=" + suggestion.SUGGESTION_ID + "&source=push", (string)sent[0].Body["miniprogram"]["pagepath"]);
-                    Assert.Equal("tpl-suggestion", (string)sent[0].Body["template_id"]);
-                }
+            }
+            finally
+            {
+                // Key 1 is the table sequence's first value: leave it free.
+                Db.Execute("DELETE FROM T_WECHATPUBLICSIGN WHERE WECHATPUBLICSIGN_ID = 1");
             }
         }
 

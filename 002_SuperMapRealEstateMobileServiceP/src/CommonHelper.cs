@@ -175,6 +175,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             }
             StreamReader reader = new StreamReader(response.GetResponseStream(), Encoding.GetEncoding(sEncoding));
             string str = reader.ReadToEnd();
+            response.Close();
             return str;
         }
 

@@ -173,7 +173,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
         /// </summary>
         public override void Delete(System.ValueType keyValue)
         {
-            List<SALEDETAIL> SALEDETAILs = new SALEDETAIL(this.Transaction).FillCollection("WHERE SALEBILL_ID = " + this.SALEBILL_ID.ToString());
+            List<SALEDETAIL> SALEDETAILs = new SALEDETAIL(this.Transaction).FillCollection("WHERE SALEBILL_ID = " + keyValue);
             foreach (SALEDETAIL SALEDETAIL in SALEDETAILs)
             {
                 SALEDETAIL.Delete();

@@ -1,6 +1,6 @@
 // Stand-in infrastructure, not a product's code: the single place where the stand-ins (the platform
 // service and the other products' business classes) hand SQL to MariaDB, which stands in for Oracle.
-// Connections run in sql_mode=ORACLE; Adapt rewrites the two Oracle forms MariaDB does not take.
+// Connections run in sql_mode=ORACLE; Adapt rewrites the Oracle forms MariaDB does not take.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -19,10 +19,14 @@ namespace StandIn
             get { return Environment.GetEnvironmentVariable("StandInDatabase") ?? ConfigurationManager.AppSettings["StandInDatabase"]; }
         }
 
-        /// <summary>An open connection in Oracle mode whose default schema is the one given.</summary>
+        /// <summary>
+        /// An open connection in Oracle mode whose default schema is the one given. It takes no part in
+        /// an ambient System.Transactions transaction: Mono's WCF client leaves one open
+        /// (Transaction.Current) after a call, and a connection enlisted in it (XA) never commits.
+        /// </summary>
         public static MySqlConnection Open(string schema)
         {
-            MySqlConnection connection = new MySqlConnection(ConnectionString);
+            MySqlConnection connection = new MySqlConnection(new MySqlConnectionStringBuilder(ConnectionString) { AutoEnlist = false }.ConnectionString);
             connection.Open();
             using (MySqlCommand command = new MySqlCommand("SET SESSION sql_mode=ORACLE; USE " + schema, connection))
             {
@@ -61,9 +65,23 @@ namespace StandIn
             return command;
         }
 
-        /// <summary>The rows of a query, from startRecord on and at most maxRecords of them (0: all).</summary>
+        /// <summary>
+        /// The rows of a query, from startRecord on and at most maxRecords of them (0: all). A sequence
+        /// read alone (SELECT s.NEXTVAL FROM DUAL) inside a transaction runs on a connection of its own:
+        /// Oracle's NEXTVAL stays outside transactions, while MariaDB would hold the sequence's metadata
+        /// lock to the transaction's end, so that the DROP SEQUENCE of the daily code resets
+        /// (RetSeqByName, on another connection) would wait for it.
+        /// </summary>
         public static DataSet Query(MySqlConnection connection, MySqlTransaction transaction, string sql, Dictionary<string, object> parameters, int startRecord = 0, int maxRecords = 0)
         {
+            if (transaction != null && Regex.IsMatch(sql, @"^\s*SELECT\s+[\w.$#]+\.NEXTVAL\s+FROM\s+DUAL\s*$", RegexOptions.IgnoreCase))
+            {
+                string schema = Convert.ToString(new MySqlCommand("SELECT DATABASE()", connection, transaction).ExecuteScalar());
+                using (MySqlConnection own = Open(schema))
+                {
+                    return Query(own, null, sql, parameters, startRecord, maxRecords);
+                }
+            }
             DataSet dataSet = new DataSet();
             using (MySqlCommand command = Command(connection, transaction, sql, parameters))
             using (MySqlDataAdapter adapter = new MySqlDataAdapter(command))

@@ -9,7 +9,6 @@ using System.Linq;
 using System.Net;
 using System.Security.Cryptography;
 using System.Text;
-using System.Web;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -198,8 +197,11 @@ namespace StandIn.WeChat
                     }
                 case "/webapi_push/push/redisaccesstoken":
                     {
-                        var form = HttpUtility.ParseQueryString(body);
-                        if (string.IsNullOrEmpty(form["wechatAppid"]) || string.IsNullOrEmpty(form["access_token"]))
+                        // Parsed by hand: System.Web's HttpUtility would swap the process's configuration for ASP.NET's under Mono.
+                        var form = body.Split('&').Select(pair => pair.Split(new[] { '=' }, 2)).Where(pair => pair.Length == 2)
+                            .GroupBy(pair => Uri.UnescapeDataString(pair[0]))
+                            .ToDictionary(g => g.Key, g => Uri.UnescapeDataString(g.First()[1].Replace('+', ' ')));
+                        if (!form.ContainsKey("wechatAppid") || !form.ContainsKey("access_token") || form["wechatAppid"] == "" || form["access_token"] == "")
                         {
                             status = 400;
                             return new { Result_Code = 400, Result_Desc = "wechatAppid and access_token are required" };
