@@ -75,8 +75,8 @@ namespace Tests
         [Fact]
         public void GroupPushReachesTheModulesSubscribersWithTheTemplateFilled()
         {
-            int sign = NewId(), area = NewId(), module = Module(Guid.NewGuid().ToString(), null);
-            string template = "tpl-" + Guid.NewGuid(), moduleGuid = (string)Db.Scalar("SELECT MODULE_GUID FROM T_MODULE WHERE MODULE_ID = @p0", module);
+            string template = "tpl-" + Guid.NewGuid(), moduleGuid = Guid.NewGuid().ToString();
+            int sign = NewId(), area = NewId(), module = Module(moduleGuid, null);
             string appId = Account(sign, "c" + sign, "Approval", template);
             var subscribers = new[] { Subscriber(sign, "Zhang"), Subscriber(sign, "Li") };
             foreach (int push in subscribers)

@@ -3,7 +3,6 @@
 // The controls are plain holders of their text and items; UriHelper edits query strings.
 using System;
 using System.Collections.Generic;
-using System.Web;
 
 namespace SuperMap.RealEstate.Web.UI.WebControls
 {
@@ -87,9 +86,9 @@ namespace SuperMap.RealEstate.Web.Utility
             {
                 if (pair.Length == 0) continue;
                 string name = pair.Split('=')[0];
-                if (!string.Equals(HttpUtility.UrlDecode(name), key, StringComparison.OrdinalIgnoreCase)) pairs.Add(pair);
+                if (!string.Equals(Uri.UnescapeDataString(name.Replace('+', ' ')), key, StringComparison.OrdinalIgnoreCase)) pairs.Add(pair);
             }
-            if (!string.IsNullOrEmpty(key)) pairs.Add(HttpUtility.UrlEncode(key) + "=" + HttpUtility.UrlEncode(value ?? string.Empty));
+            if (!string.IsNullOrEmpty(key)) pairs.Add(Uri.EscapeDataString(key) + "=" + Uri.EscapeDataString(value ?? string.Empty));
             return path + (pairs.Count > 0 ? "?" + string.Join("&", pairs) : string.Empty) + fragment;
         }
     }
