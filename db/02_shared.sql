@@ -6,7 +6,7 @@
 -- (stubs/Framework, [Table] classes) use: ids and codes compared with numbers -> NUMBER(10),
 -- names and texts -> VARCHAR2, dates -> DATE. No sequences: the stand-ins take MAX(key) + 1 when a
 -- table has no SEQ_<name>, and no given SQL names one for these tables.
--- Loads after 00_functions.sql and 01_mobileservice_platform.sql; re-runnable on its own.
+-- Loads after 00_databases.sql and 01_mobileservice_platform.sql; re-runnable on its own.
 SET sql_mode=ORACLE;
 CREATE DATABASE IF NOT EXISTS MOBILESERVICE_PLATFORM CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
 CREATE DATABASE IF NOT EXISTS HIGHWAY_STORAGE CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;

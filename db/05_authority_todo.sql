@@ -5,7 +5,7 @@
 -- given SQL and the stand-ins use. Tables that the workflow-archive job (HIGHWAY_RUNNING) or the
 -- settlement list (HIGHWAY_SELLDATA.T_ENDACCOUNT) define as well are created only if missing, so a
 -- later file may define them in full; the views below need the columns listed here.
--- Loads after 00_functions.sql, 01_mobileservice_platform.sql and 02_shared.sql; re-runnable.
+-- Loads after 00_databases.sql, 01_mobileservice_platform.sql and 02_shared.sql; re-runnable.
 SET sql_mode=ORACLE;
 CREATE DATABASE IF NOT EXISTS HIGHWAY_SELLDATA CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
 CREATE DATABASE IF NOT EXISTS HIGHWAY_RUNNING CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;

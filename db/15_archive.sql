@@ -180,7 +180,7 @@ DROP PROCEDURE CREATE_ENDACCOUNT_TABLE;
 -- ---------------------------------------------------------------------------------------------
 -- SENDREC_STORAGE.T_OUTCOMMODITY: a commodity a service area gets delivered from outside.
 -- EXCHANGE_DATA.T_DOWNLOADUPDATE: the data version of a table for a service-area code or a
--- province's DIVISION_CODE value. 00_functions.sql does not drop these schemas: tables go here.
+-- province's DIVISION_CODE value. 00_databases.sql does not drop these schemas: tables go here.
 -- ---------------------------------------------------------------------------------------------
 USE SENDREC_STORAGE;
 DROP TABLE IF EXISTS T_OUTCOMMODITY;

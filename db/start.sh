@@ -28,4 +28,12 @@ DB=(mariadb --no-defaults --default-character-set=utf8mb4 --socket="$SOCK" -u ro
 "${DB[@]}" -e "CREATE USER IF NOT EXISTS 'msp'@'%' IDENTIFIED BY 'msp';
   CREATE USER IF NOT EXISTS 'msp'@'localhost' IDENTIFIED BY 'msp';
   GRANT ALL PRIVILEGES ON *.* TO 'msp'@'%'; GRANT ALL PRIVILEGES ON *.* TO 'msp'@'localhost';"
-for f in "$SQL"/*.sql; do "${DB[@]}" <"$f" || { echo "failed: $f" >&2; exit 1; }; done
+for f in "$SQL"/*.sql; do
+  "${DB[@]}" <"$f" || { echo "failed: $f" >&2; exit 1; }
+  # After the databases exist, the functions MariaDB lacks go into each of them.
+  if [ "${f##*/}" = 00_databases.sql ]; then
+    for d in $(sed -n 's/^CREATE DATABASE \([A-Z_]*\).*/\1/p' "$f"); do
+      "${DB[@]}" "$d" <"$SQL/functions.plsql" || { echo "failed: functions in $d" >&2; exit 1; }
+    done
+  fi
+done
