@@ -13,6 +13,9 @@ namespace Tests
     {
         private const string Tender = "916cdbb5-f05b-4624-b6c4-9f111d4389fc";
         private const string Complaint = "d405ae13-3388-41c0-a5f6-d11194d0a943";
+        private const string DataCheck = "b0b63a75-56c9-4f1d-aacb-a26e62b47e3e";
+        private const string ToSurvey = "6f020a1c-69db-4910-8d27-1f1140cb27d7";
+        private const string ToReview = "2eada261-97e7-4881-998b-06b1cfc290af";
         private static readonly Random Random = new Random();
 
         private static int NewId()
@@ -83,13 +86,22 @@ namespace Tests
         {
             string app = Guid.NewGuid().ToString();
             int tender = Module(Tender, app), complaint = Module(Complaint, app);
+            int dataCheck = Module(DataCheck, app), toSurvey = Module(ToSurvey, app), toReview = Module(ToReview, app);
+            int area = NewId(), otherArea = NewId();
             try
             {
-                int area = NewId(), otherArea = NewId();
                 int member = Member(area), user = NewId(), colleague = NewId();
                 string userName = "user " + user;
                 Grant(member, tender);
                 Grant(member, complaint);
+                Grant(member, dataCheck);
+                Grant(member, toSurvey);
+                Grant(member, toReview);
+                Db.Execute("UPDATE T_MODULE SET MODULE_PGUID = @p0 WHERE MODULE_ID IN (@p1, @p2)", DataCheck, toSurvey, toReview);
+                // data check: two settlements of the area to survey and two to review, one count per child module
+                foreach (string checkInfo in new[] { null, null, "checked", "checked" })
+                    Db.Execute("INSERT INTO HIGHWAY_SELLDATA.T_ENDACCOUNT (ENDACCOUNT_ID, SERVERPART_ID, ENDACCOUNT_DATE, CHECK_INFO, TREATMENT_MARK) VALUES (@p0, @p1, SYSDATE, @p2, 1)",
+                        NewId(), area, checkInfo);
                 Db.Execute("INSERT INTO T_RTPASSPORTINFO (RTPASSPORTINFO_ID, MEMBERSHIP_ID, USER_ID, USER_NAME, PROVINCE_CODE) VALUES (@p0, @p1, @p2, @p3, 340000)", NewId(), member, user, userName);
                 // tender: an own step, a countersign the user is asked for, one the user has approved
                 Step(user, 350100);
@@ -106,14 +118,15 @@ namespace Tests
                     DataTable pending = CommonHelper.GetPendingItems(transaction, authority, member.ToString());
                     JObject toDo = CommonHelper.GetToDoList(transaction, authority, member.ToString(), user.ToString(), userName);
 
-                    Assert.Equal(new[] { Tender + "=2", Complaint + "=1", "=3" },
+                    Assert.Equal(new[] { DataCheck + "=4", Tender + "=2", Complaint + "=1", "=7" },
                         pending.Rows.Cast<DataRow>().Select(r => r["ModuleGuid"] + "=" + r["Count"]));
-                    Assert.Equal(new JObject { { Tender, 2 }, { Complaint, 1 }, { "0000-0000-0000-0000-0000", 3 } }, toDo, JToken.EqualityComparer);
+                    Assert.Equal(new JObject { { DataCheck, 0 }, { Tender, 2 }, { Complaint, 1 }, { "0000-0000-0000-0000-0000", 3 } }, toDo, JToken.EqualityComparer);
                 }
             }
             finally
             {
-                DropModules(tender, complaint);
+                DropModules(tender, complaint, dataCheck, toSurvey, toReview);
+                Db.Execute("DELETE FROM HIGHWAY_SELLDATA.T_ENDACCOUNT WHERE SERVERPART_ID = @p0", area);
             }
         }
 

@@ -164,7 +164,8 @@ namespace Tests
 
             DataRow member = Db.Query("SELECT MEMBERSHIP_ID, PROVINCE_CODE, MEMBERSHIP_MOBILEPHONE FROM T_MEMBERSHIP WHERE MEMBERSHIP_NAME = @p0", name).Rows.Cast<DataRow>().Single();
             Assert.Equal("340000|13900000000", member[1] + "|" + member[2]);
-            Assert.Equal(member[0].ToString(), Db.Scalar("SELECT MEMBERSHIP_ID FROM T_RTPASSPORTINFO WHERE USER_ID = @p0", user).ToString());
+            // The passport carries the province that GetPendingItems finds the member's user by.
+            Assert.Equal(member[0].ToString(), Convert.ToString(Db.Scalar("SELECT MEMBERSHIP_ID FROM T_RTPASSPORTINFO WHERE USER_ID = @p0 AND PROVINCE_CODE = 340000", user)));
             Assert.Equal(new[] { first + "|" + code(first) + "|340000|平台同步", second + "|" + code(second) + "|340000|平台同步" },
                 Db.Query("SELECT SERVERPART_ID, SERVERPART_CODE, PROVINCE_CODE, STAFF_NAME FROM T_RTMEMBERSHIP WHERE MEMBERSHIP_ID = @p0 ORDER BY SERVERPART_ID", member[0])
                     .Rows.Cast<DataRow>().Select(r => string.Join("|", r.ItemArray)));

@@ -28,11 +28,13 @@ namespace Tests
                     record.Insert();
                 }
                 Db.Execute("UPDATE T_CONSUMPTIONRECORD SET TICKET_CODE = REPLACE(TICKET_CODE, @p0, '20200101') WHERE TICKET_CODE LIKE @p1", Today, Today + "-" + shop + "-%");
+                // a code of today of another shop whose id begins with this one's does not count
+                new CONSUMPTIONRECORD { TICKET_CODE = Today + "-" + shop + "1-001" }.Insert();
                 Assert.Equal(Today + "-" + shop + "-001", new CONSUMPTIONRECORD().GetPurchaseStreamCode(shop));
             }
             finally
             {
-                Db.Execute("DELETE FROM T_CONSUMPTIONRECORD WHERE TICKET_CODE LIKE @p0", "%-" + shop + "-%");
+                Db.Execute("DELETE FROM T_CONSUMPTIONRECORD WHERE TICKET_CODE LIKE @p0", "%-" + shop + "%");
                 Db.Execute("DROP SEQUENCE IF EXISTS SEQ_CONSUMPTIONRECORD_" + shop);
             }
         }
@@ -46,6 +48,8 @@ namespace Tests
         {
             int serverpart = NewId();
             Db.Execute("CREATE SEQUENCE SEQ_SALEBILL_34" + serverpart + " START WITH 5");
+            // a code of today of another service area whose id begins with this one's
+            Db.Execute("INSERT INTO T_SALEBILL (SALEBILL_ID, SALEBILL_CODE) VALUES (@p0, @p1)", serverpart, Today + "-34" + serverpart + "1-001");
             try
             {
                 using (var transaction = new Transaction())
@@ -79,6 +83,7 @@ namespace Tests
             }
             finally
             {
+                Db.Execute("DELETE FROM T_SALEBILL WHERE SALEBILL_ID = @p0", serverpart);
                 Db.Execute("DROP SEQUENCE IF EXISTS SEQ_SALEBILL_34" + serverpart);
                 Db.Execute("DROP SEQUENCE IF EXISTS SEQ_SALEBILL_0" + serverpart);
             }

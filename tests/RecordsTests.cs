@@ -28,9 +28,16 @@ namespace Tests
                 Assert.Equal(code, loaded.SERVERPART_CODE);
                 loaded.SERVERPART_NAME = "B";
                 loaded.Update();
+                // a later update of an older copy writes only its own change
+                var other = new SuperMap.RealEstate.MobileServicePlatform.Business.SERVERPART(transaction) { SERVERPART_ID_Encrypt = serverPart.SERVERPART_ID_Encrypt };
+                Assert.True(other.Select());
+                other.SERVERPART_NAME = "C";
+                other.Update();
+                loaded.SERVERPART_TEL = "0551";
+                loaded.Update();
 
                 var list = new SuperMap.RealEstate.MobileServicePlatform.Business.SERVERPART(transaction).FillCollection("WHERE SERVERPART_CODE = '" + code + "'");
-                Assert.Equal("B", Assert.Single(list).SERVERPART_NAME);
+                Assert.Equal("C|0551", Assert.Single(list).SERVERPART_NAME + "|" + list[0].SERVERPART_TEL);
                 Assert.Equal("340000", list[0].PROVINCE_CODE);
 
                 var shop = new SuperMap.RealEstate.MobileServicePlatform.Business.SERVERPARTSHOP(transaction) { SERVERPART_ID = id, SHOPNAME = "shop" };

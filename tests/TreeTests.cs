@@ -367,7 +367,7 @@ namespace Tests
                 CommonHelper.BindingBusinessTreeView(trees[2], ids, provinces, transaction, false, false, "", "", "", null);
             }
             Assert.All(trees, tree => Assert.Equal("东服务区|南服务区", string.Join("|", Areas(tree).Select(n => n.Text))));
-            Assert.Equal(P1 + "|" + (B + 11), Areas(trees[1]).First().Value);
+            Assert.Equal(new[] { P1 + "|" + (B + 11), P1 + "|" + (B + 11) }, trees.Take(2).Select(tree => Areas(tree).First().Value));
             Assert.True(Areas(trees[1]).First().Checked);
             Assert.Equal(TreeNodeSelectAction.None, Areas(trees[2]).First().SelectAction);
         }

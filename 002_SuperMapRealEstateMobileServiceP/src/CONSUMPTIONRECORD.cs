@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                     // With no ticket for this shop yet today, the sequence is reset and read
                     // again, so numbering restarts each day. Errors in this check are swallowed
                     // and the first value is kept.
-                    if (this.GetCount("WHERE TICKET_CODE LIKE '" + DateTime.Now.ToString("yyyyMMdd") + "-"+ServerpartShop_ID+"%'") == 0)
+                    if (this.GetCount("WHERE TICKET_CODE LIKE '" + DateTime.Now.ToString("yyyyMMdd") + "-"+ServerpartShop_ID+"-%'") == 0)
                     {
                         CommonHelper.RetSeqByName("MOBILESERVICE_PLATFORM.SEQ_CONSUMPTIONRECORD_" + ServerpartShop_ID);
                         seq_sql = "select MOBILESERVICE_PLATFORM.SEQ_CONSUMPTIONRECORD_" + ServerpartShop_ID + ".NEXTVAL from dual";

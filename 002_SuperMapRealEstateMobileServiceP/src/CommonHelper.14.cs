@@ -300,6 +300,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                 RTPASSPORTINFO rp = new RTPASSPORTINFO(_Transaction);
                 rp.MEMBERSHIP_ID = ms.MEMBERSHIP_ID;//会员ID
                 rp.USER_ID = userId;//用户ID   
+                rp.PROVINCE_CODE = provinceCode;
                 rp.Insert();
 
                 #region 会员保存权限信息

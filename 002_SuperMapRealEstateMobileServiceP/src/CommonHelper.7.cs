@@ -83,10 +83,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                     if (!string.IsNullOrEmpty(strProvinceCode) && !string.IsNullOrEmpty(strTreatmentMarkSql))
                     {
                         strWhere = " AND SERVERPART_ID IN (" + strProvinceCode + ") " + strTreatmentMarkSql;
-                        // Each permitted child module adds one COUNT subquery joined with UNION.
-                        // UNION drops duplicate rows, so two children with the same count return a
-                        // single row.
-                        strSql += (string.IsNullOrEmpty(strSql) ? "" : " UNION ")
+                        // Each permitted child module adds one COUNT subquery joined with UNION ALL.
+                        strSql += (string.IsNullOrEmpty(strSql) ? "" : " UNION ALL ")
                                 + @"SELECT COUNT(0) AS PENDCOUNT FROM HIGHWAY_SELLDATA.V_ALLENDACCOUNT 
                             WHERE NVL(BUSINESS_DATE,NVL(STATISTICS_DATE,ENDACCOUNT_DATE)) <= NVL(STATISTICS_DATE,ENDACCOUNT_DATE) AND 
                                 NVL(STATISTICS_DATE,ENDACCOUNT_DATE) < TRUNC(SYSDATE) + 1 AND 

@@ -278,7 +278,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                         }
                         _ServerPartNetNode.Target = !string.IsNullOrEmpty(_Target) ? _Target : "SERVERPART";
                         _ServerPartNetNode.Text = _ServerPartNode["SERVERPART_NAME"].ToString();
-                        _ServerPartNetNode.Value = _ProvinceTreeNode.Value + _ServerPartNode["SERVERPART_ID"].ToString();
+                        _ServerPartNetNode.Value = _ProvinceTreeNode.Value + "|" + _ServerPartNode["SERVERPART_ID"].ToString();
                         _ServerPartNetNode.Expanded = Expanded;
                         _ServerPartNetNode.ImageToolTip = "SERVERPART";
                         if (ShowShopTree)

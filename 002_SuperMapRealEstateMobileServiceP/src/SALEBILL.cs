@@ -127,7 +127,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                 {
                     // When no bill code carries today's prefix yet, the sequence is reset and read
                     // again, so numbering starts over each day.
-                    if (this.GetCount("WHERE SALEBILL_CODE LIKE '" + DateTime.Now.ToString("yyyyMMdd") + "-" + Province_Code.ToString() + Serverpart_ID.ToString() + "%'") == 0)
+                    if (this.GetCount("WHERE SALEBILL_CODE LIKE '" + DateTime.Now.ToString("yyyyMMdd") + "-" + Province_Code.ToString() + Serverpart_ID.ToString() + "-%'") == 0)
                     {
                         References.MobileServicePlatformHelper.RetSeqByName("MOBILESERVICE_PLATFORM.SEQ_SALEBILL_" + Province_Code.ToString() + Serverpart_ID.ToString());
                         Sql = "select MOBILESERVICE_PLATFORM.SEQ_SALEBILL_" + Province_Code.ToString() + Serverpart_ID.ToString() + ".NEXTVAL from dual";
