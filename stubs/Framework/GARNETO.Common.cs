@@ -12,14 +12,13 @@ namespace GARNETO.Common
         /// <summary>Appends a line to the day's log, {LogFolder}/yyyyMMdd.log.</summary>
         public static void WriteLog(string message)
         {
-            StandIn.LogFile.Append(DateTime.Now.ToString("yyyyMMdd"), message);
+            HZQR.Common.LogUtil.WriteLog(message);
         }
 
         /// <summary>Appends the message and the exception (if any) to {LogFolder}/{fileName}.log.</summary>
         public static void WriteLog(Exception ex, string message, string fileName)
         {
-            StandIn.LogFile.Append(string.IsNullOrEmpty(fileName) ? DateTime.Now.ToString("yyyyMMdd") : fileName,
-                (message ?? string.Empty) + (ex == null ? string.Empty : Environment.NewLine + ex));
+            HZQR.Common.LogUtil.WriteLog(ex, message, fileName);
         }
     }
 
