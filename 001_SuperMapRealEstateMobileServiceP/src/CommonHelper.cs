@@ -19,9 +19,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
             References.ServiceClient client = new SuperMap.RealEstate.MobileServicePlatform.References.ServiceClient();
             client.ClientCredentials.ClientCertificate.Certificate = SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
             client.Endpoint.Address = SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
-            // The command text is passed to the service exactly as given, and this helper does not
-            // catch exceptions from the call.
-            return client.Data_ExecuteNonQuery(Sql);
+            // The command text is passed to the service exactly as given, and exceptions from the
+            // call still reach the caller.
+            bool result;
+            try
+            {
+                result = client.Data_ExecuteNonQuery(Sql);
+                client.Close();
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
+            return result;
         }
 
     }
