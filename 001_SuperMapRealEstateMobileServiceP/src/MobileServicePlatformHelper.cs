@@ -13,10 +13,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
        public static bool Data_ExecuteNonQuery(string Sql)
        {
            ServiceClient client = new ServiceClient();
-           client.ClientCredentials.ClientCertificate.Certificate =
-               global::SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
-           client.Endpoint.Address = global::SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
-           bool result = client.Data_ExecuteNonQuery(Sql);
+           bool result;
+           try
+           {
+               client.ClientCredentials.ClientCertificate.Certificate =
+                   global::SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.CreateX509Certificate2();
+               client.Endpoint.Address = global::SuperMap.RealEstate.NetworkDeployed.NetworkDeployedHelper.GetEndPointAddress_Service(client.Endpoint);
+               result = client.Data_ExecuteNonQuery(Sql);
+               client.Close();
+           }
+           catch
+           {
+               client.Abort();
+               throw;
+           }
            return result;
        }
         /// <summary>
@@ -47,9 +57,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.References
                 }
                 // Numbering restarts at 1 and rises by 1. Once 9999999999 is reached, further
                 // numbers fail rather than wrap around.
-                MobileServicePlatformHelper.Data_ExecuteNonQuery("CREATE " +
+                return MobileServicePlatformHelper.Data_ExecuteNonQuery("CREATE " +
                         "SEQUENCE " + Seq_Name + " INCREMENT BY 1 START WITH 1 MAXVALUE 9999999999 NOMINVALUE NOCYCLE CACHE 2 NOORDER");
-                return true;
             }
             catch (Exception ex)
             {
