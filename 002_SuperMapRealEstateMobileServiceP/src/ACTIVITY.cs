@@ -41,10 +41,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dtSource.Rows)
             {
-                using (ACTIVITY entity = new ACTIVITY(dataRow, this))
-                {
-                    coll.Add(entity);
-                }
+                ACTIVITY entity = new ACTIVITY(dataRow, this);
+                coll.Add(entity);
             }
             return coll;
         }
