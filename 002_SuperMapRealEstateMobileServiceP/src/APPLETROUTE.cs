@@ -234,6 +234,11 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                 sbRoute.AppendLine(CommonHelper.GetTabChar(1) + "}");
             }
             #endregion
+            string lastComma = "," + Environment.NewLine;
+            if (sbRoute.ToString().EndsWith(lastComma))
+            {
+                sbRoute.Remove(sbRoute.Length - lastComma.Length, 1);
+            }
             sbRoute.AppendLine("}");
             return sbRoute;
         }
