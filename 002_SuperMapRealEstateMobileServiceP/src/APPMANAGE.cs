@@ -42,10 +42,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dtSource.Rows)
             {
-                using (APPMANAGE entity = new APPMANAGE(dataRow, this))
-                {
-                    coll.Add(entity);
-                }
+                APPMANAGE entity = new APPMANAGE(dataRow, this);
+                coll.Add(entity);
             }
             return coll;
         }
