@@ -41,10 +41,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dtSource.Rows)
             {
-                using (APPPAY entity = new APPPAY(dataRow, this))
-                {
-                    coll.Add(entity);
-                }
+                APPPAY entity = new APPPAY(dataRow, this);
+                coll.Add(entity);
             }
             return coll;
         }
