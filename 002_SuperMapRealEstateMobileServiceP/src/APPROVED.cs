@@ -40,10 +40,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dtSource.Rows)
             {
-                using (APPROVED entity = new APPROVED(dataRow, this))
-                {
-                    coll.Add(entity);
-                }
+                APPROVED entity = new APPROVED(dataRow, this);
+                coll.Add(entity);
             }
             return coll;
         }
