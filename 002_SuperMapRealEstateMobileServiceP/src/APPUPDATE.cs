@@ -41,10 +41,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dtSource.Rows)
             {
-                using (APPUPDATE entity = new APPUPDATE(dataRow, this))
-                {
-                    coll.Add(entity);
-                }
+                APPUPDATE entity = new APPUPDATE(dataRow, this);
+                coll.Add(entity);
             }
             return coll;
         }
