@@ -41,10 +41,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dtSource.Rows)
             {
-                using (ASSIGNTASK entity = new ASSIGNTASK(dataRow, this))
-                {
-                    coll.Add(entity);
-                }
+                ASSIGNTASK entity = new ASSIGNTASK(dataRow, this);
+                coll.Add(entity);
             }
             return coll;
         }
