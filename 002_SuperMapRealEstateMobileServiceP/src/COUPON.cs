@@ -51,12 +51,10 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             List<COUPON> collection = new List<COUPON>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                // Each wrapper is disposed at the end of the using block, after being added.
-                // Callers receive instances already disposed; they still carry their row data.
-                using (COUPON record = new COUPON(dataRow, this))
-                {
-                    collection.Add(record);
-                }
+                // Each wrapper is added to the collection and left undisposed.
+                // Callers receive live instances that carry their row data.
+                COUPON record = new COUPON(dataRow, this);
+                collection.Add(record);
             }
             return collection;
         }
