@@ -457,6 +457,10 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             catch (Exception ex)
             {
                 LogUtil.WriteLog(ex, "同步更新会员在综管平台的模块权限", DateTime.Now.ToString("yyyyMMddHHmmss_") + "Ex");
+                if (_Transaction.IsOpen)
+                {
+                    _Transaction.Rollback();
+                }
             }
             finally
             {
@@ -513,15 +517,17 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             //指定的角色
             string strRoleWhere = "";
             // Matching role GUIDs are returned under the MODULE_GUID name so that ConvertModuleIds
-            // treats configured roles and modules alike. Here userIds and roleIds are both used
-            // unconditionally.
+            // treats configured roles and modules alike. Here userIds and roleIds narrow the
+            // roles only when given.
             strRoleWhere = string.Format(@"
                     SELECT  
                         DISTINCT  B.ROLE_GUID  AS MODULE_GUID
                     FROM  
                         PLATFORM_FRAMEWORK.T_USERROLE A 
                     LEFT JOIN PLATFORM_FRAMEWORK.T_ROLE B ON A.ROLE_ID = B.ROLE_ID
-                    WHERE B.ROLE_GUID IN (" + _RoleGuid + ") AND A.USER_ID IN ({0}) AND A.ROLE_ID IN ({1})", FilterIdList(userIds), FilterIdList(roleIds));
+                    WHERE B.ROLE_GUID IN (" + _RoleGuid + ") {0} {1}",
+                    string.IsNullOrEmpty(userIds) ? "" : "AND A.USER_ID IN (" + FilterIdList(userIds) + ")",
+                    string.IsNullOrEmpty(roleIds) ? "" : "AND A.ROLE_ID IN (" + FilterIdList(roleIds) + ")");
             // Role rows are appended after the module rows. Overlaps are not removed.
             foreach (DataRow dr in new Module(_Transaction).ExecuteDataTable(strRoleWhere).Rows)
             {
@@ -583,8 +589,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                     FROM  
                     PLATFORM_FRAMEWORK.T_ROLE
                     WHERE ROLE_GUID IN (" + _RoleGuid + ") AND ROLE_ID IN ({0})", FilterIdList(roleIds));
-            // When neither moduleIds nor roleIds is given, dt has no columns yet, so the role rows
-            // are the only source.
+            // Role rows are added only when roleIds is given.
+            if (!string.IsNullOrEmpty(roleIds))
             foreach (DataRow dr in new Module(_Transaction).ExecuteDataTable(strRoleWhere).Rows)
             {
                 DataRow newdr = dt.NewRow();
