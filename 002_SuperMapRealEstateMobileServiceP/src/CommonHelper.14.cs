@@ -289,6 +289,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
         /// <param name="userCityAuthority">用户市级权限</param>    
         public static void AddMemberByUser(int userId, int provinceCode, string userName, string mobile, string userCityAuthority) {
             Transaction _Transaction = new Transaction();
+            bool _Succeeded = false;
             try
             {
                 MEMBERSHIP ms = new MEMBERSHIP(_Transaction);
@@ -320,6 +321,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                     new RTMEMBERSHIP(_Transaction).ExecuteNonQuery(str, null);
                 }
                 #endregion
+                _Succeeded = true;
 
             }
             catch (Exception ex)
@@ -329,10 +331,9 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             }
             finally
             {
-                // The finally block commits whenever the transaction is still open, even after an
-                // exception. Inserts completed before the failure are kept rather than rolled
-                // back.
-                if (_Transaction.IsOpen)
+                // The finally block commits only when every insert completed. After an exception
+                // the transaction is disposed without a commit.
+                if (_Succeeded && _Transaction.IsOpen)
                 {
                     _Transaction.Commit();
                 }
