@@ -133,6 +133,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             catch (Exception err)
             {
                 ErrorLogHelper.Write(err);
+                throw;
             }
 
         }
@@ -152,7 +153,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             for (int i = 0; i <= num - 1; i++)
             {
                 tmp = ra.Next(minValue, maxValue);
-                arrNum[i] = getNum(arrNum, tmp, minValue, maxValue, ra);
+                arrNum[i] = getNum(arrNum.Take(i).ToArray(), tmp, minValue, maxValue, ra);
             }
             return arrNum;
         }
