@@ -150,9 +150,9 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             notify.Payload = payload;
             notify.Type = NotifyInfo.Types.Type._intent;
             // The title and message are concatenated raw into the intent URI. A ';' or '#' in
-            // either would split the URI fields. The payload part here is fixed and does not use
-            // the payload argument.
-            notify.Intent = "intent:#Intent;action=android.intent.action.oppopush;launchFlags=0x14000000;component=com.veldario.zalmetro/io.dcloud.PandoraEntry;S.UP-OL-SU=true;S.title=" + title + ";S.content=" + message + ";S.payload=test;end";
+            // either would split the URI fields. The payload argument is concatenated the same
+            // way.
+            notify.Intent = "intent:#Intent;action=android.intent.action.oppopush;launchFlags=0x14000000;component=com.veldario.zalmetro/io.dcloud.PandoraEntry;S.UP-OL-SU=true;S.title=" + title + ";S.content=" + message + ";S.payload=" + payload + ";end";
             template.set3rdNotifyInfo(notify);
             string start = DateTime.Now.ToString();
             //如果消息离线，默认有效期为10分钟
