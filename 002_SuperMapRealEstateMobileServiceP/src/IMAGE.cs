@@ -65,10 +65,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             // is passed through unchanged.
             foreach (DataRow dr in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (IMAGE bll = new IMAGE(dr, this))
-                {
-                    lst.Add(bll);
-                }
+                IMAGE bll = new IMAGE(dr, this);
+                lst.Add(bll);
             }
             return lst;
         }
