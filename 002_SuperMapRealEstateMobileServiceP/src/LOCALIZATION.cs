@@ -66,10 +66,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             // result gives an empty list.
             foreach (DataRow dr in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (LOCALIZATION bll = new LOCALIZATION(dr, this))
-                {
-                    lst.Add(bll);
-                }
+                LOCALIZATION bll = new LOCALIZATION(dr, this);
+                lst.Add(bll);
             }
             return lst;
         }
