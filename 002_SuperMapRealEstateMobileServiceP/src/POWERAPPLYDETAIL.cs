@@ -59,10 +59,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             {
                 // Each row is wrapped with this instance as its outer model. The list keeps the
                 // query's row order.
-                using (POWERAPPLYDETAIL POWERAPPLYDETAILListsDatas = new POWERAPPLYDETAIL(nRow, this))
-                {
-                    POWERAPPLYDETAILLists.Add(POWERAPPLYDETAILListsDatas);
-                }
+                POWERAPPLYDETAIL POWERAPPLYDETAILListsDatas = new POWERAPPLYDETAIL(nRow, this);
+                POWERAPPLYDETAILLists.Add(POWERAPPLYDETAILListsDatas);
             }
             return POWERAPPLYDETAILLists;
         }
