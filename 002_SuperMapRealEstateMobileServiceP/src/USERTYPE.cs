@@ -71,7 +71,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             if (_DataTable == null || UserTable == null)
             {
                 _DataTable = GetBindingDataSource(province_code, pid, string.Empty, OtherCondition);
-                UserTable = base.ExecuteDataTable(("SELECT * FROM T_USER WHERE PROVINCE_CODE = " + province_code) + OtherUserCondition, null, 0, 0);
+                UserTable = base.ExecuteDataTable(("SELECT * FROM T_USER WHERE " + (string.IsNullOrEmpty(province_code) ? " 1 = 1 " : "PROVINCE_CODE = " + province_code)) + OtherUserCondition, null, 0, 0);
             }
             foreach (DataRow row in _DataTable.Select("USERTYPE_PID = " + (string.IsNullOrEmpty(pid) ? "-1" : pid)))
             {
