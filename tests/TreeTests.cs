@@ -250,7 +250,7 @@ namespace Tests
                 publicSign.BindingDropDownList(all, tag, false);
                 publicSign.BindingDropDownList(inUse, tag, true);
                 publicSign.BindingDropDownList(withoutChild, tag, false, (B + 66).ToString());
-                new WECHATAPPSIGN(transaction).BindingOwnerUnitTreeView("", tree.Nodes, "", true, "M1", "Unit.aspx", sqlWhere: " AND OWNERUNIT_ID = " + (B + 65));
+                new WECHATAPPSIGN(transaction).BindingOwnerUnitTreeView("", tree.Nodes, "", true, "M1", "Unit.aspx", sqlWhere: " AND OWNERUNIT_NAME LIKE '%" + tag + "'");
                 WECHATAPPSIGN.BindDropDownListEx(transaction, apps, "0", "全部", (B + 86).ToString(), " AND OWNERUNIT_ID = " + (B + 65));
             }
             Assert.Equal("集团:0:True|子公司:1:False|孙公司:2:True", string.Join("|", all.Select(i => i.Text.Replace(tag, "") + ":" + i.Level + ":" + i.Enabled)));

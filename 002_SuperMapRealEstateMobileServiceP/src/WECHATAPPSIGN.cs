@@ -151,7 +151,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                 nodes.Add(node);
                 if (!string.IsNullOrEmpty(obscureName) | withChildNodes)
                 {
-                    BindingOwnerUnitTreeView(row["OWNERUNIT_ID"].ToString(), node.ChildNodes, obscureName, withChildNodes, ID_Encrypt, NodeUrl, NodeUrlParam, IsValid, DataType, ChildNodeUrl, ChildNodeUrlParam, showServerPart, ShowServerPartShop, judgeNochild);
+                    BindingOwnerUnitTreeView(row["OWNERUNIT_ID"].ToString(), node.ChildNodes, obscureName, withChildNodes, ID_Encrypt, NodeUrl, NodeUrlParam, IsValid, DataType, ChildNodeUrl, ChildNodeUrlParam, showServerPart, ShowServerPartShop, judgeNochild, sqlWhere, IsExpanded);
                     node.PopulateOnDemand = false;
                 }
                 if (!string.IsNullOrEmpty(obscureName))
