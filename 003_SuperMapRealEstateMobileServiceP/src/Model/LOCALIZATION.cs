@@ -111,7 +111,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOCALIZATION_ID != value)
                 {
                     this._LOCALIZATION_ID = value;
-                    this._Modify_LOCALIZATION_ID = true;
+                    if (!_Deserializing) this._Modify_LOCALIZATION_ID = true;
                 }
                 // The encrypted cache is cleared on every assignment, even one to the same value.
                 // This forces the next read of LOCALIZATION_ID_Encrypt to encrypt the current ID
@@ -151,7 +151,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -184,7 +184,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_CODE != value)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -214,7 +214,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -244,7 +244,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -274,7 +274,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOCALIZATION_TYPE != value)
                 {
                     this._LOCALIZATION_TYPE = value;
-                    this._Modify_LOCALIZATION_TYPE = true;
+                    if (!_Deserializing) this._Modify_LOCALIZATION_TYPE = true;
                 }
             }
         }
@@ -304,7 +304,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOCALIZATION_NAME != value)
                 {
                     this._LOCALIZATION_NAME = value;
-                    this._Modify_LOCALIZATION_NAME = true;
+                    if (!_Deserializing) this._Modify_LOCALIZATION_NAME = true;
                 }
             }
         }
@@ -334,7 +334,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOCALIZATION_ADDRESS != value)
                 {
                     this._LOCALIZATION_ADDRESS = value;
-                    this._Modify_LOCALIZATION_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_LOCALIZATION_ADDRESS = true;
                 }
             }
         }
@@ -366,7 +366,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOCALIZATION_X != value)
                 {
                     this._LOCALIZATION_X = value;
-                    this._Modify_LOCALIZATION_X = true;
+                    if (!_Deserializing) this._Modify_LOCALIZATION_X = true;
                 }
             }
         }
@@ -396,7 +396,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOCALIZATION_Y != value)
                 {
                     this._LOCALIZATION_Y = value;
-                    this._Modify_LOCALIZATION_Y = true;
+                    if (!_Deserializing) this._Modify_LOCALIZATION_Y = true;
                 }
             }
         }
@@ -428,7 +428,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._FEE_TOTAL != value)
                 {
                     this._FEE_TOTAL = value;
-                    this._Modify_FEE_TOTAL = true;
+                    if (!_Deserializing) this._Modify_FEE_TOTAL = true;
                 }
             }
         }
@@ -458,7 +458,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOCALIZATION_PERSONAL != value)
                 {
                     this._LOCALIZATION_PERSONAL = value;
-                    this._Modify_LOCALIZATION_PERSONAL = true;
+                    if (!_Deserializing) this._Modify_LOCALIZATION_PERSONAL = true;
                 }
             }
         }
@@ -488,7 +488,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOCALIZATION_PHONENUMBER != value)
                 {
                     this._LOCALIZATION_PHONENUMBER = value;
-                    this._Modify_LOCALIZATION_PHONENUMBER = true;
+                    if (!_Deserializing) this._Modify_LOCALIZATION_PHONENUMBER = true;
                 }
             }
         }
@@ -518,7 +518,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -548,7 +548,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -583,7 +583,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if ((((nullable == null) && (nullable2 != null)) || ((nullable != null) && (nullable2 == null))) || ((nullable != null) && ((nullable != nullable2) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()))))
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -613,7 +613,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOCALIZATION_DESC != value)
                 {
                     this._LOCALIZATION_DESC = value;
-                    this._Modify_LOCALIZATION_DESC = true;
+                    if (!_Deserializing) this._Modify_LOCALIZATION_DESC = true;
                 }
             }
         }
@@ -633,6 +633,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             {
                 this._Modify_LOCALIZATION_DESC = value;
             }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }
