@@ -168,7 +168,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				// Only the Modify_ setter clears it.
 				if(_SCENICAREA_ID != value ){
             		_SCENICAREA_ID = value;
-					_Modify_SCENICAREA_ID = true;
+					if (!_Deserializing) _Modify_SCENICAREA_ID = true;
 				}
 				// This runs even when the value is unchanged. Any assignment to the plain key
 				// drops the cached encrypted form, which keeps it from describing an older key.
@@ -198,7 +198,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_PROVINCE_CODE != value ){
             		_PROVINCE_CODE = value;
-					_Modify_PROVINCE_CODE = true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE = true;
 				}
 			}
 		}
@@ -225,7 +225,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_TYPE != value ){
             		_SCENICAREA_TYPE = value;
-					_Modify_SCENICAREA_TYPE = true;
+					if (!_Deserializing) _Modify_SCENICAREA_TYPE = true;
 				}
 			}
 		}
@@ -255,7 +255,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				// switching between null and an empty string, does.
 				if(_SCENICAREA_NAME != value ){
             		_SCENICAREA_NAME = value;
-					_Modify_SCENICAREA_NAME = true;
+					if (!_Deserializing) _Modify_SCENICAREA_NAME = true;
 				}
 			}
 		}
@@ -282,7 +282,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_LOCATION != value ){
             		_SCENICAREA_LOCATION = value;
-					_Modify_SCENICAREA_LOCATION = true;
+					if (!_Deserializing) _Modify_SCENICAREA_LOCATION = true;
 				}
 			}
 		}
@@ -312,7 +312,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				// holds NaN.
 				if(_SCENICAREA_X != value ){
             		_SCENICAREA_X = value;
-					_Modify_SCENICAREA_X = true;
+					if (!_Deserializing) _Modify_SCENICAREA_X = true;
 				}
 			}
 		}
@@ -339,7 +339,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_Y != value ){
             		_SCENICAREA_Y = value;
-					_Modify_SCENICAREA_Y = true;
+					if (!_Deserializing) _Modify_SCENICAREA_Y = true;
 				}
 			}
 		}
@@ -366,7 +366,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_FACILITY != value ){
             		_SCENICAREA_FACILITY = value;
-					_Modify_SCENICAREA_FACILITY = true;
+					if (!_Deserializing) _Modify_SCENICAREA_FACILITY = true;
 				}
 			}
 		}
@@ -393,7 +393,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_INFO != value ){
             		_SCENICAREA_INFO = value;
-					_Modify_SCENICAREA_INFO = true;
+					if (!_Deserializing) _Modify_SCENICAREA_INFO = true;
 				}
 			}
 		}
@@ -420,7 +420,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_OPENHOURS != value ){
             		_SCENICAREA_OPENHOURS = value;
-					_Modify_SCENICAREA_OPENHOURS = true;
+					if (!_Deserializing) _Modify_SCENICAREA_OPENHOURS = true;
 				}
 			}
 		}
@@ -447,7 +447,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_TICKET_PRICE != value ){
             		_TICKET_PRICE = value;
-					_Modify_TICKET_PRICE = true;
+					if (!_Deserializing) _Modify_TICKET_PRICE = true;
 				}
 			}
 		}
@@ -474,7 +474,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_LEVEL != value ){
             		_SCENICAREA_LEVEL = value;
-					_Modify_SCENICAREA_LEVEL = true;
+					if (!_Deserializing) _Modify_SCENICAREA_LEVEL = true;
 				}
 			}
 		}
@@ -501,7 +501,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_SCORE != value ){
             		_SCENICAREA_SCORE = value;
-					_Modify_SCENICAREA_SCORE = true;
+					if (!_Deserializing) _Modify_SCENICAREA_SCORE = true;
 				}
 			}
 		}
@@ -528,7 +528,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_EVALUATENUM != value ){
             		_SCENICAREA_EVALUATENUM = value;
-					_Modify_SCENICAREA_EVALUATENUM = true;
+					if (!_Deserializing) _Modify_SCENICAREA_EVALUATENUM = true;
 				}
 			}
 		}
@@ -555,7 +555,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_PHONE != value ){
             		_SCENICAREA_PHONE = value;
-					_Modify_SCENICAREA_PHONE = true;
+					if (!_Deserializing) _Modify_SCENICAREA_PHONE = true;
 				}
 			}
 		}
@@ -582,7 +582,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_EMAIL != value ){
             		_SCENICAREA_EMAIL = value;
-					_Modify_SCENICAREA_EMAIL = true;
+					if (!_Deserializing) _Modify_SCENICAREA_EMAIL = true;
 				}
 			}
 		}
@@ -609,7 +609,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_WEBSITE != value ){
             		_SCENICAREA_WEBSITE = value;
-					_Modify_SCENICAREA_WEBSITE = true;
+					if (!_Deserializing) _Modify_SCENICAREA_WEBSITE = true;
 				}
 			}
 		}
@@ -638,7 +638,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				// and marks the field.
 				if(_SCENICAREA_STATE != value ){
             		_SCENICAREA_STATE = value;
-					_Modify_SCENICAREA_STATE = true;
+					if (!_Deserializing) _Modify_SCENICAREA_STATE = true;
 				}
 			}
 		}
@@ -665,7 +665,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_STAFF_ID != value ){
             		_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -692,7 +692,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_STAFF_NAME != value ){
             		_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -722,7 +722,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				// time with different ticks does.
 				if(_OPERATE_DATE != value ){
             		_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -749,7 +749,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{
 				if(_SCENICAREA_DESC != value ){
             		_SCENICAREA_DESC = value;
-					_Modify_SCENICAREA_DESC = true;
+					if (!_Deserializing) _Modify_SCENICAREA_DESC = true;
 				}
 			}
 		}
@@ -767,5 +767,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		}
  
         #endregion
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
     }
 }
