@@ -67,7 +67,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                     _TASKREPORT_ID = value;
                     // The flag is only ever raised here, never cleared; resetting it is left to
                     // whoever sets Modify_TASKREPORT_ID.
-                    _Modify_TASKREPORT_ID = true;
+                    if (!_Deserializing) _Modify_TASKREPORT_ID = true;
                 }
                 // Runs even when the id is unchanged, so any assignment forces the cipher text to
                 // be regenerated from the id on the next read.
@@ -105,7 +105,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ASSIGNTASK_ID != value)
                 {
                     _ASSIGNTASK_ID = value;
-                    _Modify_ASSIGNTASK_ID = true;
+                    if (!_Deserializing) _Modify_ASSIGNTASK_ID = true;
                 }
             }
         }
@@ -133,7 +133,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_IMAGE_ID != value)
                 {
                     _IMAGE_ID = value;
-                    _Modify_IMAGE_ID = true;
+                    if (!_Deserializing) _Modify_IMAGE_ID = true;
                 }
             }
         }
@@ -161,7 +161,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TASKREPORT_SCORE != value)
                 {
                     _TASKREPORT_SCORE = value;
-                    _Modify_TASKREPORT_SCORE = true;
+                    if (!_Deserializing) _Modify_TASKREPORT_SCORE = true;
                 }
             }
         }
@@ -191,7 +191,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TASKREPORT_INFO != value)
                 {
                     _TASKREPORT_INFO = value;
-                    _Modify_TASKREPORT_INFO = true;
+                    if (!_Deserializing) _Modify_TASKREPORT_INFO = true;
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -247,7 +247,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -277,7 +277,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TASKREPORT_DATE != value)
                 {
                     _TASKREPORT_DATE = value;
-                    _Modify_TASKREPORT_DATE = true;
+                    if (!_Deserializing) _Modify_TASKREPORT_DATE = true;
                 }
             }
         }
@@ -305,7 +305,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TASKREPORT_STATE != value)
                 {
                     _TASKREPORT_STATE = value;
-                    _Modify_TASKREPORT_STATE = true;
+                    if (!_Deserializing) _Modify_TASKREPORT_STATE = true;
                 }
             }
         }
@@ -333,7 +333,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TASKREPORT_DESC != value)
                 {
                     _TASKREPORT_DESC = value;
-                    _Modify_TASKREPORT_DESC = true;
+                    if (!_Deserializing) _Modify_TASKREPORT_DESC = true;
                 }
             }
         }
@@ -345,5 +345,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             set { _Modify_TASKREPORT_DESC = value; }
         }
         #endregion
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }
