@@ -43,9 +43,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                     SuperMap.RealEstate.MobileServicePlatform.References.CommonHelper.Data_ExecuteNonQuery("DROP SEQUENCE " + Seq_Name);
                 }
                 catch { }
-                SuperMap.RealEstate.MobileServicePlatform.References.CommonHelper.Data_ExecuteNonQuery("CREATE SEQUENCE " + Seq_Name +
+                return SuperMap.RealEstate.MobileServicePlatform.References.CommonHelper.Data_ExecuteNonQuery("CREATE SEQUENCE " + Seq_Name +
                     " INCREMENT BY 1 START WITH 1 MAXVALUE 9999999999 NOMINVALUE NOCYCLE CACHE 2 NOORDER");
-                return true;
             }
             catch (Exception ex)
             {
