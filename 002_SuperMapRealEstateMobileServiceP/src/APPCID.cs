@@ -41,10 +41,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dtSource.Rows)
             {
-                using (APPCID entity = new APPCID(dataRow, this))
-                {
-                    coll.Add(entity);
-                }
+                APPCID entity = new APPCID(dataRow, this);
+                coll.Add(entity);
             }
             return coll;
         }

@@ -41,10 +41,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dtSource.Rows)
             {
-                using (APPLETMENU entity = new APPLETMENU(dataRow, this))
-                {
-                    coll.Add(entity);
-                }
+                APPLETMENU entity = new APPLETMENU(dataRow, this);
+                coll.Add(entity);
             }
             return coll;
         }

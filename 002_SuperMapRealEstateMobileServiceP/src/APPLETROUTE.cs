@@ -44,10 +44,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dtSource.Rows)
             {
-                using (APPLETROUTE entity = new APPLETROUTE(dataRow, this))
-                {
-                    coll.Add(entity);
-                }
+                APPLETROUTE entity = new APPLETROUTE(dataRow, this);
+                coll.Add(entity);
             }
             return coll;
         }

@@ -49,10 +49,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable table = base.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow myRow in table.Rows)
             {
-                using (AUTOTYPE myClass = new AUTOTYPE(myRow, this))
-                {
-                    myList.Add(myClass);
-                }
+                AUTOTYPE myClass = new AUTOTYPE(myRow, this);
+                myList.Add(myClass);
             }
 
             return myList;

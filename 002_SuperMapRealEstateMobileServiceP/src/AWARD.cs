@@ -46,11 +46,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             foreach (DataRow dataRow in dataTable.Rows)
             {
                 // Passing this as outer ties each loaded award to the model that ran the query.
-                using (AWARD businessModel = new AWARD(dataRow, this))
-                {
-
-                    collection.Add(businessModel);
-                }
+                AWARD businessModel = new AWARD(dataRow, this);
+                collection.Add(businessModel);
             }
             return collection;
         }

@@ -47,11 +47,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             {
                 // Each row model is built with this as its outer model, so it shares the caller's
                 // business context.
-                using (AWARDRECORD businessModel = new AWARDRECORD(dataRow, this))
-                {
-
-                    collection.Add(businessModel);
-                }
+                AWARDRECORD businessModel = new AWARDRECORD(dataRow, this);
+                collection.Add(businessModel);
             }
             return collection;
         }

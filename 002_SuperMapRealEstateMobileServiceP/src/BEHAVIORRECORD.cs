@@ -47,11 +47,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             {
                 // Using this as outer links every row model back to the instance that performed
                 // the query.
-                using (BEHAVIORRECORD businessModel = new BEHAVIORRECORD(dataRow, this))
-                {
-
-                    collection.Add(businessModel);
-                }
+                BEHAVIORRECORD businessModel = new BEHAVIORRECORD(dataRow, this);
+                collection.Add(businessModel);
             }
             return collection;
         }

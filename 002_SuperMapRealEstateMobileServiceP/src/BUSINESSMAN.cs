@@ -47,11 +47,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             {
                 // Each merchant is created with this as its outer model, sharing the querying
                 // instance's context.
-                using (BUSINESSMAN businessModel = new BUSINESSMAN(dataRow, this))
-                {
-
-                    collection.Add(businessModel);
-                }
+                BUSINESSMAN businessModel = new BUSINESSMAN(dataRow, this);
+                collection.Add(businessModel);
             }
             return collection;
         }

@@ -57,12 +57,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             List<CONSUMPTIONRECORD> collection = new List<CONSUMPTIONRECORD>();
             foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                // Disposing each record right after adding it means the list holds disposed
-                // instances.
-                using (CONSUMPTIONRECORD record = new CONSUMPTIONRECORD(dataRow, this))
-                {
-                    collection.Add(record);
-                }
+                CONSUMPTIONRECORD record = new CONSUMPTIONRECORD(dataRow, this);
+                collection.Add(record);
             }
             return collection;
         }

@@ -67,10 +67,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             // this instance's context. An empty result gives an empty list, never null.
             foreach (DataRow dr in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (DELIVERYBILL bll = new DELIVERYBILL(dr, this))
-                {
-                    lst.Add(bll);
-                }
+                DELIVERYBILL bll = new DELIVERYBILL(dr, this);
+                lst.Add(bll);
             }
             return lst;
         }

@@ -66,10 +66,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             // instance as outer. No match gives an empty list.
             foreach (DataRow dr in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (DELIVERYBILLDETAIL bll = new DELIVERYBILLDETAIL(dr, this))
-                {
-                    lst.Add(bll);
-                }
+                DELIVERYBILLDETAIL bll = new DELIVERYBILLDETAIL(dr, this);
+                lst.Add(bll);
             }
             return lst;
         }

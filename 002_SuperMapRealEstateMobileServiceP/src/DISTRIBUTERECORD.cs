@@ -68,10 +68,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             // text is passed through unchanged, together with any parameters.
             foreach (DataRow dr in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (DISTRIBUTERECORD bll = new DISTRIBUTERECORD(dr, this))
-                {
-                    lst.Add(bll);
-                }
+                DISTRIBUTERECORD bll = new DISTRIBUTERECORD(dr, this);
+                lst.Add(bll);
             }
             return lst;
         }

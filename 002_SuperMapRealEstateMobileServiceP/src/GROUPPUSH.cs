@@ -66,10 +66,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             // result gives an empty list.
             foreach (DataRow dr in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (GROUPPUSH bll = new GROUPPUSH(dr, this))
-                {
-                    lst.Add(bll);
-                }
+                GROUPPUSH bll = new GROUPPUSH(dr, this);
+                lst.Add(bll);
             }
             return lst;
         }

@@ -64,10 +64,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             // parameters go straight to FillDataTable.
             foreach (DataRow dr in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (LOGIN bll = new LOGIN(dr, this))
-                {
-                    lst.Add(bll);
-                }
+                LOGIN bll = new LOGIN(dr, this);
+                lst.Add(bll);
             }
             return lst;
         }

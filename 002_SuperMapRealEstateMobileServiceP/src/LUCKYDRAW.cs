@@ -66,10 +66,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             // gives an empty list.
             foreach (DataRow dr in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (LUCKYDRAW bll = new LUCKYDRAW(dr, this))
-                {
-                    lst.Add(bll);
-                }
+                LUCKYDRAW bll = new LUCKYDRAW(dr, this);
+                lst.Add(bll);
             }
             return lst;
         }

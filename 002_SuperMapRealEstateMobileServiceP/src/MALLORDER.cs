@@ -68,10 +68,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             // result gives an empty list.
             foreach (DataRow dr in this.FillDataTable(whereSQLString, Parameters).Rows)
             {
-                using (MALLORDER bll = new MALLORDER(dr, this))
-                {
-                    lst.Add(bll);
-                }
+                MALLORDER bll = new MALLORDER(dr, this);
+                lst.Add(bll);
             }
             return lst;
         }

@@ -39,10 +39,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dtSource.Rows)
             {
-                using (MBWA entity = new MBWA(dataRow, this))
-                {
-                    coll.Add(entity);
-                }
+                MBWA entity = new MBWA(dataRow, this);
+                coll.Add(entity);
             }
             return coll;
         }

@@ -84,12 +84,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
 
             foreach (DataRow dr in dt.Rows)
             {
-                // The using block disposes each object right after it is added to the list, so the
-                // returned items have already been disposed.
-                using (MEMBERSHIP gc = new MEMBERSHIP(dr, this))
-                {
-                    retList.Add(gc);
-                }
+                MEMBERSHIP gc = new MEMBERSHIP(dr, this);
+                retList.Add(gc);
             }
             return retList;
         }

@@ -39,10 +39,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dtSource.Rows)
             {
-                using (MESSAGE entity = new MESSAGE(dataRow, this))
-                {
-                    coll.Add(entity);
-                }
+                MESSAGE entity = new MESSAGE(dataRow, this);
+                coll.Add(entity);
             }
             return coll;
         }

@@ -84,12 +84,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
 
             foreach (DataRow dr in dt.Rows)
             {
-                // Each object is disposed as the using block ends, which is before the list
-                // returns.
-                using (MODULETYPE gc = new MODULETYPE(dr, this))
-                {
-                    retList.Add(gc);
-                }
+                MODULETYPE gc = new MODULETYPE(dr, this);
+                retList.Add(gc);
             }
             return retList;
         }

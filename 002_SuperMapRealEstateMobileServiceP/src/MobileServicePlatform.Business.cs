@@ -59,10 +59,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             {
                 // Each row becomes its own PICCTOKEN bound to this instance as its outer model.
                 // The list keeps the query's row order.
-                using (PICCTOKEN PICCTOKENListsDatas = new PICCTOKEN(nRow, this))
-                {
-                    PICCTOKENLists.Add(PICCTOKENListsDatas);
-                }
+                PICCTOKEN PICCTOKENListsDatas = new PICCTOKEN(nRow, this);
+                PICCTOKENLists.Add(PICCTOKENListsDatas);
             }
             return PICCTOKENLists;
         }

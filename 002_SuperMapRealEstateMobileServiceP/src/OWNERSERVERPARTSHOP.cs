@@ -39,10 +39,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable dtSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in dtSource.Rows)
             {
-                using (OWNERSERVERPARTSHOP entity = new OWNERSERVERPARTSHOP(dataRow, this))
-                {
-                    coll.Add(entity);
-                }
+                OWNERSERVERPARTSHOP entity = new OWNERSERVERPARTSHOP(dataRow, this);
+                coll.Add(entity);
             }
             return coll;
         }

@@ -59,10 +59,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             {
                 // Each row is wrapped with this instance as its outer model. The list keeps the
                 // query's row order.
-                using (POINTCHANGELOG POINTCHANGELOGListsDatas = new POINTCHANGELOG(nRow, this))
-                {
-                    POINTCHANGELOGLists.Add(POINTCHANGELOGListsDatas);
-                }
+                POINTCHANGELOG POINTCHANGELOGListsDatas = new POINTCHANGELOG(nRow, this);
+                POINTCHANGELOGLists.Add(POINTCHANGELOGListsDatas);
             }
             return POINTCHANGELOGLists;
         }

@@ -61,10 +61,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             {
                 // Each row is wrapped with this instance as its outer model. The list keeps the
                 // query's row order.
-                using (POINTRECORD POINTRECORDListsDatas = new POINTRECORD(nRow, this))
-                {
-                    POINTRECORDLists.Add(POINTRECORDListsDatas);
-                }
+                POINTRECORD POINTRECORDListsDatas = new POINTRECORD(nRow, this);
+                POINTRECORDLists.Add(POINTRECORDListsDatas);
             }
             return POINTRECORDLists;
         }

@@ -59,10 +59,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable POWERAPPLYDt = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow nRow in POWERAPPLYDt.Rows)
             {
-                using (POWERAPPLY POWERAPPLYLists2 = new POWERAPPLY(nRow, this))
-                {
-                    POWERAPPLYLists.Add(POWERAPPLYLists2);
-                }
+                POWERAPPLY POWERAPPLYLists2 = new POWERAPPLY(nRow, this);
+                POWERAPPLYLists.Add(POWERAPPLYLists2);
             }
             return POWERAPPLYLists;
         }

@@ -66,10 +66,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable tmpDataTable=this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in tmpDataTable.Rows)
             {
-                using (POWERAPPROVE irow = new POWERAPPROVE(dataRow, this))
-                {
-                    powerApprovelist.Add(irow);
-                } 
+                POWERAPPROVE irow = new POWERAPPROVE(dataRow, this);
+                powerApprovelist.Add(irow);
             }
             return powerApprovelist;
         }

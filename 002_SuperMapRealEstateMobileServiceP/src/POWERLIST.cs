@@ -59,10 +59,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable tmpDataTable = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in tmpDataTable.Rows)
             {
-                using (POWERLIST irow = new POWERLIST(dataRow, this))
-                {
-                    powerAreaList.Add(irow);
-                }
+                POWERLIST irow = new POWERLIST(dataRow, this);
+                powerAreaList.Add(irow);
             }
             return powerAreaList;
         }

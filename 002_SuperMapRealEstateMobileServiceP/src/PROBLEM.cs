@@ -50,10 +50,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable tmpDataTable = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in tmpDataTable.Rows)
             {
-                using (PROBLEM irow = new PROBLEM(dataRow, this))
-                {
-                    problemList.Add(irow);
-                }
+                PROBLEM irow = new PROBLEM(dataRow, this);
+                problemList.Add(irow);
             }
             return problemList;
         }

@@ -65,10 +65,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable tmpDataTable = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in tmpDataTable.Rows)
             {
-                using (PROCESSDETAIL irow = new PROCESSDETAIL(dataRow, this))
-                {
-                    processDetailList.Add(irow);
-                }
+                PROCESSDETAIL irow = new PROCESSDETAIL(dataRow, this);
+                processDetailList.Add(irow);
             }
             return processDetailList;
         }

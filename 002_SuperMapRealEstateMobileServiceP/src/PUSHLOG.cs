@@ -50,10 +50,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable tmpDataTable = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in tmpDataTable.Rows)
             {
-                using (PUSHLOG irow = new PUSHLOG(dataRow, this))
-                {
-                    pushlogList.Add(irow);
-                }
+                PUSHLOG irow = new PUSHLOG(dataRow, this);
+                pushlogList.Add(irow);
             }
             return pushlogList;
         }

@@ -85,12 +85,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
 
             foreach (DataRow dr in dt.Rows)
             {
-                // Each object is disposed as the using block ends, which is before the list
-                // returns.
-                using (PUSHMODULE gc = new PUSHMODULE(dr, this))
-                {
-                    retList.Add(gc);
-                }
+                PUSHMODULE gc = new PUSHMODULE(dr, this);
+                retList.Add(gc);
             }
             return retList;
         }

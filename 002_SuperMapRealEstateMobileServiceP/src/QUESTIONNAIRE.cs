@@ -50,10 +50,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable tmpDataTable = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in tmpDataTable.Rows)
             {
-                using (QUESTIONNAIRE irow = new QUESTIONNAIRE(dataRow, this))
-                {
-                    questionnaireList.Add(irow);
-                }
+                QUESTIONNAIRE irow = new QUESTIONNAIRE(dataRow, this);
+                questionnaireList.Add(irow);
             }
             return questionnaireList;
         }

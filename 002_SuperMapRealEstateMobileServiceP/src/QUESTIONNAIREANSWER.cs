@@ -51,10 +51,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable tmpDataTable = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in tmpDataTable.Rows)
             {
-                using (QUESTIONNAIREANSWER irow = new QUESTIONNAIREANSWER(dataRow, this))
-                {
-                    QUESTIONNAIREANSWERList.Add(irow);
-                }
+                QUESTIONNAIREANSWER irow = new QUESTIONNAIREANSWER(dataRow, this);
+                QUESTIONNAIREANSWERList.Add(irow);
             }
             return QUESTIONNAIREANSWERList;
         }

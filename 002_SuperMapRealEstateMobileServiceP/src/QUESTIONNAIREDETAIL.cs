@@ -51,10 +51,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable tmpDataTable = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in tmpDataTable.Rows)
             {
-                using (QUESTIONNAIREDETAIL irow = new QUESTIONNAIREDETAIL(dataRow, this))
-                {
-                    questionnaireDetailList.Add(irow);
-                }
+                QUESTIONNAIREDETAIL irow = new QUESTIONNAIREDETAIL(dataRow, this);
+                questionnaireDetailList.Add(irow);
             }
             return questionnaireDetailList;
         }

@@ -50,10 +50,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable tmpDataTable = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in tmpDataTable.Rows)
             {
-                using (REQUESTIONNAIRE irow = new REQUESTIONNAIRE(dataRow, this))
-                {
-                    requestionnaireList.Add(irow);
-                }
+                REQUESTIONNAIRE irow = new REQUESTIONNAIRE(dataRow, this);
+                requestionnaireList.Add(irow);
             }
             return requestionnaireList;
         }

@@ -51,10 +51,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable tmpDataTable = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in tmpDataTable.Rows)
             {
-                using (REQUESTIONNAIREDETAIL irow = new REQUESTIONNAIREDETAIL(dataRow, this))
-                {
-                    requestionnaireDetailList.Add(irow);
-                }
+                REQUESTIONNAIREDETAIL irow = new REQUESTIONNAIREDETAIL(dataRow, this);
+                requestionnaireDetailList.Add(irow);
             }
             return requestionnaireDetailList;
         }

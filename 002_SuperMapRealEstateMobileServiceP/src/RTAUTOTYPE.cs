@@ -55,10 +55,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable tmpDataTable = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in tmpDataTable.Rows)
             {
-                using (RTAUTOTYPE irow = new RTAUTOTYPE(dataRow, this))
-                {
-                    autotypeList.Add(irow);
-                }
+                RTAUTOTYPE irow = new RTAUTOTYPE(dataRow, this);
+                autotypeList.Add(irow);
             }
             return autotypeList;
         }

@@ -62,10 +62,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable tmpDataTable = FillDataTable(whereSQLString, Parameters);
             foreach (DataRow dataRow in tmpDataTable.Rows)
             {
-                using (RTMEMBERSHIP irow = new RTMEMBERSHIP(dataRow, this))
-                {
-                    membershipList.Add(irow);
-                }
+                RTMEMBERSHIP irow = new RTMEMBERSHIP(dataRow, this);
+                membershipList.Add(irow);
             }
             return membershipList;
         }

@@ -59,10 +59,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow Row in DataSource.Rows)
             {
-                using (RTPASSPORTINFO Value = new RTPASSPORTINFO(Row, this))
-                {
-                    Collection.Add(Value);
-                }
+                RTPASSPORTINFO Value = new RTPASSPORTINFO(Row, this);
+                Collection.Add(Value);
             }
 
             return Collection;

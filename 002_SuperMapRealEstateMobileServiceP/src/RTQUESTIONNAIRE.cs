@@ -58,10 +58,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow Row in DataSource.Rows)
             {
-                using (RTQUESTIONNAIRE Value = new RTQUESTIONNAIRE(Row, this))
-                {
-                    Collection.Add(Value);
-                }
+                RTQUESTIONNAIRE Value = new RTQUESTIONNAIRE(Row, this);
+                Collection.Add(Value);
             }
 
             return Collection;

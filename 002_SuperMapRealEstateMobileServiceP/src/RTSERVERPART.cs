@@ -58,10 +58,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow Row in DataSource.Rows)
             {
-                using (RTSERVERPART Value = new RTSERVERPART(Row, this))
-                {
-                    Collection.Add(Value);
-                }
+                RTSERVERPART Value = new RTSERVERPART(Row, this);
+                Collection.Add(Value);
             }
 
             return Collection;

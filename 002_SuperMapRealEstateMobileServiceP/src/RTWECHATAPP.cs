@@ -59,10 +59,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow Row in DataSource.Rows)
             {
-                using (RTWECHATAPP Value = new RTWECHATAPP(Row, this))
-                {
-                    Collection.Add(Value);
-                }
+                RTWECHATAPP Value = new RTWECHATAPP(Row, this);
+                Collection.Add(Value);
             }
 
             return Collection;

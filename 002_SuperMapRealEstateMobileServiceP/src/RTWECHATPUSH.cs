@@ -87,12 +87,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
 
             foreach (DataRow dr in dt.Rows)
             {
-                // Each object is disposed as the using block ends, which is before the list
-                // returns.
-                using (RTWECHATPUSH gc = new RTWECHATPUSH(dr, this))
-                {
-                    retList.Add(gc);
-                }
+                RTWECHATPUSH gc = new RTWECHATPUSH(dr, this);
+                retList.Add(gc);
             }
             return retList;
         }

@@ -64,10 +64,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow Row in DataSource.Rows)
             {
-                using (SALEADDRESS Value = new SALEADDRESS(Row, this))
-                {
-                    Collection.Add(Value);
-                }
+                SALEADDRESS Value = new SALEADDRESS(Row, this);
+                Collection.Add(Value);
             }
 
             return Collection;

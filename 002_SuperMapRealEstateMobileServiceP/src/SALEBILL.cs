@@ -65,10 +65,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow Row in DataSource.Rows)
             {
-                using (SALEBILL Value = new SALEBILL(Row, this))
-                {
-                    Collection.Add(Value);
-                }
+                SALEBILL Value = new SALEBILL(Row, this);
+                Collection.Add(Value);
             }
 
             return Collection;

@@ -65,10 +65,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow Row in DataSource.Rows)
             {
-                using (SALEBILL_CHILD Value = new SALEBILL_CHILD(Row, this))
-                {
-                    Collection.Add(Value);
-                }
+                SALEBILL_CHILD Value = new SALEBILL_CHILD(Row, this);
+                Collection.Add(Value);
             }
 
             return Collection;

@@ -64,10 +64,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow Row in DataSource.Rows)
             {
-                using (SALEDETAIL Value = new SALEDETAIL(Row, this))
-                {
-                    Collection.Add(Value);
-                }
+                SALEDETAIL Value = new SALEDETAIL(Row, this);
+                Collection.Add(Value);
             }
 
             return Collection;

@@ -64,10 +64,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow Row in DataSource.Rows)
             {
-                using (SCENICAREA Value = new SCENICAREA(Row, this))
-                {
-                    Collection.Add(Value);
-                }
+                SCENICAREA Value = new SCENICAREA(Row, this);
+                Collection.Add(Value);
             }
 
             return Collection;

@@ -65,10 +65,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow Row in DataSource.Rows)
             {
-                using (SERVERPARTSELLER Value = new SERVERPARTSELLER(Row, this))
-                {
-                    Collection.Add(Value);
-                }
+                SERVERPARTSELLER Value = new SERVERPARTSELLER(Row, this);
+                Collection.Add(Value);
             }
 
             return Collection;

@@ -64,10 +64,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow Row in DataSource.Rows)
             {
-                using (SUGGESTION Value = new SUGGESTION(Row, this))
-                {
-                    Collection.Add(Value);
-                }
+                SUGGESTION Value = new SUGGESTION(Row, this);
+                Collection.Add(Value);
             }
 
             return Collection;

@@ -64,10 +64,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             DataTable DataSource = this.FillDataTable(whereSQLString, Parameters);
             foreach (DataRow Row in DataSource.Rows)
             {
-                using (TRAJECTORY Value = new TRAJECTORY(Row, this))
-                {
-                    Collection.Add(Value);
-                }
+                TRAJECTORY Value = new TRAJECTORY(Row, this);
+                Collection.Add(Value);
             }
 
             return Collection;

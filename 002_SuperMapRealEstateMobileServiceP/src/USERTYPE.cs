@@ -41,10 +41,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             List<USERTYPE> list = new List<USERTYPE>();
             foreach (DataRow dataRow in FillDataTable(whereSQLString, Parameters, 0, 0).Rows)
             {
-                using (USERTYPE model = new USERTYPE(dataRow, this))
-                {
-                    list.Add(model);
-                }
+                USERTYPE model = new USERTYPE(dataRow, this);
+                list.Add(model);
             }
             return list;
         }

@@ -41,10 +41,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             List<WECHATAPPBURYPOINT> list = new List<WECHATAPPBURYPOINT>();
             foreach (DataRow dataRow in FillDataTable(whereSQLString, Parameters, 0, 0).Rows)
             {
-                using (WECHATAPPBURYPOINT model = new WECHATAPPBURYPOINT(dataRow, this))
-                {
-                    list.Add(model);
-                }
+                WECHATAPPBURYPOINT model = new WECHATAPPBURYPOINT(dataRow, this);
+                list.Add(model);
             }
             return list;
         }

@@ -43,10 +43,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             List<WECHATAPPSIGN> list = new List<WECHATAPPSIGN>();
             foreach (DataRow dataRow in FillDataTable(whereSQLString, Parameters, 0, 0).Rows)
             {
-                using (WECHATAPPSIGN model = new WECHATAPPSIGN(dataRow, this))
-                {
-                    list.Add(model);
-                }
+                WECHATAPPSIGN model = new WECHATAPPSIGN(dataRow, this);
+                list.Add(model);
             }
             return list;
         }

@@ -28,7 +28,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
 		public WECHATPUBLICSIGN(DataRow dataRow, Transaction transaction) : base(dataRow, transaction) { }
 		#endregion
 		/// <summary>
-		/// 根据条件填充集合,自动释放Model
+		/// 根据条件填充集合
 		/// </summary>
 		/// <param name="whereSQLString"></param>
 		/// <param name="Parameters"></param>
@@ -36,15 +36,11 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
 		public List<WECHATPUBLICSIGN> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
 		{
 			List<WECHATPUBLICSIGN> collection = new List<WECHATPUBLICSIGN>();
-			// Each model is built with this as outer and disposed as soon as the loop step ends.
-			// The list therefore holds already-disposed models, as the summary's automatic release
-			// describes.
+			// Each model is built with this as outer.
 			foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
 			{
-				using (WECHATPUBLICSIGN model = new WECHATPUBLICSIGN(dataRow, this))
-				{
-					collection.Add(model);
-				}
+				WECHATPUBLICSIGN model = new WECHATPUBLICSIGN(dataRow, this);
+				collection.Add(model);
 			}
 			return collection;
 		}

@@ -24,7 +24,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
 		public WECHATPUBLICSIGNDETAIL(DataRow dataRow, Transaction transaction) : base(dataRow, transaction) { }
 		#endregion
 		/// <summary>
-		/// 根据条件填充集合,自动释放Model
+		/// 根据条件填充集合
 		/// </summary>
 		/// <param name="whereSQLString"></param>
 		/// <param name="Parameters"></param>
@@ -32,15 +32,12 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
 		public List<WECHATPUBLICSIGNDETAIL> FillCollection(string whereSQLString, Dictionary<string, object> Parameters = null)
 		{
 			List<WECHATPUBLICSIGNDETAIL> collection = new List<WECHATPUBLICSIGNDETAIL>();
-			// Each row becomes a model sharing this instance as outer. The using block disposes it
-			// right after it is added, so callers receive disposed models. An empty result gives
-			// an empty list.
+			// Each row becomes a model sharing this instance as outer. An empty result gives an
+			// empty list.
 			foreach (DataRow dataRow in this.FillDataTable(whereSQLString, Parameters).Rows)
 			{
-				using (WECHATPUBLICSIGNDETAIL model = new WECHATPUBLICSIGNDETAIL(dataRow, this))
-				{
-					collection.Add(model);
-				}
+				WECHATPUBLICSIGNDETAIL model = new WECHATPUBLICSIGNDETAIL(dataRow, this);
+				collection.Add(model);
 			}
 			return collection;
 		}

@@ -41,10 +41,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             List<WECHATPUBLICSIGNPAY> list = new List<WECHATPUBLICSIGNPAY>();
             foreach (DataRow dataRow in FillDataTable(whereSQLString, Parameters, 0, 0).Rows)
             {
-                using (WECHATPUBLICSIGNPAY model = new WECHATPUBLICSIGNPAY(dataRow, this))
-                {
-                    list.Add(model);
-                }
+                WECHATPUBLICSIGNPAY model = new WECHATPUBLICSIGNPAY(dataRow, this);
+                list.Add(model);
             }
             return list;
         }

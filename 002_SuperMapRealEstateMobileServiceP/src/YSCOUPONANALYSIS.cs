@@ -41,10 +41,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             List<YSCOUPONANALYSIS> list = new List<YSCOUPONANALYSIS>();
             foreach (DataRow dataRow in FillDataTable(whereSQLString, Parameters, 0, 0).Rows)
             {
-                using (YSCOUPONANALYSIS model = new YSCOUPONANALYSIS(dataRow, this))
-                {
-                    list.Add(model);
-                }
+                YSCOUPONANALYSIS model = new YSCOUPONANALYSIS(dataRow, this);
+                list.Add(model);
             }
             return list;
         }
