@@ -107,7 +107,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ACTIVITY_ID != value)
 				{
 					this._ACTIVITY_ID=value;
-					this._Modify_ACTIVITY_ID=true;
+					if (!_Deserializing) this._Modify_ACTIVITY_ID=true;
 				}
 				// The cache is dropped on every assignment, even an unchanged one, so the
 				// encrypted form always follows the current ID.
@@ -138,7 +138,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ACTIVITY_CODE != value)
 				{
 					this._ACTIVITY_CODE=value;
-					this._Modify_ACTIVITY_CODE=true;
+					if (!_Deserializing) this._Modify_ACTIVITY_CODE=true;
 				}
 			}
 
@@ -159,7 +159,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._IMAGE_ID != value)
 				{
 					this._IMAGE_ID=value;
-					this._Modify_IMAGE_ID=true;
+					if (!_Deserializing) this._Modify_IMAGE_ID=true;
 				}
 			}
 
@@ -180,7 +180,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._SERVERPART_ID != value)
 				{
 					this._SERVERPART_ID=value;
-					this._Modify_SERVERPART_ID=true;
+					if (!_Deserializing) this._Modify_SERVERPART_ID=true;
 				}
 			}
 
@@ -201,7 +201,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._SERVERPART_CODE != value)
 				{
 					this._SERVERPART_CODE=value;
-					this._Modify_SERVERPART_CODE=true;
+					if (!_Deserializing) this._Modify_SERVERPART_CODE=true;
 				}
 			}
 
@@ -222,7 +222,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._SERVERPART_NAME != value)
 				{
 					this._SERVERPART_NAME=value;
-					this._Modify_SERVERPART_NAME=true;
+					if (!_Deserializing) this._Modify_SERVERPART_NAME=true;
 				}
 			}
 
@@ -243,7 +243,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._SERVERPARTSHOP_ID != value)
 				{
 					this._SERVERPARTSHOP_ID=value;
-					this._Modify_SERVERPARTSHOP_ID=true;
+					if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID=true;
 				}
 			}
 
@@ -264,7 +264,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._SHOPCODE != value)
 				{
 					this._SHOPCODE=value;
-					this._Modify_SHOPCODE=true;
+					if (!_Deserializing) this._Modify_SHOPCODE=true;
 				}
 			}
 
@@ -285,7 +285,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._SHOPNAME != value)
 				{
 					this._SHOPNAME=value;
-					this._Modify_SHOPNAME=true;
+					if (!_Deserializing) this._Modify_SHOPNAME=true;
 				}
 			}
 
@@ -306,7 +306,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._PROVINCE_CODE != value)
 				{
 					this._PROVINCE_CODE=value;
-					this._Modify_PROVINCE_CODE=true;
+					if (!_Deserializing) this._Modify_PROVINCE_CODE=true;
 				}
 			}
 
@@ -327,7 +327,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ACTIVITY_TYPE != value)
 				{
 					this._ACTIVITY_TYPE=value;
-					this._Modify_ACTIVITY_TYPE=true;
+					if (!_Deserializing) this._Modify_ACTIVITY_TYPE=true;
 				}
 			}
 
@@ -348,7 +348,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ACTIVITY_NAME != value)
 				{
 					this._ACTIVITY_NAME=value;
-					this._Modify_ACTIVITY_NAME=true;
+					if (!_Deserializing) this._Modify_ACTIVITY_NAME=true;
 				}
 			}
 
@@ -369,7 +369,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ACTIVITY_INFO != value)
 				{
 					this._ACTIVITY_INFO=value;
-					this._Modify_ACTIVITY_INFO=true;
+					if (!_Deserializing) this._Modify_ACTIVITY_INFO=true;
 				}
 			}
 
@@ -392,7 +392,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ACTIVITY_STARTDATE != value)
 				{
 					this._ACTIVITY_STARTDATE=value;
-					this._Modify_ACTIVITY_STARTDATE=true;
+					if (!_Deserializing) this._Modify_ACTIVITY_STARTDATE=true;
 				}
 			}
 
@@ -413,7 +413,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ACTIVITY_ENDDATE != value)
 				{
 					this._ACTIVITY_ENDDATE=value;
-					this._Modify_ACTIVITY_ENDDATE=true;
+					if (!_Deserializing) this._Modify_ACTIVITY_ENDDATE=true;
 				}
 			}
 
@@ -434,7 +434,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ACTIVITY_CREATEDATE != value)
 				{
 					this._ACTIVITY_CREATEDATE=value;
-					this._Modify_ACTIVITY_CREATEDATE=true;
+					if (!_Deserializing) this._Modify_ACTIVITY_CREATEDATE=true;
 				}
 			}
 
@@ -455,7 +455,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._STAFF_ID != value)
 				{
 					this._STAFF_ID=value;
-					this._Modify_STAFF_ID=true;
+					if (!_Deserializing) this._Modify_STAFF_ID=true;
 				}
 			}
 
@@ -476,7 +476,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._STAFF_NAME != value)
 				{
 					this._STAFF_NAME=value;
-					this._Modify_STAFF_NAME=true;
+					if (!_Deserializing) this._Modify_STAFF_NAME=true;
 				}
 			}
 
@@ -497,7 +497,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._OPERATE_DATE != value)
 				{
 					this._OPERATE_DATE=value;
-					this._Modify_OPERATE_DATE=true;
+					if (!_Deserializing) this._Modify_OPERATE_DATE=true;
 				}
 			}
 
@@ -518,7 +518,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ACTIVITY_DESC != value)
 				{
 					this._ACTIVITY_DESC=value;
-					this._Modify_ACTIVITY_DESC=true;
+					if (!_Deserializing) this._Modify_ACTIVITY_DESC=true;
 				}
 			}
 
@@ -531,5 +531,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		}
 
 		#endregion
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	}
 }

@@ -91,7 +91,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ALIPAYMINI_ID != value)
 				{
 					this._ALIPAYMINI_ID=value;
-					this._Modify_ALIPAYMINI_ID=true;
+					if (!_Deserializing) this._Modify_ALIPAYMINI_ID=true;
 				}
 				// Cleared on every assignment, changed or not, so the encrypted form is rebuilt
 				// from the current ID.
@@ -119,7 +119,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ALIPAYMINI_NAME != value)
 				{
 					this._ALIPAYMINI_NAME=value;
-					this._Modify_ALIPAYMINI_NAME=true;
+					if (!_Deserializing) this._Modify_ALIPAYMINI_NAME=true;
 				}
 			}
 
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ALIPAYMINI_APPID != value)
 				{
 					this._ALIPAYMINI_APPID=value;
-					this._Modify_ALIPAYMINI_APPID=true;
+					if (!_Deserializing) this._Modify_ALIPAYMINI_APPID=true;
 				}
 			}
 
@@ -163,7 +163,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._MERCHANT_PRIVATE_KEY != value)
 				{
 					this._MERCHANT_PRIVATE_KEY=value;
-					this._Modify_MERCHANT_PRIVATE_KEY=true;
+					if (!_Deserializing) this._Modify_MERCHANT_PRIVATE_KEY=true;
 				}
 			}
 
@@ -184,7 +184,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ALIPAY_PUBLIC_KEY != value)
 				{
 					this._ALIPAY_PUBLIC_KEY=value;
-					this._Modify_ALIPAY_PUBLIC_KEY=true;
+					if (!_Deserializing) this._Modify_ALIPAY_PUBLIC_KEY=true;
 				}
 			}
 
@@ -205,7 +205,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._INTERFACE_ADDRESS != value)
 				{
 					this._INTERFACE_ADDRESS=value;
-					this._Modify_INTERFACE_ADDRESS=true;
+					if (!_Deserializing) this._Modify_INTERFACE_ADDRESS=true;
 				}
 			}
 
@@ -226,7 +226,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._PROVINCE_CODE != value)
 				{
 					this._PROVINCE_CODE=value;
-					this._Modify_PROVINCE_CODE=true;
+					if (!_Deserializing) this._Modify_PROVINCE_CODE=true;
 				}
 			}
 
@@ -247,7 +247,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._OWNERUNIT_ID != value)
 				{
 					this._OWNERUNIT_ID=value;
-					this._Modify_OWNERUNIT_ID=true;
+					if (!_Deserializing) this._Modify_OWNERUNIT_ID=true;
 				}
 			}
 
@@ -268,7 +268,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._OWNERUNIT_NAME != value)
 				{
 					this._OWNERUNIT_NAME=value;
-					this._Modify_OWNERUNIT_NAME=true;
+					if (!_Deserializing) this._Modify_OWNERUNIT_NAME=true;
 				}
 			}
 
@@ -291,7 +291,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ADDTIME != value)
 				{
 					this._ADDTIME=value;
-					this._Modify_ADDTIME=true;
+					if (!_Deserializing) this._Modify_ADDTIME=true;
 				}
 			}
 
@@ -312,7 +312,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._STAFF_ID != value)
 				{
 					this._STAFF_ID=value;
-					this._Modify_STAFF_ID=true;
+					if (!_Deserializing) this._Modify_STAFF_ID=true;
 				}
 			}
 
@@ -333,7 +333,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._STAFF_NAME != value)
 				{
 					this._STAFF_NAME=value;
-					this._Modify_STAFF_NAME=true;
+					if (!_Deserializing) this._Modify_STAFF_NAME=true;
 				}
 			}
 
@@ -354,7 +354,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._OPERATE_DATE != value)
 				{
 					this._OPERATE_DATE=value;
-					this._Modify_OPERATE_DATE=true;
+					if (!_Deserializing) this._Modify_OPERATE_DATE=true;
 				}
 			}
 
@@ -375,7 +375,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(this._ALIPAYMINI_DESC != value)
 				{
 					this._ALIPAYMINI_DESC=value;
-					this._Modify_ALIPAYMINI_DESC=true;
+					if (!_Deserializing) this._Modify_ALIPAYMINI_DESC=true;
 				}
 			}
 
@@ -388,5 +388,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		}
 
 		#endregion
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	}
 }

@@ -93,7 +93,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PHONE_NUMBER != value)
                 {
                     _PHONE_NUMBER = value;
-                    _Modify_PHONE_NUMBER = true;
+                    if (!_Deserializing) _Modify_PHONE_NUMBER = true;
                 }
             }
         }
@@ -118,7 +118,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_USER_CITY != value)
                 {
                     _USER_CITY = value;
-                    _Modify_USER_CITY = true;
+                    if (!_Deserializing) _Modify_USER_CITY = true;
                 }
             }
         }
@@ -141,7 +141,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_USER_PROVINCE != value)
                 {
                     _USER_PROVINCE = value;
-                    _Modify_USER_PROVINCE = true;
+                    if (!_Deserializing) _Modify_USER_PROVINCE = true;
                 }
             }
         }
@@ -164,7 +164,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_USER_AVATARURL != value)
                 {
                     _USER_AVATARURL = value;
-                    _Modify_USER_AVATARURL = true;
+                    if (!_Deserializing) _Modify_USER_AVATARURL = true;
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ADDTIME != value)
                 {
                     _ADDTIME = value;
-                    _Modify_ADDTIME = true;
+                    if (!_Deserializing) _Modify_ADDTIME = true;
                 }
             }
         }
@@ -212,7 +212,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -235,7 +235,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -258,7 +258,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -281,7 +281,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ALIPAYUSER_DESC != value)
                 {
                     _ALIPAYUSER_DESC = value;
-                    _Modify_ALIPAYUSER_DESC = true;
+                    if (!_Deserializing) _Modify_ALIPAYUSER_DESC = true;
                 }
             }
         }
@@ -342,7 +342,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ALIPAYUSER_ID != value)
                 {
                     _ALIPAYUSER_ID = value;
-                    _Modify_ALIPAYUSER_ID = true;
+                    if (!_Deserializing) _Modify_ALIPAYUSER_ID = true;
                 }
                 // The cache is cleared on every assignment, even an unchanged one, so the next
                 // read of the encrypted form matches the id.
@@ -370,7 +370,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ALIPAYMINI_ID != value)
                 {
                     _ALIPAYMINI_ID = value;
-                    _Modify_ALIPAYMINI_ID = true;
+                    if (!_Deserializing) _Modify_ALIPAYMINI_ID = true;
                 }
             }
         }
@@ -393,7 +393,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_USER_ID != value)
                 {
                     _USER_ID = value;
-                    _Modify_USER_ID = true;
+                    if (!_Deserializing) _Modify_USER_ID = true;
                 }
             }
         }
@@ -416,7 +416,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_NICK_NAME != value)
                 {
                     _NICK_NAME = value;
-                    _Modify_NICK_NAME = true;
+                    if (!_Deserializing) _Modify_NICK_NAME = true;
                 }
             }
         }
@@ -441,7 +441,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_USER_GENDER != value)
                 {
                     _USER_GENDER = value;
-                    _Modify_USER_GENDER = true;
+                    if (!_Deserializing) _Modify_USER_GENDER = true;
                 }
             }
         }
@@ -464,7 +464,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
                 {
                     _MEMBERSHIP_ID = value;
-                    _Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -478,5 +478,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         }
 
         #endregion
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

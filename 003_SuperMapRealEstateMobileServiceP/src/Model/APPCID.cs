@@ -118,7 +118,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPCID_ID != value)
                 {
                     _APPCID_ID = value;
-                    _Modify_APPCID_ID = true;
+                    if (!_Deserializing) _Modify_APPCID_ID = true;
                 }
                 // This is cleared outside the change check so that even reassigning the same id
                 // drops any cached encrypted text, including text set directly.
@@ -146,7 +146,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPMANAGE_ID != value)
                 {
                     _APPMANAGE_ID = value;
-                    _Modify_APPMANAGE_ID = true;
+                    if (!_Deserializing) _Modify_APPMANAGE_ID = true;
                 }
             }
         }
@@ -169,7 +169,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPGUID != value)
                 {
                     _APPGUID = value;
-                    _Modify_APPGUID = true;
+                    if (!_Deserializing) _Modify_APPGUID = true;
                 }
             }
         }
@@ -192,7 +192,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APP_TYPE != value)
                 {
                     _APP_TYPE = value;
-                    _Modify_APP_TYPE = true;
+                    if (!_Deserializing) _Modify_APP_TYPE = true;
                 }
             }
         }
@@ -215,7 +215,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
                 {
                     _MEMBERSHIP_ID = value;
-                    _Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -238,7 +238,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_CID != value)
                 {
                     _MEMBERSHIP_CID = value;
-                    _Modify_MEMBERSHIP_CID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_CID = true;
                 }
             }
         }
@@ -263,7 +263,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_USER_TOKEN != value)
                 {
                     _USER_TOKEN = value;
-                    _Modify_USER_TOKEN = true;
+                    if (!_Deserializing) _Modify_USER_TOKEN = true;
                 }
             }
         }
@@ -286,7 +286,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ADDTIME != value)
                 {
                     _ADDTIME = value;
-                    _Modify_ADDTIME = true;
+                    if (!_Deserializing) _Modify_ADDTIME = true;
                 }
             }
         }
@@ -309,7 +309,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -332,7 +332,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -355,7 +355,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -378,7 +378,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPCID_DESC != value)
                 {
                     _APPCID_DESC = value;
-                    _Modify_APPCID_DESC = true;
+                    if (!_Deserializing) _Modify_APPCID_DESC = true;
                 }
             }
         }
@@ -392,5 +392,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         }
 
         #endregion
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

@@ -66,7 +66,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETMENU_ID != value)
                 {
                     this._APPLETMENU_ID = value;
-                    this._Modify_APPLETMENU_ID = true;
+                    if (!_Deserializing) this._Modify_APPLETMENU_ID = true;
                 }
                 this._APPLETMENU_ID_Encrypt = null;
             }
@@ -88,7 +88,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_ID != value)
                 {
                     this._MODULE_ID = value;
-                    this._Modify_MODULE_ID = true;
+                    if (!_Deserializing) this._Modify_MODULE_ID = true;
                 }
             }
         }
@@ -109,7 +109,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETMENU_NAME != value)
                 {
                     this._APPLETMENU_NAME = value;
-                    this._Modify_APPLETMENU_NAME = true;
+                    if (!_Deserializing) this._Modify_APPLETMENU_NAME = true;
                 }
             }
         }
@@ -130,7 +130,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETMENU_IMAGEPATH != value)
                 {
                     this._APPLETMENU_IMAGEPATH = value;
-                    this._Modify_APPLETMENU_IMAGEPATH = true;
+                    if (!_Deserializing) this._Modify_APPLETMENU_IMAGEPATH = true;
                 }
             }
         }
@@ -151,7 +151,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETMENU_IMAGEDEFAULT != value)
                 {
                     this._APPLETMENU_IMAGEDEFAULT = value;
-                    this._Modify_APPLETMENU_IMAGEDEFAULT = true;
+                    if (!_Deserializing) this._Modify_APPLETMENU_IMAGEDEFAULT = true;
                 }
             }
         }
@@ -172,7 +172,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETMENU_HOMEURL != value)
                 {
                     this._APPLETMENU_HOMEURL = value;
-                    this._Modify_APPLETMENU_HOMEURL = true;
+                    if (!_Deserializing) this._Modify_APPLETMENU_HOMEURL = true;
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETMENU_INDEX != value)
                 {
                     this._APPLETMENU_INDEX = value;
-                    this._Modify_APPLETMENU_INDEX = true;
+                    if (!_Deserializing) this._Modify_APPLETMENU_INDEX = true;
                 }
             }
         }
@@ -214,7 +214,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETMENU_STATE != value)
                 {
                     this._APPLETMENU_STATE = value;
-                    this._Modify_APPLETMENU_STATE = true;
+                    if (!_Deserializing) this._Modify_APPLETMENU_STATE = true;
                 }
             }
         }
@@ -235,7 +235,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -256,7 +256,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETMENU_DESC != value)
                 {
                     this._APPLETMENU_DESC = value;
-                    this._Modify_APPLETMENU_DESC = true;
+                    if (!_Deserializing) this._Modify_APPLETMENU_DESC = true;
                 }
             }
         }
@@ -266,6 +266,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_APPLETMENU_DESC; }
             set { this._Modify_APPLETMENU_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

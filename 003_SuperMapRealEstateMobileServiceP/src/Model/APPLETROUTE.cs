@@ -68,7 +68,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETROUTE_ID != value)
                 {
                     this._APPLETROUTE_ID = value;
-                    this._Modify_APPLETROUTE_ID = true;
+                    if (!_Deserializing) this._Modify_APPLETROUTE_ID = true;
                 }
                 this._APPLETROUTE_ID_Encrypt = null;
             }
@@ -90,7 +90,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETROUTE_PID != value)
                 {
                     this._APPLETROUTE_PID = value;
-                    this._Modify_APPLETROUTE_PID = true;
+                    if (!_Deserializing) this._Modify_APPLETROUTE_PID = true;
                 }
             }
         }
@@ -111,7 +111,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLET_TYPE != value)
                 {
                     this._APPLET_TYPE = value;
-                    this._Modify_APPLET_TYPE = true;
+                    if (!_Deserializing) this._Modify_APPLET_TYPE = true;
                 }
             }
         }
@@ -132,7 +132,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLET_ID != value)
                 {
                     this._APPLET_ID = value;
-                    this._Modify_APPLET_ID = true;
+                    if (!_Deserializing) this._Modify_APPLET_ID = true;
                 }
             }
         }
@@ -153,7 +153,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETROUTE_TYPE != value)
                 {
                     this._APPLETROUTE_TYPE = value;
-                    this._Modify_APPLETROUTE_TYPE = true;
+                    if (!_Deserializing) this._Modify_APPLETROUTE_TYPE = true;
                 }
             }
         }
@@ -174,7 +174,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETROUTE_NAME != value)
                 {
                     this._APPLETROUTE_NAME = value;
-                    this._Modify_APPLETROUTE_NAME = true;
+                    if (!_Deserializing) this._Modify_APPLETROUTE_NAME = true;
                 }
             }
         }
@@ -195,7 +195,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETROUTE_VALUE != value)
                 {
                     this._APPLETROUTE_VALUE = value;
-                    this._Modify_APPLETROUTE_VALUE = true;
+                    if (!_Deserializing) this._Modify_APPLETROUTE_VALUE = true;
                 }
             }
         }
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETROUTE_INDEX != value)
                 {
                     this._APPLETROUTE_INDEX = value;
-                    this._Modify_APPLETROUTE_INDEX = true;
+                    if (!_Deserializing) this._Modify_APPLETROUTE_INDEX = true;
                 }
             }
         }
@@ -237,7 +237,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETROUTE_STATE != value)
                 {
                     this._APPLETROUTE_STATE = value;
-                    this._Modify_APPLETROUTE_STATE = true;
+                    if (!_Deserializing) this._Modify_APPLETROUTE_STATE = true;
                 }
             }
         }
@@ -258,7 +258,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -279,7 +279,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPLETROUTE_DESC != value)
                 {
                     this._APPLETROUTE_DESC = value;
-                    this._Modify_APPLETROUTE_DESC = true;
+                    if (!_Deserializing) this._Modify_APPLETROUTE_DESC = true;
                 }
             }
         }
@@ -289,6 +289,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_APPLETROUTE_DESC; }
             set { this._Modify_APPLETROUTE_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -66,7 +66,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPLYAPPROVE_ID != value)
                 {
                     _APPLYAPPROVE_ID = value;
-                    _Modify_APPLYAPPROVE_ID = true;
+                    if (!_Deserializing) _Modify_APPLYAPPROVE_ID = true;
                 }
 
                 // The cache is cleared even when the value is unchanged. The encrypted string is
@@ -109,7 +109,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TABLE_ID != value)
                 {
                     _TABLE_ID = value;
-                    _Modify_TABLE_ID = true;
+                    if (!_Deserializing) _Modify_TABLE_ID = true;
                 }
             }
         }
@@ -139,7 +139,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TABLE_NAME != value)
                 {
                     _TABLE_NAME = value;
-                    _Modify_TABLE_NAME = true;
+                    if (!_Deserializing) _Modify_TABLE_NAME = true;
                 }
             }
         }
@@ -169,7 +169,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPLYAPPROVE_TYPE != value)
                 {
                     _APPLYAPPROVE_TYPE = value;
-                    _Modify_APPLYAPPROVE_TYPE = true;
+                    if (!_Deserializing) _Modify_APPLYAPPROVE_TYPE = true;
                 }
             }
         }
@@ -197,7 +197,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPLYAPPROVE_NAME != value)
                 {
                     _APPLYAPPROVE_NAME = value;
-                    _Modify_APPLYAPPROVE_NAME = true;
+                    if (!_Deserializing) _Modify_APPLYAPPROVE_NAME = true;
                 }
             }
         }
@@ -225,7 +225,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPLYAPPROVE_INFO != value)
                 {
                     _APPLYAPPROVE_INFO = value;
-                    _Modify_APPLYAPPROVE_INFO = true;
+                    if (!_Deserializing) _Modify_APPLYAPPROVE_INFO = true;
                 }
             }
         }
@@ -255,7 +255,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPLYAPPROVE_DATE != value)
                 {
                     _APPLYAPPROVE_DATE = value;
-                    _Modify_APPLYAPPROVE_DATE = true;
+                    if (!_Deserializing) _Modify_APPLYAPPROVE_DATE = true;
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVED_NAME != value)
                 {
                     _APPROVED_NAME = value;
-                    _Modify_APPROVED_NAME = true;
+                    if (!_Deserializing) _Modify_APPROVED_NAME = true;
                 }
             }
         }
@@ -313,7 +313,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TIME_EFFICIENCY != value)
                 {
                     _TIME_EFFICIENCY = value;
-                    _Modify_TIME_EFFICIENCY = true;
+                    if (!_Deserializing) _Modify_TIME_EFFICIENCY = true;
                 }
             }
         }
@@ -341,7 +341,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -369,7 +369,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -402,7 +402,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MOBILE_APPROVE != value)
                 {
                     _MOBILE_APPROVE = value;
-                    _Modify_MOBILE_APPROVE = true;
+                    if (!_Deserializing) _Modify_MOBILE_APPROVE = true;
                 }
             }
         }
@@ -430,7 +430,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REJECT_ID != value)
                 {
                     _REJECT_ID = value;
-                    _Modify_REJECT_ID = true;
+                    if (!_Deserializing) _Modify_REJECT_ID = true;
                 }
             }
         }
@@ -460,7 +460,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REJECT_TYPE != value)
                 {
                     _REJECT_TYPE = value;
-                    _Modify_REJECT_TYPE = true;
+                    if (!_Deserializing) _Modify_REJECT_TYPE = true;
                 }
             }
         }
@@ -488,7 +488,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REJECT_STAFF != value)
                 {
                     _REJECT_STAFF = value;
-                    _Modify_REJECT_STAFF = true;
+                    if (!_Deserializing) _Modify_REJECT_STAFF = true;
                 }
             }
         }
@@ -516,7 +516,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REJECT_NAME != value)
                 {
                     _REJECT_NAME = value;
-                    _Modify_REJECT_NAME = true;
+                    if (!_Deserializing) _Modify_REJECT_NAME = true;
                 }
             }
         }
@@ -536,5 +536,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// </summary>
         public APPLYAPPROVE()
         { }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

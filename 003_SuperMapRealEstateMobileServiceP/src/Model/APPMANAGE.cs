@@ -64,7 +64,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPMANAGE_ID != value)
                 {
                     _APPMANAGE_ID = value;
-                    _Modify_APPMANAGE_ID = true;
+                    if (!_Deserializing) _Modify_APPMANAGE_ID = true;
                 }
 
                 // The cache is cleared on every assignment, changed or not, so the encrypted form
@@ -102,7 +102,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APP_NAME != value)
                 {
                     _APP_NAME = value;
-                    _Modify_APP_NAME = true;
+                    if (!_Deserializing) _Modify_APP_NAME = true;
                 }
             }
         }
@@ -132,7 +132,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPGUID != value)
                 {
                     _APPGUID = value;
-                    _Modify_APPGUID = true;
+                    if (!_Deserializing) _Modify_APPGUID = true;
                 }
             }
         }
@@ -160,7 +160,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_BUNDLE_ID != value)
                 {
                     _BUNDLE_ID = value;
-                    _Modify_BUNDLE_ID = true;
+                    if (!_Deserializing) _Modify_BUNDLE_ID = true;
                 }
             }
         }
@@ -188,7 +188,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_BUNDLE_TESTID != value)
                 {
                     _BUNDLE_TESTID = value;
-                    _Modify_BUNDLE_TESTID = true;
+                    if (!_Deserializing) _Modify_BUNDLE_TESTID = true;
                 }
             }
         }
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_UNIVERSAL_LINK != value)
                 {
                     _UNIVERSAL_LINK = value;
-                    _Modify_UNIVERSAL_LINK = true;
+                    if (!_Deserializing) _Modify_UNIVERSAL_LINK = true;
                 }
             }
         }
@@ -244,7 +244,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ANDROID_APPSIGN != value)
                 {
                     _ANDROID_APPSIGN = value;
-                    _Modify_ANDROID_APPSIGN = true;
+                    if (!_Deserializing) _Modify_ANDROID_APPSIGN = true;
                 }
             }
         }
@@ -272,7 +272,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ANDROID_PACKAGENAME != value)
                 {
                     _ANDROID_PACKAGENAME = value;
-                    _Modify_ANDROID_PACKAGENAME = true;
+                    if (!_Deserializing) _Modify_ANDROID_PACKAGENAME = true;
                 }
             }
         }
@@ -302,7 +302,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ADDTIME != value)
                 {
                     _ADDTIME = value;
-                    _Modify_ADDTIME = true;
+                    if (!_Deserializing) _Modify_ADDTIME = true;
                 }
             }
         }
@@ -330,7 +330,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -358,7 +358,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -387,7 +387,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -415,7 +415,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPMANAGE_DESC != value)
                 {
                     _APPMANAGE_DESC = value;
-                    _Modify_APPMANAGE_DESC = true;
+                    if (!_Deserializing) _Modify_APPMANAGE_DESC = true;
                 }
             }
         }
@@ -435,5 +435,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// </summary>
         public APPMANAGE()
         { }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

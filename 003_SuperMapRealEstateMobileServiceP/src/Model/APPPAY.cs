@@ -97,7 +97,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPPAY_ID != value)
                 {
                     _APPPAY_ID = value;
-                    Modify_APPPAY_ID = true;
+                    if (!_Deserializing) Modify_APPPAY_ID = true;
                 }
                 _APPPAY_ID_Encrypt = null;
             }
@@ -127,7 +127,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPMANAGE_ID != value)
                 {
                     _APPMANAGE_ID = value;
-                    Modify_APPMANAGE_ID = true;
+                    if (!_Deserializing) Modify_APPMANAGE_ID = true;
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPGUID != value)
                 {
                     _APPGUID = value;
-                    Modify_APPGUID = true;
+                    if (!_Deserializing) Modify_APPGUID = true;
                 }
             }
         }
@@ -185,7 +185,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PAYMENT_CHANNEL != value)
                 {
                     _PAYMENT_CHANNEL = value;
-                    Modify_PAYMENT_CHANNEL = true;
+                    if (!_Deserializing) Modify_PAYMENT_CHANNEL = true;
                 }
             }
         }
@@ -214,7 +214,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_BUSINESS_CODE != value)
                 {
                     _BUSINESS_CODE = value;
-                    Modify_BUSINESS_CODE = true;
+                    if (!_Deserializing) Modify_BUSINESS_CODE = true;
                 }
             }
         }
@@ -243,7 +243,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_BUSINESS_APPID != value)
                 {
                     _BUSINESS_APPID = value;
-                    Modify_BUSINESS_APPID = true;
+                    if (!_Deserializing) Modify_BUSINESS_APPID = true;
                 }
             }
         }
@@ -272,7 +272,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_BUSINESS_SECRET != value)
                 {
                     _BUSINESS_SECRET = value;
-                    Modify_BUSINESS_SECRET = true;
+                    if (!_Deserializing) Modify_BUSINESS_SECRET = true;
                 }
             }
         }
@@ -301,7 +301,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    Modify_STAFF_ID = true;
+                    if (!_Deserializing) Modify_STAFF_ID = true;
                 }
             }
         }
@@ -330,7 +330,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    Modify_STAFF_NAME = true;
+                    if (!_Deserializing) Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -359,7 +359,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -388,7 +388,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPPAY_DESC != value)
                 {
                     _APPPAY_DESC = value;
-                    Modify_APPPAY_DESC = true;
+                    if (!_Deserializing) Modify_APPPAY_DESC = true;
                 }
             }
         }
@@ -406,5 +406,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             }
         }
 
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

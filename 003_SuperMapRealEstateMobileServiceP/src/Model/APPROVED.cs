@@ -88,7 +88,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVED_ID != value)
                 {
                     _APPROVED_ID = value;
-                    Modify_APPROVED_ID = true;
+                    if (!_Deserializing) Modify_APPROVED_ID = true;
                 }
                 _APPROVED_ID_Encrypt = null;
             }
@@ -118,7 +118,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ASSIGNTASK_ID != value)
                 {
                     _ASSIGNTASK_ID = value;
-                    Modify_ASSIGNTASK_ID = true;
+                    if (!_Deserializing) Modify_ASSIGNTASK_ID = true;
                 }
             }
         }
@@ -147,7 +147,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TASKREPORT_ID != value)
                 {
                     _TASKREPORT_ID = value;
-                    Modify_TASKREPORT_ID = true;
+                    if (!_Deserializing) Modify_TASKREPORT_ID = true;
                 }
             }
         }
@@ -176,7 +176,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVED_TYPE != value)
                 {
                     _APPROVED_TYPE = value;
-                    Modify_APPROVED_TYPE = true;
+                    if (!_Deserializing) Modify_APPROVED_TYPE = true;
                 }
             }
         }
@@ -205,7 +205,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVED_INFO != value)
                 {
                     _APPROVED_INFO = value;
-                    Modify_APPROVED_INFO = true;
+                    if (!_Deserializing) Modify_APPROVED_INFO = true;
                 }
             }
         }
@@ -234,7 +234,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVED_STAFF != value)
                 {
                     _APPROVED_STAFF = value;
-                    Modify_APPROVED_STAFF = true;
+                    if (!_Deserializing) Modify_APPROVED_STAFF = true;
                 }
             }
         }
@@ -263,7 +263,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVED_SCORE != value)
                 {
                     _APPROVED_SCORE = value;
-                    Modify_APPROVED_SCORE = true;
+                    if (!_Deserializing) Modify_APPROVED_SCORE = true;
                 }
             }
         }
@@ -292,7 +292,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVED_DATE != value)
                 {
                     _APPROVED_DATE = value;
-                    Modify_APPROVED_DATE = true;
+                    if (!_Deserializing) Modify_APPROVED_DATE = true;
                 }
             }
         }
@@ -310,5 +310,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             }
         }
 
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

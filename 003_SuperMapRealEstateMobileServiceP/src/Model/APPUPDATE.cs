@@ -103,7 +103,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPUPDATE_ID != value)
                 {
                     _APPUPDATE_ID = value;
-                    Modify_APPUPDATE_ID = true;
+                    if (!_Deserializing) Modify_APPUPDATE_ID = true;
                 }
                 _APPUPDATE_ID_Encrypt = null;
             }
@@ -133,7 +133,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPMANAGE_ID != value)
                 {
                     _APPMANAGE_ID = value;
-                    Modify_APPMANAGE_ID = true;
+                    if (!_Deserializing) Modify_APPMANAGE_ID = true;
                 }
             }
         }
@@ -162,7 +162,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPGUID != value)
                 {
                     _APPGUID = value;
-                    Modify_APPGUID = true;
+                    if (!_Deserializing) Modify_APPGUID = true;
                 }
             }
         }
@@ -191,7 +191,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_NEWVERSION != value)
                 {
                     _NEWVERSION = value;
-                    Modify_NEWVERSION = true;
+                    if (!_Deserializing) Modify_NEWVERSION = true;
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MINVERSION != value)
                 {
                     _MINVERSION = value;
-                    Modify_MINVERSION = true;
+                    if (!_Deserializing) Modify_MINVERSION = true;
                 }
             }
         }
@@ -249,7 +249,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APKURL != value)
                 {
                     _APKURL = value;
-                    Modify_APKURL = true;
+                    if (!_Deserializing) Modify_APKURL = true;
                 }
             }
         }
@@ -278,7 +278,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_UPDATEDESCRIPTION != value)
                 {
                     _UPDATEDESCRIPTION = value;
-                    Modify_UPDATEDESCRIPTION = true;
+                    if (!_Deserializing) Modify_UPDATEDESCRIPTION = true;
                 }
             }
         }
@@ -307,7 +307,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPTYPE != value)
                 {
                     _APPTYPE = value;
-                    Modify_APPTYPE = true;
+                    if (!_Deserializing) Modify_APPTYPE = true;
                 }
             }
         }
@@ -336,7 +336,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ADDTIME != value)
                 {
                     _ADDTIME = value;
-                    Modify_ADDTIME = true;
+                    if (!_Deserializing) Modify_ADDTIME = true;
                 }
             }
         }
@@ -365,7 +365,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    Modify_STAFF_ID = true;
+                    if (!_Deserializing) Modify_STAFF_ID = true;
                 }
             }
         }
@@ -394,7 +394,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    Modify_STAFF_NAME = true;
+                    if (!_Deserializing) Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -423,7 +423,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -452,7 +452,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPUPDATE_DESC != value)
                 {
                     _APPUPDATE_DESC = value;
-                    Modify_APPUPDATE_DESC = true;
+                    if (!_Deserializing) Modify_APPUPDATE_DESC = true;
                 }
             }
         }
@@ -470,5 +470,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             }
         }
 
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

@@ -86,7 +86,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ASSIGNTASK_ID != value)
                 {
                     this._ASSIGNTASK_ID = value;
-                    this._Modify_ASSIGNTASK_ID = true;
+                    if (!_Deserializing) this._Modify_ASSIGNTASK_ID = true;
                 }
                 this._ASSIGNTASK_ID_Encrypt = null;
             }
@@ -108,7 +108,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ASSIGNTASK_CODE != value)
                 {
                     this._ASSIGNTASK_CODE = value;
-                    this._Modify_ASSIGNTASK_CODE = true;
+                    if (!_Deserializing) this._Modify_ASSIGNTASK_CODE = true;
                 }
             }
         }
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ASSIGNTASK_CREATEDATE != value)
                 {
                     this._ASSIGNTASK_CREATEDATE = value;
-                    this._Modify_ASSIGNTASK_CREATEDATE = true;
+                    if (!_Deserializing) this._Modify_ASSIGNTASK_CREATEDATE = true;
                 }
             }
         }
@@ -150,7 +150,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_CODE != value)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -192,7 +192,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -213,7 +213,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -234,7 +234,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPCODE != value)
                 {
                     this._SHOPCODE = value;
-                    this._Modify_SHOPCODE = true;
+                    if (!_Deserializing) this._Modify_SHOPCODE = true;
                 }
             }
         }
@@ -255,7 +255,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPNAME != value)
                 {
                     this._SHOPNAME = value;
-                    this._Modify_SHOPNAME = true;
+                    if (!_Deserializing) this._Modify_SHOPNAME = true;
                 }
             }
         }
@@ -276,7 +276,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -297,7 +297,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ASSIGNTASK_STAFFID != value)
                 {
                     this._ASSIGNTASK_STAFFID = value;
-                    this._Modify_ASSIGNTASK_STAFFID = true;
+                    if (!_Deserializing) this._Modify_ASSIGNTASK_STAFFID = true;
                 }
             }
         }
@@ -318,7 +318,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ASSIGNTASK_STAFFNAME != value)
                 {
                     this._ASSIGNTASK_STAFFNAME = value;
-                    this._Modify_ASSIGNTASK_STAFFNAME = true;
+                    if (!_Deserializing) this._Modify_ASSIGNTASK_STAFFNAME = true;
                 }
             }
         }
@@ -339,7 +339,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ASSIGNTASK_INFO != value)
                 {
                     this._ASSIGNTASK_INFO = value;
-                    this._Modify_ASSIGNTASK_INFO = true;
+                    if (!_Deserializing) this._Modify_ASSIGNTASK_INFO = true;
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ASSIGNTASK_STARTDATE != value)
                 {
                     this._ASSIGNTASK_STARTDATE = value;
-                    this._Modify_ASSIGNTASK_STARTDATE = true;
+                    if (!_Deserializing) this._Modify_ASSIGNTASK_STARTDATE = true;
                 }
             }
         }
@@ -381,7 +381,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ASSIGNTASK_ENDDATE != value)
                 {
                     this._ASSIGNTASK_ENDDATE = value;
-                    this._Modify_ASSIGNTASK_ENDDATE = true;
+                    if (!_Deserializing) this._Modify_ASSIGNTASK_ENDDATE = true;
                 }
             }
         }
@@ -402,7 +402,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ASSIGNTASK_STATE != value)
                 {
                     this._ASSIGNTASK_STATE = value;
-                    this._Modify_ASSIGNTASK_STATE = true;
+                    if (!_Deserializing) this._Modify_ASSIGNTASK_STATE = true;
                 }
             }
         }
@@ -423,7 +423,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -444,7 +444,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -465,7 +465,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -486,7 +486,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ASSIGNTASK_DESC != value)
                 {
                     this._ASSIGNTASK_DESC = value;
-                    this._Modify_ASSIGNTASK_DESC = true;
+                    if (!_Deserializing) this._Modify_ASSIGNTASK_DESC = true;
                 }
             }
         }
@@ -496,6 +496,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_ASSIGNTASK_DESC; }
             set { this._Modify_ASSIGNTASK_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

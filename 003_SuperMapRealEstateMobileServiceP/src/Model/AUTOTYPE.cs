@@ -86,7 +86,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_ID != value)
                 {
                     this._AUTOTYPE_ID = value;
-                    this._Modify_AUTOTYPE_ID = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_ID = true;
                 }
                 this._AUTOTYPE_ID_Encrypt = null;
             }
@@ -108,7 +108,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATPUSH_ID != value)
                 {
                     this._RTWECHATPUSH_ID = value;
-                    this._Modify_RTWECHATPUSH_ID = true;
+                    if (!_Deserializing) this._Modify_RTWECHATPUSH_ID = true;
                 }
             }
         }
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_ID != value)
                 {
                     this._MEMBERSHIP_ID = value;
-                    this._Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -150,7 +150,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_NAME != value)
                 {
                     this._AUTOTYPE_NAME = value;
-                    this._Modify_AUTOTYPE_NAME = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_NAME = true;
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_PID != value)
                 {
                     this._AUTOTYPE_PID = value;
-                    this._Modify_AUTOTYPE_PID = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_PID = true;
                 }
             }
         }
@@ -192,7 +192,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_INDEX != value)
                 {
                     this._AUTOTYPE_INDEX = value;
-                    this._Modify_AUTOTYPE_INDEX = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_INDEX = true;
                 }
             }
         }
@@ -213,7 +213,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_STAFF != value)
                 {
                     this._AUTOTYPE_STAFF = value;
-                    this._Modify_AUTOTYPE_STAFF = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_STAFF = true;
                 }
             }
         }
@@ -234,7 +234,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_CODE != value)
                 {
                     this._AUTOTYPE_CODE = value;
-                    this._Modify_AUTOTYPE_CODE = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_CODE = true;
                 }
             }
         }
@@ -255,7 +255,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_DATE != value)
                 {
                     this._AUTOTYPE_DATE = value;
-                    this._Modify_AUTOTYPE_DATE = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_DATE = true;
                 }
             }
         }
@@ -276,7 +276,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_VALID != value)
                 {
                     this._AUTOTYPE_VALID = value;
-                    this._Modify_AUTOTYPE_VALID = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_VALID = true;
                 }
             }
         }
@@ -297,7 +297,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_TYPEID != value)
                 {
                     this._AUTOTYPE_TYPEID = value;
-                    this._Modify_AUTOTYPE_TYPEID = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_TYPEID = true;
                 }
             }
         }
@@ -318,7 +318,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_TYPENAME != value)
                 {
                     this._AUTOTYPE_TYPENAME = value;
-                    this._Modify_AUTOTYPE_TYPENAME = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_TYPENAME = true;
                 }
             }
         }
@@ -339,7 +339,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_ID != value)
                 {
                     this._OWNERUNIT_ID = value;
-                    this._Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -381,7 +381,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_NAME != value)
                 {
                     this._OWNERUNIT_NAME = value;
-                    this._Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -402,7 +402,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -423,7 +423,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -444,7 +444,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -465,7 +465,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -486,7 +486,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_DESC != value)
                 {
                     this._AUTOTYPE_DESC = value;
-                    this._Modify_AUTOTYPE_DESC = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_DESC = true;
                 }
             }
         }
@@ -496,6 +496,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_AUTOTYPE_DESC; }
             set { this._Modify_AUTOTYPE_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -72,7 +72,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AWARD_ID != value)
                 {
                     this._AWARD_ID = value;
-                    this._Modify_AWARD_ID = true;
+                    if (!_Deserializing) this._Modify_AWARD_ID = true;
                 }
                 this._AWARD_ID_Encrypt = null;
             }
@@ -94,7 +94,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AWARD_NAME != value)
                 {
                     this._AWARD_NAME = value;
-                    this._Modify_AWARD_NAME = true;
+                    if (!_Deserializing) this._Modify_AWARD_NAME = true;
                 }
             }
         }
@@ -115,7 +115,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AWARD_RATE != value)
                 {
                     this._AWARD_RATE = value;
-                    this._Modify_AWARD_RATE = true;
+                    if (!_Deserializing) this._Modify_AWARD_RATE = true;
                 }
             }
         }
@@ -136,7 +136,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AWARD_STOCK != value)
                 {
                     this._AWARD_STOCK = value;
-                    this._Modify_AWARD_STOCK = true;
+                    if (!_Deserializing) this._Modify_AWARD_STOCK = true;
                 }
             }
         }
@@ -157,7 +157,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AWARD_STATE != value)
                 {
                     this._AWARD_STATE = value;
-                    this._Modify_AWARD_STATE = true;
+                    if (!_Deserializing) this._Modify_AWARD_STATE = true;
                 }
             }
         }
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_ID != value)
                 {
                     this._OWNERUNIT_ID = value;
-                    this._Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_NAME != value)
                 {
                     this._OWNERUNIT_NAME = value;
-                    this._Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_STAFF_ID != value)
                 {
                     this._CREATE_STAFF_ID = value;
-                    this._Modify_CREATE_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_CREATE_STAFF_ID = true;
                 }
             }
         }
@@ -241,7 +241,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_STAFF_NAME != value)
                 {
                     this._CREATE_STAFF_NAME = value;
-                    this._Modify_CREATE_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_CREATE_STAFF_NAME = true;
                 }
             }
         }
@@ -262,7 +262,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_DATE != value)
                 {
                     this._CREATE_DATE = value;
-                    this._Modify_CREATE_DATE = true;
+                    if (!_Deserializing) this._Modify_CREATE_DATE = true;
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._UPDATE_STAFF_ID != value)
                 {
                     this._UPDATE_STAFF_ID = value;
-                    this._Modify_UPDATE_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_UPDATE_STAFF_ID = true;
                 }
             }
         }
@@ -304,7 +304,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._UPDATE_STAFF_NAME != value)
                 {
                     this._UPDATE_STAFF_NAME = value;
-                    this._Modify_UPDATE_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_UPDATE_STAFF_NAME = true;
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._UPDATE_DATE != value)
                 {
                     this._UPDATE_DATE = value;
-                    this._Modify_UPDATE_DATE = true;
+                    if (!_Deserializing) this._Modify_UPDATE_DATE = true;
                 }
             }
         }
@@ -335,6 +335,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_UPDATE_DATE; }
             set { this._Modify_UPDATE_DATE = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

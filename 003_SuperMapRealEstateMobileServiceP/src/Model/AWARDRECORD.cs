@@ -62,7 +62,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AWARDRECORD_ID != value)
                 {
                     this._AWARDRECORD_ID = value;
-                    this._Modify_AWARDRECORD_ID = true;
+                    if (!_Deserializing) this._Modify_AWARDRECORD_ID = true;
                 }
                 this._AWARDRECORD_ID_Encrypt = null;
             }
@@ -84,7 +84,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AWARD_ID != value)
                 {
                     this._AWARD_ID = value;
-                    this._Modify_AWARD_ID = true;
+                    if (!_Deserializing) this._Modify_AWARD_ID = true;
                 }
             }
         }
@@ -105,7 +105,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AWARD_NAME != value)
                 {
                     this._AWARD_NAME = value;
-                    this._Modify_AWARD_NAME = true;
+                    if (!_Deserializing) this._Modify_AWARD_NAME = true;
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AWARD_RATE != value)
                 {
                     this._AWARD_RATE = value;
-                    this._Modify_AWARD_RATE = true;
+                    if (!_Deserializing) this._Modify_AWARD_RATE = true;
                 }
             }
         }
@@ -147,7 +147,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AWARD_DATE != value)
                 {
                     this._AWARD_DATE = value;
-                    this._Modify_AWARD_DATE = true;
+                    if (!_Deserializing) this._Modify_AWARD_DATE = true;
                 }
             }
         }
@@ -168,7 +168,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_STAFF_ID != value)
                 {
                     this._CREATE_STAFF_ID = value;
-                    this._Modify_CREATE_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_CREATE_STAFF_ID = true;
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_STAFF_NAME != value)
                 {
                     this._CREATE_STAFF_NAME = value;
-                    this._Modify_CREATE_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_CREATE_STAFF_NAME = true;
                 }
             }
         }
@@ -210,7 +210,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_DATE != value)
                 {
                     this._CREATE_DATE = value;
-                    this._Modify_CREATE_DATE = true;
+                    if (!_Deserializing) this._Modify_CREATE_DATE = true;
                 }
             }
         }
@@ -220,6 +220,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_CREATE_DATE; }
             set { this._Modify_CREATE_DATE = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

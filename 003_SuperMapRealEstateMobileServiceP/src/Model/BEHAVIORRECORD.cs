@@ -78,7 +78,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BEHAVIORRECORD_ID != value)
                 {
                     this._BEHAVIORRECORD_ID = value;
-                    this._Modify_BEHAVIORRECORD_ID = true;
+                    if (!_Deserializing) this._Modify_BEHAVIORRECORD_ID = true;
                 }
                 this._BEHAVIORRECORD_ID_Encrypt = null;
             }
@@ -100,7 +100,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_ID != value)
                 {
                     this._MEMBERSHIP_ID = value;
-                    this._Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -121,7 +121,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_NAME != value)
                 {
                     this._MEMBERSHIP_NAME = value;
-                    this._Modify_MEMBERSHIP_NAME = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_NAME = true;
                 }
             }
         }
@@ -142,7 +142,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_MOBILEPHONE != value)
                 {
                     this._MEMBERSHIP_MOBILEPHONE = value;
-                    this._Modify_MEMBERSHIP_MOBILEPHONE = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_MOBILEPHONE = true;
                 }
             }
         }
@@ -163,7 +163,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BEHAVIORRECORD_TYPE != value)
                 {
                     this._BEHAVIORRECORD_TYPE = value;
-                    this._Modify_BEHAVIORRECORD_TYPE = true;
+                    if (!_Deserializing) this._Modify_BEHAVIORRECORD_TYPE = true;
                 }
             }
         }
@@ -184,7 +184,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BEHAVIORRECORD_DESC != value)
                 {
                     this._BEHAVIORRECORD_DESC = value;
-                    this._Modify_BEHAVIORRECORD_DESC = true;
+                    if (!_Deserializing) this._Modify_BEHAVIORRECORD_DESC = true;
                 }
             }
         }
@@ -205,7 +205,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BEHAVIORRECORD_DATE != value)
                 {
                     this._BEHAVIORRECORD_DATE = value;
-                    this._Modify_BEHAVIORRECORD_DATE = true;
+                    if (!_Deserializing) this._Modify_BEHAVIORRECORD_DATE = true;
                 }
             }
         }
@@ -226,7 +226,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CLOSE_DATE != value)
                 {
                     this._CLOSE_DATE = value;
-                    this._Modify_CLOSE_DATE = true;
+                    if (!_Deserializing) this._Modify_CLOSE_DATE = true;
                 }
             }
         }
@@ -247,7 +247,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._DURATION != value)
                 {
                     this._DURATION = value;
-                    this._Modify_DURATION = true;
+                    if (!_Deserializing) this._Modify_DURATION = true;
                 }
             }
         }
@@ -268,7 +268,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPP_ROUTE != value)
                 {
                     this._WECHATAPP_ROUTE = value;
-                    this._Modify_WECHATAPP_ROUTE = true;
+                    if (!_Deserializing) this._Modify_WECHATAPP_ROUTE = true;
                 }
             }
         }
@@ -289,7 +289,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPP_MOULD != value)
                 {
                     this._WECHATAPP_MOULD = value;
-                    this._Modify_WECHATAPP_MOULD = true;
+                    if (!_Deserializing) this._Modify_WECHATAPP_MOULD = true;
                 }
             }
         }
@@ -310,7 +310,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._VISIT_CHANNELS != value)
                 {
                     this._VISIT_CHANNELS = value;
-                    this._Modify_VISIT_CHANNELS = true;
+                    if (!_Deserializing) this._Modify_VISIT_CHANNELS = true;
                 }
             }
         }
@@ -331,7 +331,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_ID != value)
                 {
                     this._OWNERUNIT_ID = value;
-                    this._Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_NAME != value)
                 {
                     this._OWNERUNIT_NAME = value;
-                    this._Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -373,7 +373,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPP_APPID != value)
                 {
                     this._WECHATAPP_APPID = value;
-                    this._Modify_WECHATAPP_APPID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPP_APPID = true;
                 }
             }
         }
@@ -394,7 +394,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_NAME != value)
                 {
                     this._WECHATAPPSIGN_NAME = value;
-                    this._Modify_WECHATAPPSIGN_NAME = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_NAME = true;
                 }
             }
         }
@@ -404,6 +404,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_WECHATAPPSIGN_NAME; }
             set { this._Modify_WECHATAPPSIGN_NAME = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -80,7 +80,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESSMAN_ID != value)
                 {
                     this._BUSINESSMAN_ID = value;
-                    this._Modify_BUSINESSMAN_ID = true;
+                    if (!_Deserializing) this._Modify_BUSINESSMAN_ID = true;
                 }
                 this._BUSINESSMAN_ID_Encrypt = null;
             }
@@ -102,7 +102,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATAPP_ID != value)
                 {
                     this._RTWECHATAPP_ID = value;
-                    this._Modify_RTWECHATAPP_ID = true;
+                    if (!_Deserializing) this._Modify_RTWECHATAPP_ID = true;
                 }
             }
         }
@@ -123,7 +123,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESSMAN_TYPE != value)
                 {
                     this._BUSINESSMAN_TYPE = value;
-                    this._Modify_BUSINESSMAN_TYPE = true;
+                    if (!_Deserializing) this._Modify_BUSINESSMAN_TYPE = true;
                 }
             }
         }
@@ -144,7 +144,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESSMAN_NAME != value)
                 {
                     this._BUSINESSMAN_NAME = value;
-                    this._Modify_BUSINESSMAN_NAME = true;
+                    if (!_Deserializing) this._Modify_BUSINESSMAN_NAME = true;
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESSMAN_MOBILEPHONE != value)
                 {
                     this._BUSINESSMAN_MOBILEPHONE = value;
-                    this._Modify_BUSINESSMAN_MOBILEPHONE = true;
+                    if (!_Deserializing) this._Modify_BUSINESSMAN_MOBILEPHONE = true;
                 }
             }
         }
@@ -186,7 +186,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_ID != value)
                 {
                     this._OWNERUNIT_ID = value;
-                    this._Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -207,7 +207,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_NAME != value)
                 {
                     this._OWNERUNIT_NAME = value;
-                    this._Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -228,7 +228,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_ID != value)
                 {
                     this._USER_ID = value;
-                    this._Modify_USER_ID = true;
+                    if (!_Deserializing) this._Modify_USER_ID = true;
                 }
             }
         }
@@ -249,7 +249,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_NAME != value)
                 {
                     this._USER_NAME = value;
-                    this._Modify_USER_NAME = true;
+                    if (!_Deserializing) this._Modify_USER_NAME = true;
                 }
             }
         }
@@ -270,7 +270,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESSMAN_ISPLUS != value)
                 {
                     this._BUSINESSMAN_ISPLUS = value;
-                    this._Modify_BUSINESSMAN_ISPLUS = true;
+                    if (!_Deserializing) this._Modify_BUSINESSMAN_ISPLUS = true;
                 }
             }
         }
@@ -291,7 +291,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PLUS_EXPIRYDATE != value)
                 {
                     this._PLUS_EXPIRYDATE = value;
-                    this._Modify_PLUS_EXPIRYDATE = true;
+                    if (!_Deserializing) this._Modify_PLUS_EXPIRYDATE = true;
                 }
             }
         }
@@ -312,7 +312,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESSMAN_STATE != value)
                 {
                     this._BUSINESSMAN_STATE = value;
-                    this._Modify_BUSINESSMAN_STATE = true;
+                    if (!_Deserializing) this._Modify_BUSINESSMAN_STATE = true;
                 }
             }
         }
@@ -333,7 +333,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -354,7 +354,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -375,7 +375,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -396,7 +396,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESSMAN_DESC != value)
                 {
                     this._BUSINESSMAN_DESC = value;
-                    this._Modify_BUSINESSMAN_DESC = true;
+                    if (!_Deserializing) this._Modify_BUSINESSMAN_DESC = true;
                 }
             }
         }
@@ -417,7 +417,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -427,6 +427,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_STAFF_ID; }
             set { this._Modify_STAFF_ID = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -90,7 +90,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PLATFORM_CODE != value)
 	            {
                         _PLATFORM_CODE = value;
-                        _Modify_PLATFORM_CODE = true;
+                        if (!_Deserializing) _Modify_PLATFORM_CODE = true;
 	            }
             }
         }
@@ -172,7 +172,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CONSUMPTIONRECORD_ID != value)
 	            {
                         _CONSUMPTIONRECORD_ID = value;
-                        _Modify_CONSUMPTIONRECORD_ID = true;
+                        if (!_Deserializing) _Modify_CONSUMPTIONRECORD_ID = true;
 	            }
                 // The cache is dropped on every assignment, even when the value is equal and the
                 // flag stays unchanged. The next read of CONSUMPTIONRECORD_ID_Encrypt then matches
@@ -209,7 +209,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
 	            {
                         _MEMBERSHIP_ID = value;
-                        _Modify_MEMBERSHIP_ID = true;
+                        if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
 	            }
             }
         }
@@ -237,7 +237,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_CARD != value)
 	            {
                         _MEMBERSHIP_CARD = value;
-                        _Modify_MEMBERSHIP_CARD = true;
+                        if (!_Deserializing) _Modify_MEMBERSHIP_CARD = true;
 	            }
             }
         }
@@ -265,7 +265,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CONSUMPTIONRECORD_TYPE != value)
 	            {
                         _CONSUMPTIONRECORD_TYPE = value;
-                        _Modify_CONSUMPTIONRECORD_TYPE = true;
+                        if (!_Deserializing) _Modify_CONSUMPTIONRECORD_TYPE = true;
 	            }
             }
         }
@@ -295,7 +295,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CONSUMPTIONRECORD_DATE != value)
 	            {
                         _CONSUMPTIONRECORD_DATE = value;
-                        _Modify_CONSUMPTIONRECORD_DATE = true;
+                        if (!_Deserializing) _Modify_CONSUMPTIONRECORD_DATE = true;
 	            }
             }
         }
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_ID != value)
 	            {
                         _SERVERPART_ID = value;
-                        _Modify_SERVERPART_ID = true;
+                        if (!_Deserializing) _Modify_SERVERPART_ID = true;
 	            }
             }
         }
@@ -351,7 +351,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_CODE != value)
 	            {
                         _SERVERPART_CODE = value;
-                        _Modify_SERVERPART_CODE = true;
+                        if (!_Deserializing) _Modify_SERVERPART_CODE = true;
 	            }
             }
         }
@@ -379,7 +379,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_NAME != value)
 	            {
                         _SERVERPART_NAME = value;
-                        _Modify_SERVERPART_NAME = true;
+                        if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 	            }
             }
         }
@@ -407,7 +407,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPARTSHOP_ID != value)
 	            {
                         _SERVERPARTSHOP_ID = value;
-                        _Modify_SERVERPARTSHOP_ID = true;
+                        if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
 	            }
             }
         }
@@ -435,7 +435,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPCODE != value)
 	            {
                         _SHOPCODE = value;
-                        _Modify_SHOPCODE = true;
+                        if (!_Deserializing) _Modify_SHOPCODE = true;
 	            }
             }
         }
@@ -463,7 +463,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPNAME != value)
 	            {
                         _SHOPNAME = value;
-                        _Modify_SHOPNAME = true;
+                        if (!_Deserializing) _Modify_SHOPNAME = true;
 	            }
             }
         }
@@ -491,7 +491,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MACHINECODE != value)
 	            {
                         _MACHINECODE = value;
-                        _Modify_MACHINECODE = true;
+                        if (!_Deserializing) _Modify_MACHINECODE = true;
 	            }
             }
         }
@@ -519,7 +519,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROVINCE_CODE != value)
 	            {
                         _PROVINCE_CODE = value;
-                        _Modify_PROVINCE_CODE = true;
+                        if (!_Deserializing) _Modify_PROVINCE_CODE = true;
 	            }
             }
         }
@@ -547,7 +547,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TICKET_CODE != value)
 	            {
                         _TICKET_CODE = value;
-                        _Modify_TICKET_CODE = true;
+                        if (!_Deserializing) _Modify_TICKET_CODE = true;
 	            }
             }
         }
@@ -583,7 +583,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CONSUME_AMOUNT != value)
 	            {
                         _CONSUME_AMOUNT = value;
-                        _Modify_CONSUME_AMOUNT = true;
+                        if (!_Deserializing) _Modify_CONSUME_AMOUNT = true;
 	            }
             }
         }
@@ -611,7 +611,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CONSUME_PRICE != value)
 	            {
                         _CONSUME_PRICE = value;
-                        _Modify_CONSUME_PRICE = true;
+                        if (!_Deserializing) _Modify_CONSUME_PRICE = true;
 	            }
             }
         }
@@ -639,7 +639,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CONSUME_SCORE != value)
 	            {
                         _CONSUME_SCORE = value;
-                        _Modify_CONSUME_SCORE = true;
+                        if (!_Deserializing) _Modify_CONSUME_SCORE = true;
 	            }
             }
         }
@@ -671,7 +671,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CURRENT_SCORE != value)
 	            {
                         _CURRENT_SCORE = value;
-                        _Modify_CURRENT_SCORE = true;
+                        if (!_Deserializing) _Modify_CURRENT_SCORE = true;
 	            }
             }
         }
@@ -703,7 +703,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CONSUMPTIONRECORD_STATE != value)
 	            {
                         _CONSUMPTIONRECORD_STATE = value;
-                        _Modify_CONSUMPTIONRECORD_STATE = true;
+                        if (!_Deserializing) _Modify_CONSUMPTIONRECORD_STATE = true;
 	            }
             }
         }
@@ -731,7 +731,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CONSUMPTIONRECORD_DESC != value)
 	            {
                         _CONSUMPTIONRECORD_DESC = value;
-                        _Modify_CONSUMPTIONRECORD_DESC = true;
+                        if (!_Deserializing) _Modify_CONSUMPTIONRECORD_DESC = true;
 	            }
             }
         }
@@ -759,7 +759,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COUPON_AMOUNT != value)
 	            {
                         _COUPON_AMOUNT = value;
-                        _Modify_COUPON_AMOUNT = true;
+                        if (!_Deserializing) _Modify_COUPON_AMOUNT = true;
 	            }
             }
         }
@@ -787,7 +787,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_VIPRATE_AMOUNT != value)
 	            {
                         _VIPRATE_AMOUNT = value;
-                        _Modify_VIPRATE_AMOUNT = true;
+                        if (!_Deserializing) _Modify_VIPRATE_AMOUNT = true;
 	            }
             }
         }
@@ -820,7 +820,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PAY_AMOUNT != value)
 	            {
                         _PAY_AMOUNT = value;
-                        _Modify_PAY_AMOUNT = true;
+                        if (!_Deserializing) _Modify_PAY_AMOUNT = true;
 	            }
             }
         }
@@ -848,7 +848,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PACK_AMOUNT != value)
 	            {
                         _PACK_AMOUNT = value;
-                        _Modify_PACK_AMOUNT = true;
+                        if (!_Deserializing) _Modify_PACK_AMOUNT = true;
 	            }
             }
         }
@@ -880,7 +880,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COUPON_ID != value)
 	            {
                         _COUPON_ID = value;
-                        _Modify_COUPON_ID = true;
+                        if (!_Deserializing) _Modify_COUPON_ID = true;
 	            }
             }
         }
@@ -908,7 +908,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COUPON_SEND_ID != value)
 	            {
                         _COUPON_SEND_ID = value;
-                        _Modify_COUPON_SEND_ID = true;
+                        if (!_Deserializing) _Modify_COUPON_SEND_ID = true;
 	            }
             }
         }
@@ -940,7 +940,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TRANSFER_STATE != value)
 	            {
                         _TRANSFER_STATE = value;
-                        _Modify_TRANSFER_STATE = true;
+                        if (!_Deserializing) _Modify_TRANSFER_STATE = true;
 	            }
             }
         }
@@ -955,6 +955,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             {
                 _Modify_TRANSFER_STATE = value;
             }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
 	} 
 } 

@@ -77,7 +77,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._COUPON_ID != value)
 					{
 						this._COUPON_ID = value;
-						this._Modify_COUPON_ID = true;
+						if (!_Deserializing) this._Modify_COUPON_ID = true;
 					}
 					// The cache is cleared on every assignment, even an unchanged one, so the next
 					// read of COUPON_ID_Encrypt re-encrypts the key now stored.
@@ -125,7 +125,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._COUPON_CODE != value)
 					{
 						this._COUPON_CODE = value;
-						this._Modify_COUPON_CODE = true;
+						if (!_Deserializing) this._Modify_COUPON_CODE = true;
 					}
 				}
 			}
@@ -167,7 +167,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._SERVERPART_ID != value)
 					{
 						this._SERVERPART_ID = value;
-						this._Modify_SERVERPART_ID = true;
+						if (!_Deserializing) this._Modify_SERVERPART_ID = true;
 					}
 				}
 			}
@@ -206,7 +206,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._SERVERPART_CODE != value)
 					{
 						this._SERVERPART_CODE = value;
-						this._Modify_SERVERPART_CODE = true;
+						if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
 					}
 				}
 			}
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._SERVERPART_NAME != value)
 					{
 						this._SERVERPART_NAME = value;
-						this._Modify_SERVERPART_NAME = true;
+						if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
 					}
 				}
 			}
@@ -284,7 +284,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._SERVERPARTSHOP_ID != value)
 					{
 						this._SERVERPARTSHOP_ID = value;
-						this._Modify_SERVERPARTSHOP_ID = true;
+						if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
 					}
 				}
 			}
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._SHOPCODE != value)
 					{
 						this._SHOPCODE = value;
-						this._Modify_SHOPCODE = true;
+						if (!_Deserializing) this._Modify_SHOPCODE = true;
 					}
 				}
 			}
@@ -362,7 +362,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._SHOPNAME != value)
 					{
 						this._SHOPNAME = value;
-						this._Modify_SHOPNAME = true;
+						if (!_Deserializing) this._Modify_SHOPNAME = true;
 					}
 				}
 			}
@@ -401,7 +401,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._PROVINCE_CODE != value)
 					{
 						this._PROVINCE_CODE = value;
-						this._Modify_PROVINCE_CODE = true;
+						if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
 					}
 				}
 			}
@@ -440,7 +440,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._COUPON_NAME != value)
 					{
 						this._COUPON_NAME = value;
-						this._Modify_COUPON_NAME = true;
+						if (!_Deserializing) this._Modify_COUPON_NAME = true;
 					}
 				}
 			}
@@ -479,7 +479,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._COUPON_TYPE != value)
 					{
 						this._COUPON_TYPE = value;
-						this._Modify_COUPON_TYPE = true;
+						if (!_Deserializing) this._Modify_COUPON_TYPE = true;
 					}
 				}
 			}
@@ -525,7 +525,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._COUPON_PRICE != value)
 					{
 						this._COUPON_PRICE = value;
-						this._Modify_COUPON_PRICE = true;
+						if (!_Deserializing) this._Modify_COUPON_PRICE = true;
 					}
 				}
 			}
@@ -564,7 +564,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._COUPON_INFO != value)
 					{
 						this._COUPON_INFO = value;
-						this._Modify_COUPON_INFO = true;
+						if (!_Deserializing) this._Modify_COUPON_INFO = true;
 					}
 				}
 			}
@@ -610,7 +610,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._COUPON_STARTDATE != value)
 					{
 						this._COUPON_STARTDATE = value;
-						this._Modify_COUPON_STARTDATE = true;
+						if (!_Deserializing) this._Modify_COUPON_STARTDATE = true;
 					}
 				}
 			}
@@ -649,7 +649,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._COUPON_ENDDATE != value)
 					{
 						this._COUPON_ENDDATE = value;
-						this._Modify_COUPON_ENDDATE = true;
+						if (!_Deserializing) this._Modify_COUPON_ENDDATE = true;
 					}
 				}
 			}
@@ -688,7 +688,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._COUPON_CREATEDATE != value)
 					{
 						this._COUPON_CREATEDATE = value;
-						this._Modify_COUPON_CREATEDATE = true;
+						if (!_Deserializing) this._Modify_COUPON_CREATEDATE = true;
 					}
 				}
 			}
@@ -727,7 +727,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._STAFF_ID != value)
 					{
 						this._STAFF_ID = value;
-						this._Modify_STAFF_ID = true;
+						if (!_Deserializing) this._Modify_STAFF_ID = true;
 					}
 				}
 			}
@@ -766,7 +766,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._STAFF_NAME != value)
 					{
 						this._STAFF_NAME = value;
-						this._Modify_STAFF_NAME = true;
+						if (!_Deserializing) this._Modify_STAFF_NAME = true;
 					}
 				}
 			}
@@ -805,7 +805,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._OPERATE_DATE != value)
 					{
 						this._OPERATE_DATE = value;
-						this._Modify_OPERATE_DATE = true;
+						if (!_Deserializing) this._Modify_OPERATE_DATE = true;
 					}
 				}
 			}
@@ -844,7 +844,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					if (this._COUPON_DESC != value)
 					{
 						this._COUPON_DESC = value;
-						this._Modify_COUPON_DESC = true;
+						if (!_Deserializing) this._Modify_COUPON_DESC = true;
 					}
 				}
 			}
@@ -865,6 +865,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			}
 
 			#endregion
-		
+
+			// The serializer may set a flag before its value. A value set while deserializing
+			// keeps the flag that came with it.
+			private bool _Deserializing;
+
+			[OnDeserializing]
+			private void OnDeserializing(StreamingContext context)
+			{
+				_Deserializing = true;
+			}
+
+			[OnDeserialized]
+			private void OnDeserialized(StreamingContext context)
+			{
+				_Deserializing = false;
+			}
 	}
 }

@@ -115,7 +115,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_DELIVERYBILL_ID != value)
                 {
                     _DELIVERYBILL_ID = value;
-                    _Modify_DELIVERYBILL_ID = true;
+                    if (!_Deserializing) _Modify_DELIVERYBILL_ID = true;
                 }
                 // The cache is cleared even when the value is unchanged, so the next read of
                 // DELIVERYBILL_ID_Encrypt always re-encrypts the current ID.
@@ -162,7 +162,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                     _DELIVERYBILL_CODE = value;
                     // Setters only ever raise a flag and never lower it. Setting a field back to
                     // its earlier value still leaves it marked as changed.
-                    _Modify_DELIVERYBILL_CODE = true;
+                    if (!_Deserializing) _Modify_DELIVERYBILL_CODE = true;
                 }
             }
         }
@@ -195,7 +195,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_OWNERUNIT_ID != value)
                 {
                     _OWNERUNIT_ID = value;
-                    _Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -225,7 +225,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_OWNERUNIT_NAME != value)
                 {
                     _OWNERUNIT_NAME = value;
-                    _Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -255,7 +255,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -285,7 +285,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -315,7 +315,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_MALLORDER_ID != value)
                 {
                     _MALLORDER_ID = value;
-                    _Modify_MALLORDER_ID = true;
+                    if (!_Deserializing) _Modify_MALLORDER_ID = true;
                 }
             }
         }
@@ -345,7 +345,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_MALLORDER_CODE != value)
                 {
                     _MALLORDER_CODE = value;
-                    _Modify_MALLORDER_CODE = true;
+                    if (!_Deserializing) _Modify_MALLORDER_CODE = true;
                 }
             }
         }
@@ -375,7 +375,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_RECEIVER_NAME != value)
                 {
                     _RECEIVER_NAME = value;
-                    _Modify_RECEIVER_NAME = true;
+                    if (!_Deserializing) _Modify_RECEIVER_NAME = true;
                 }
             }
         }
@@ -407,7 +407,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_RECEIVER_SEX != value)
                 {
                     _RECEIVER_SEX = value;
-                    _Modify_RECEIVER_SEX = true;
+                    if (!_Deserializing) _Modify_RECEIVER_SEX = true;
                 }
             }
         }
@@ -437,7 +437,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_RECEIVER_TEL != value)
                 {
                     _RECEIVER_TEL = value;
-                    _Modify_RECEIVER_TEL = true;
+                    if (!_Deserializing) _Modify_RECEIVER_TEL = true;
                 }
             }
         }
@@ -467,7 +467,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_RECEIVER_ADDRESS != value)
                 {
                     _RECEIVER_ADDRESS = value;
-                    _Modify_RECEIVER_ADDRESS = true;
+                    if (!_Deserializing) _Modify_RECEIVER_ADDRESS = true;
                 }
             }
         }
@@ -497,7 +497,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_RECEIVER_DOORPLATE != value)
                 {
                     _RECEIVER_DOORPLATE = value;
-                    _Modify_RECEIVER_DOORPLATE = true;
+                    if (!_Deserializing) _Modify_RECEIVER_DOORPLATE = true;
                 }
             }
         }
@@ -527,7 +527,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_TRACKING_NAME != value)
                 {
                     _TRACKING_NAME = value;
-                    _Modify_TRACKING_NAME = true;
+                    if (!_Deserializing) _Modify_TRACKING_NAME = true;
                 }
             }
         }
@@ -557,7 +557,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_TRACKING_NUMBER != value)
                 {
                     _TRACKING_NUMBER = value;
-                    _Modify_TRACKING_NUMBER = true;
+                    if (!_Deserializing) _Modify_TRACKING_NUMBER = true;
                 }
             }
         }
@@ -590,7 +590,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_ORDER_DATE != value)
                 {
                     _ORDER_DATE = value;
-                    _Modify_ORDER_DATE = true;
+                    if (!_Deserializing) _Modify_ORDER_DATE = true;
                 }
             }
         }
@@ -620,7 +620,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_DELIVERY_DESC != value)
                 {
                     _DELIVERY_DESC = value;
-                    _Modify_DELIVERY_DESC = true;
+                    if (!_Deserializing) _Modify_DELIVERY_DESC = true;
                 }
             }
         }
@@ -650,7 +650,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_DELIVERY_PERSON != value)
                 {
                     _DELIVERY_PERSON = value;
-                    _Modify_DELIVERY_PERSON = true;
+                    if (!_Deserializing) _Modify_DELIVERY_PERSON = true;
                 }
             }
         }
@@ -682,7 +682,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_DELIVERY_DATE != value)
                 {
                     _DELIVERY_DATE = value;
-                    _Modify_DELIVERY_DATE = true;
+                    if (!_Deserializing) _Modify_DELIVERY_DATE = true;
                 }
             }
         }
@@ -714,7 +714,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_DELIVERY_STATE != value)
                 {
                     _DELIVERY_STATE = value;
-                    _Modify_DELIVERY_STATE = true;
+                    if (!_Deserializing) _Modify_DELIVERY_STATE = true;
                 }
             }
         }
@@ -730,5 +730,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             }
         }
         #endregion
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

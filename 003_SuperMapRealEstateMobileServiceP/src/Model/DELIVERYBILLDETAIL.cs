@@ -63,7 +63,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DELIVERYBILLDETAIL_ID != value)
                 {
                     _DELIVERYBILLDETAIL_ID = value;
-                    _Modify_DELIVERYBILLDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_DELIVERYBILLDETAIL_ID = true;
                 }
                 // Clearing the cache here makes the next read of DELIVERYBILLDETAIL_ID_Encrypt
                 // re-encrypt the current ID.
@@ -102,7 +102,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DELIVERTYBILL_ID != value)
                 {
                     _DELIVERTYBILL_ID = value;
-                    _Modify_DELIVERTYBILL_ID = true;
+                    if (!_Deserializing) _Modify_DELIVERTYBILL_ID = true;
                 }
             }
         }
@@ -135,7 +135,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MALLORDER_ID != value)
                 {
                     _MALLORDER_ID = value;
-                    _Modify_MALLORDER_ID = true;
+                    if (!_Deserializing) _Modify_MALLORDER_ID = true;
                 }
             }
         }
@@ -163,7 +163,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MALLORDER_CODE != value)
                 {
                     _MALLORDER_CODE = value;
-                    _Modify_MALLORDER_CODE = true;
+                    if (!_Deserializing) _Modify_MALLORDER_CODE = true;
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MALLORDERDETAIL_ID != value)
                 {
                     _MALLORDERDETAIL_ID = value;
-                    _Modify_MALLORDERDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_MALLORDERDETAIL_ID = true;
                 }
             }
         }
@@ -218,7 +218,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OWNERUNIT_ID != value)
                 {
                     _OWNERUNIT_ID = value;
-                    _Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -247,7 +247,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OWNERUNIT_NAME != value)
                 {
                     _OWNERUNIT_NAME = value;
-                    _Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -276,7 +276,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -305,7 +305,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -334,7 +334,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_ID != value)
                 {
                     _GOODS_ID = value;
-                    _Modify_GOODS_ID = true;
+                    if (!_Deserializing) _Modify_GOODS_ID = true;
                 }
             }
         }
@@ -363,7 +363,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_CODE != value)
                 {
                     _GOODS_CODE = value;
-                    _Modify_GOODS_CODE = true;
+                    if (!_Deserializing) _Modify_GOODS_CODE = true;
                 }
             }
         }
@@ -392,7 +392,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_NAME != value)
                 {
                     _GOODS_NAME = value;
-                    _Modify_GOODS_NAME = true;
+                    if (!_Deserializing) _Modify_GOODS_NAME = true;
                 }
             }
         }
@@ -421,7 +421,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_UNIT != value)
                 {
                     _GOODS_UNIT = value;
-                    _Modify_GOODS_UNIT = true;
+                    if (!_Deserializing) _Modify_GOODS_UNIT = true;
                 }
             }
         }
@@ -450,7 +450,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_RULE != value)
                 {
                     _GOODS_RULE = value;
-                    _Modify_GOODS_RULE = true;
+                    if (!_Deserializing) _Modify_GOODS_RULE = true;
                 }
             }
         }
@@ -485,7 +485,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ORDER_COUNT != value)
                 {
                     _ORDER_COUNT = value;
-                    _Modify_ORDER_COUNT = true;
+                    if (!_Deserializing) _Modify_ORDER_COUNT = true;
                 }
             }
         }
@@ -514,7 +514,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DELIVERY_PERSON != value)
                 {
                     _DELIVERY_PERSON = value;
-                    _Modify_DELIVERY_PERSON = true;
+                    if (!_Deserializing) _Modify_DELIVERY_PERSON = true;
                 }
             }
         }
@@ -545,7 +545,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DELIVERY_DATE != value)
                 {
                     _DELIVERY_DATE = value;
-                    _Modify_DELIVERY_DATE = true;
+                    if (!_Deserializing) _Modify_DELIVERY_DATE = true;
                 }
             }
         }
@@ -580,7 +580,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DELIVERY_STATE != value)
                 {
                     _DELIVERY_STATE = value;
-                    _Modify_DELIVERY_STATE = true;
+                    if (!_Deserializing) _Modify_DELIVERY_STATE = true;
                 }
             }
         }
@@ -599,5 +599,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         }
 
         #endregion Model
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

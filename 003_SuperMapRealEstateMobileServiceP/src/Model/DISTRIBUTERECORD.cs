@@ -25,7 +25,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DISTRIBUTERECORD_DESC != value)
                 {
                     _DISTRIBUTERECORD_DESC = value;
-                    _Modify_DISTRIBUTERECORD_DESC = true;
+                    if (!_Deserializing) _Modify_DISTRIBUTERECORD_DESC = true;
                 }
             }
         }
@@ -81,7 +81,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DISTRIBUTERECORD_ID != value)
                 {
                     _DISTRIBUTERECORD_ID = value;
-                    _Modify_DISTRIBUTERECORD_ID = true;
+                    if (!_Deserializing) _Modify_DISTRIBUTERECORD_ID = true;
                 }
                 _DISTRIBUTERECORD_ID_Encrypt = null;
             }
@@ -115,7 +115,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DISTRIBUTERECORD_TYPE != value)
                 {
                     _DISTRIBUTERECORD_TYPE = value;
-                    _Modify_DISTRIBUTERECORD_TYPE = true;
+                    if (!_Deserializing) _Modify_DISTRIBUTERECORD_TYPE = true;
                 }
             }
         }
@@ -144,7 +144,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
                 {
                     _MEMBERSHIP_ID = value;
-                    _Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -173,7 +173,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_INVITATION_CODE != value)
                 {
                     _INVITATION_CODE = value;
-                    _Modify_INVITATION_CODE = true;
+                    if (!_Deserializing) _Modify_INVITATION_CODE = true;
                 }
             }
         }
@@ -202,7 +202,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -219,5 +219,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         }
 
         #endregion Model
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

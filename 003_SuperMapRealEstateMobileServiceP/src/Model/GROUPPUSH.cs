@@ -55,7 +55,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GROUPPUSH_ID != value)
                 {
                     _GROUPPUSH_ID = value;
-                    _Modify_GROUPPUSH_ID = true;
+                    if (!_Deserializing) _Modify_GROUPPUSH_ID = true;
                 }
                 _GROUPPUSH_ID_Encrypt = null;
             }
@@ -85,7 +85,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATPUBLICSIGN_ID != value)
                 {
                     _WECHATPUBLICSIGN_ID = value;
-                    _Modify_WECHATPUBLICSIGN_ID = true;
+                    if (!_Deserializing) _Modify_WECHATPUBLICSIGN_ID = true;
                 }
             }
         }
@@ -118,7 +118,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSHMODULE_IDS != value)
                 {
                     _PUSHMODULE_IDS = value;
-                    _Modify_PUSHMODULE_IDS = true;
+                    if (!_Deserializing) _Modify_PUSHMODULE_IDS = true;
                 }
             }
         }
@@ -150,7 +150,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ADDTIME != value)
                 {
                     _ADDTIME = value;
-                    _Modify_ADDTIME = true;
+                    if (!_Deserializing) _Modify_ADDTIME = true;
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -208,7 +208,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -237,7 +237,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GROUPPUSH_DESC != value)
                 {
                     _GROUPPUSH_DESC = value;
-                    _Modify_GROUPPUSH_DESC = true;
+                    if (!_Deserializing) _Modify_GROUPPUSH_DESC = true;
                 }
             }
         }
@@ -280,5 +280,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         }
 
         #endregion Model
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

@@ -93,7 +93,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					_GROUPPUSHDETAIL_ID = value;
 					// The flag is never lowered by this setter. Only the Modify_GROUPPUSHDETAIL_ID
 					// setter can reset it.
-					_Modify_GROUPPUSHDETAIL_ID=true;
+					if (!_Deserializing) _Modify_GROUPPUSHDETAIL_ID=true;
 				}
 				// The cache is cleared on every assignment, even an unchanged one, so the next
 				// encrypted read always matches the current number.
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_GROUPPUSH_ID != value ) 
 				{ 
 					_GROUPPUSH_ID = value;
-					_Modify_GROUPPUSH_ID=true;
+					if (!_Deserializing) _Modify_GROUPPUSH_ID=true;
 				} 
 			}   
 		}
@@ -160,7 +160,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PUSH_MODULE != value ) 
 				{ 
 					_PUSH_MODULE = value;
-					_Modify_PUSH_MODULE=true;
+					if (!_Deserializing) _Modify_PUSH_MODULE=true;
 				} 
 			}   
 		}
@@ -191,7 +191,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_RTWECHATPUSH_IDS != value ) 
 				{ 
 					_RTWECHATPUSH_IDS = value;
-					_Modify_RTWECHATPUSH_IDS=true;
+					if (!_Deserializing) _Modify_RTWECHATPUSH_IDS=true;
 				} 
 			}   
 		}
@@ -222,7 +222,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PUSH_TITLE != value ) 
 				{ 
 					_PUSH_TITLE = value;
-					_Modify_PUSH_TITLE=true;
+					if (!_Deserializing) _Modify_PUSH_TITLE=true;
 				} 
 			}   
 		}
@@ -251,7 +251,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PUSH_FIRSTCONTENT != value ) 
 				{ 
 					_PUSH_FIRSTCONTENT = value;
-					_Modify_PUSH_FIRSTCONTENT=true;
+					if (!_Deserializing) _Modify_PUSH_FIRSTCONTENT=true;
 				} 
 			}   
 		}
@@ -280,7 +280,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PUSH_SECONDCONTENT != value ) 
 				{ 
 					_PUSH_SECONDCONTENT = value;
-					_Modify_PUSH_SECONDCONTENT=true;
+					if (!_Deserializing) _Modify_PUSH_SECONDCONTENT=true;
 				} 
 			}   
 		}
@@ -309,7 +309,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PUSH_THIRDCONTENT != value ) 
 				{ 
 					_PUSH_THIRDCONTENT = value;
-					_Modify_PUSH_THIRDCONTENT=true;
+					if (!_Deserializing) _Modify_PUSH_THIRDCONTENT=true;
 				} 
 			}   
 		}
@@ -338,7 +338,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PUSH_FOURTHCONTENT != value ) 
 				{ 
 					_PUSH_FOURTHCONTENT = value;
-					_Modify_PUSH_FOURTHCONTENT=true;
+					if (!_Deserializing) _Modify_PUSH_FOURTHCONTENT=true;
 				} 
 			}   
 		}
@@ -367,7 +367,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PUSH_FIFTHCONTENT != value ) 
 				{ 
 					_PUSH_FIFTHCONTENT = value;
-					_Modify_PUSH_FIFTHCONTENT=true;
+					if (!_Deserializing) _Modify_PUSH_FIFTHCONTENT=true;
 				} 
 			}   
 		}
@@ -396,7 +396,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PUSH_LASTCONTENT != value ) 
 				{ 
 					_PUSH_LASTCONTENT = value;
-					_Modify_PUSH_LASTCONTENT=true;
+					if (!_Deserializing) _Modify_PUSH_LASTCONTENT=true;
 				} 
 			}   
 		}
@@ -427,7 +427,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_GROUPPUSHDETAIL_STATE != value ) 
 				{ 
 					_GROUPPUSHDETAIL_STATE = value;
-					_Modify_GROUPPUSHDETAIL_STATE=true;
+					if (!_Deserializing) _Modify_GROUPPUSHDETAIL_STATE=true;
 				} 
 			}   
 		}
@@ -458,7 +458,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_ADDTIME != value ) 
 				{ 
 					_ADDTIME = value;
-					_Modify_ADDTIME=true;
+					if (!_Deserializing) _Modify_ADDTIME=true;
 				} 
 			}   
 		}
@@ -487,7 +487,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_STAFF_ID != value ) 
 				{ 
 					_STAFF_ID = value;
-					_Modify_STAFF_ID=true;
+					if (!_Deserializing) _Modify_STAFF_ID=true;
 				} 
 			}   
 		}
@@ -516,7 +516,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_STAFF_NAME != value ) 
 				{ 
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME=true;
+					if (!_Deserializing) _Modify_STAFF_NAME=true;
 				} 
 			}   
 		}
@@ -547,7 +547,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OPERATE_DATE != value ) 
 				{ 
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE=true;
+					if (!_Deserializing) _Modify_OPERATE_DATE=true;
 				} 
 			}   
 		}
@@ -578,7 +578,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_GROUPPUSHDETAIL_DESC != value ) 
 				{ 
 					_GROUPPUSHDETAIL_DESC = value;
-					_Modify_GROUPPUSHDETAIL_DESC=true;
+					if (!_Deserializing) _Modify_GROUPPUSHDETAIL_DESC=true;
 				} 
 			}   
 		}
@@ -606,7 +606,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		{
 		}
 		#endregion Default Constructor
-   
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	}
 	
 }

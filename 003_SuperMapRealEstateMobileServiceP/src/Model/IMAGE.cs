@@ -78,7 +78,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_IMAGE_ID != value ) 
 				{ 
 					_IMAGE_ID = value;
-					_Modify_IMAGE_ID=true;
+					if (!_Deserializing) _Modify_IMAGE_ID=true;
 				}
 				// The cache is always emptied, changed value or not, so the next encrypted read
 				// re-encrypts the current number.
@@ -110,7 +110,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_IMAGE_PATH != value ) 
 				{ 
 					_IMAGE_PATH = value;
-					_Modify_IMAGE_PATH=true;
+					if (!_Deserializing) _Modify_IMAGE_PATH=true;
 				} 
 			}   
 		}
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_IMAGE_TYPE != value ) 
 				{ 
 					_IMAGE_TYPE = value;
-					_Modify_IMAGE_TYPE=true;
+					if (!_Deserializing) _Modify_IMAGE_TYPE=true;
 				} 
 			}   
 		}
@@ -169,7 +169,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_IMAGE_INDEX != value ) 
 				{ 
 					_IMAGE_INDEX = value;
-					_Modify_IMAGE_INDEX=true;
+					if (!_Deserializing) _Modify_IMAGE_INDEX=true;
 				} 
 			}   
 		}
@@ -198,7 +198,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_TABLE_ID != value ) 
 				{ 
 					_TABLE_ID = value;
-					_Modify_TABLE_ID=true;
+					if (!_Deserializing) _Modify_TABLE_ID=true;
 				} 
 			}   
 		}
@@ -227,7 +227,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_TABLE_NAME != value ) 
 				{ 
 					_TABLE_NAME = value;
-					_Modify_TABLE_NAME=true;
+					if (!_Deserializing) _Modify_TABLE_NAME=true;
 				} 
 			}   
 		}
@@ -260,7 +260,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					_IMAGE_CONTENT = value;
 					// The array itself is stored, not a copy, so later edits through the caller's
 					// reference show up here unflagged.
-					_Modify_IMAGE_CONTENT=true;
+					if (!_Deserializing) _Modify_IMAGE_CONTENT=true;
 				} 
 			}   
 		}
@@ -289,7 +289,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_IMAGE_URL != value ) 
 				{ 
 					_IMAGE_URL = value;
-					_Modify_IMAGE_URL=true;
+					if (!_Deserializing) _Modify_IMAGE_URL=true;
 				} 
 			}   
 		}
@@ -318,7 +318,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_IMAGE_TITLE != value ) 
 				{ 
 					_IMAGE_TITLE = value;
-					_Modify_IMAGE_TITLE=true;
+					if (!_Deserializing) _Modify_IMAGE_TITLE=true;
 				} 
 			}   
 		}
@@ -347,7 +347,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_IMAGE_DATE != value ) 
 				{ 
 					_IMAGE_DATE = value;
-					_Modify_IMAGE_DATE=true;
+					if (!_Deserializing) _Modify_IMAGE_DATE=true;
 				} 
 			}   
 		}
@@ -378,7 +378,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_ISVALID != value ) 
 				{ 
 					_ISVALID = value;
-					_Modify_ISVALID=true;
+					if (!_Deserializing) _Modify_ISVALID=true;
 				} 
 			}   
 		}
@@ -409,7 +409,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OPERATE_DATE != value ) 
 				{ 
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE=true;
+					if (!_Deserializing) _Modify_OPERATE_DATE=true;
 				} 
 			}   
 		}
@@ -438,7 +438,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_IMAGE_DESC != value ) 
 				{ 
 					_IMAGE_DESC = value;
-					_Modify_IMAGE_DESC=true;
+					if (!_Deserializing) _Modify_IMAGE_DESC=true;
 				} 
 			}   
 		}
@@ -466,7 +466,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		{
 		}
 		#endregion Default Constructor
-   
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	}
 	
 }

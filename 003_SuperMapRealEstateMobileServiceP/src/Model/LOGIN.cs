@@ -72,7 +72,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_NAME != value)
                 {
                     this._MEMBERSHIP_NAME = value;
-                    this._Modify_MEMBERSHIP_NAME = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_NAME = true;
                 }
             }
         }
@@ -102,7 +102,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOGIN_MAC != value)
                 {
                     this._LOGIN_MAC = value;
-                    this._Modify_LOGIN_MAC = true;
+                    if (!_Deserializing) this._Modify_LOGIN_MAC = true;
                 }
             }
         }
@@ -134,7 +134,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOGIN_TIMESTAMP != value)
                 {
                     this._LOGIN_TIMESTAMP = value;
-                    this._Modify_LOGIN_TIMESTAMP = true;
+                    if (!_Deserializing) this._Modify_LOGIN_TIMESTAMP = true;
                 }
             }
         }
@@ -164,7 +164,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._VERSION_NUM != value)
                 {
                     this._VERSION_NUM = value;
-                    this._Modify_VERSION_NUM = true;
+                    if (!_Deserializing) this._Modify_VERSION_NUM = true;
                 }
             }
         }
@@ -194,7 +194,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SOURCE_PLATFORM != value)
                 {
                     this._SOURCE_PLATFORM = value;
-                    this._Modify_SOURCE_PLATFORM = true;
+                    if (!_Deserializing) this._Modify_SOURCE_PLATFORM = true;
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PRODUCT_ID != value)
                 {
                     this._PRODUCT_ID = value;
-                    this._Modify_PRODUCT_ID = true;
+                    if (!_Deserializing) this._Modify_PRODUCT_ID = true;
                 }
             }
         }
@@ -254,7 +254,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._EQUIPMENT_BRAND != value)
                 {
                     this._EQUIPMENT_BRAND = value;
-                    this._Modify_EQUIPMENT_BRAND = true;
+                    if (!_Deserializing) this._Modify_EQUIPMENT_BRAND = true;
                 }
             }
         }
@@ -284,7 +284,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._EQUIPMENT_MODEL != value)
                 {
                     this._EQUIPMENT_MODEL = value;
-                    this._Modify_EQUIPMENT_MODEL = true;
+                    if (!_Deserializing) this._Modify_EQUIPMENT_MODEL = true;
                 }
             }
         }
@@ -314,7 +314,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OS_VERSION != value)
                 {
                     this._OS_VERSION = value;
-                    this._Modify_OS_VERSION = true;
+                    if (!_Deserializing) this._Modify_OS_VERSION = true;
                 }
             }
         }
@@ -344,7 +344,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_NAME != value)
                 {
                     this._MODULE_NAME = value;
-                    this._Modify_MODULE_NAME = true;
+                    if (!_Deserializing) this._Modify_MODULE_NAME = true;
                 }
             }
         }
@@ -374,7 +374,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_GUID != value)
                 {
                     this._MODULE_GUID = value;
-                    this._Modify_MODULE_GUID = true;
+                    if (!_Deserializing) this._Modify_MODULE_GUID = true;
                 }
             }
         }
@@ -404,7 +404,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOGIN_TYPE != value)
                 {
                     this._LOGIN_TYPE = value;
-                    this._Modify_LOGIN_TYPE = true;
+                    if (!_Deserializing) this._Modify_LOGIN_TYPE = true;
                 }
             }
         }
@@ -439,7 +439,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if ((((nullable == null) && (nullable2 != null)) || ((nullable != null) && (nullable2 == null))) || ((nullable != null) && ((nullable != nullable2) && (nullable.GetValueOrDefault() != nullable2.GetValueOrDefault()))))
                 {
                     this._LOGIN_DATE = value;
-                    this._Modify_LOGIN_DATE = true;
+                    if (!_Deserializing) this._Modify_LOGIN_DATE = true;
                 }
             }
         }
@@ -469,7 +469,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOGIN_DESC != value)
                 {
                     this._LOGIN_DESC = value;
-                    this._Modify_LOGIN_DESC = true;
+                    if (!_Deserializing) this._Modify_LOGIN_DESC = true;
                 }
             }
         }
@@ -499,7 +499,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPGUID != value)
                 {
                     this._APPGUID = value;
-                    this._Modify_APPGUID = true;
+                    if (!_Deserializing) this._Modify_APPGUID = true;
                 }
             }
         }
@@ -529,7 +529,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_ID != value)
                 {
                     this._MEMBERSHIP_ID = value;
-                    this._Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -601,7 +601,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LOGIN_ID != value)
                 {
                     this._LOGIN_ID = value;
-                    this._Modify_LOGIN_ID = true;
+                    if (!_Deserializing) this._Modify_LOGIN_ID = true;
                 }
                 // The cache is cleared even when the value did not change. The next read of
                 // LOGIN_ID_Encrypt then encrypts whatever LOGIN_ID currently holds.
@@ -637,7 +637,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APP_NAME != value)
                 {
                     this._APP_NAME = value;
-                    this._Modify_APP_NAME = true;
+                    if (!_Deserializing) this._Modify_APP_NAME = true;
                 }
             }
         }
@@ -657,6 +657,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             {
                 this._Modify_APP_NAME = value;
             }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

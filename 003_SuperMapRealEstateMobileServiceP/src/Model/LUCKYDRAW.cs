@@ -72,7 +72,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LUCKYDRAW_ID != value)
                 {
                     this._LUCKYDRAW_ID = value;
-                    this._Modify_LUCKYDRAW_ID = true;
+                    if (!_Deserializing) this._Modify_LUCKYDRAW_ID = true;
                 }
                 this._LUCKYDRAW_ID_Encrypt = null;
             }
@@ -94,7 +94,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LUCKYDRAW_NAME != value)
                 {
                     this._LUCKYDRAW_NAME = value;
-                    this._Modify_LUCKYDRAW_NAME = true;
+                    if (!_Deserializing) this._Modify_LUCKYDRAW_NAME = true;
                 }
             }
         }
@@ -115,7 +115,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LUCKYDRAW_STARTDATE != value)
                 {
                     this._LUCKYDRAW_STARTDATE = value;
-                    this._Modify_LUCKYDRAW_STARTDATE = true;
+                    if (!_Deserializing) this._Modify_LUCKYDRAW_STARTDATE = true;
                 }
             }
         }
@@ -136,7 +136,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LUCKYDRAW_ENDDATE != value)
                 {
                     this._LUCKYDRAW_ENDDATE = value;
-                    this._Modify_LUCKYDRAW_ENDDATE = true;
+                    if (!_Deserializing) this._Modify_LUCKYDRAW_ENDDATE = true;
                 }
             }
         }
@@ -157,7 +157,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_ID != value)
                 {
                     this._OWNERUNIT_ID = value;
-                    this._Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_NAME != value)
                 {
                     this._OWNERUNIT_NAME = value;
-                    this._Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_ID != value)
                 {
                     this._WECHATAPPSIGN_ID = value;
-                    this._Modify_WECHATAPPSIGN_ID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_ID = true;
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_NAME != value)
                 {
                     this._WECHATAPPSIGN_NAME = value;
-                    this._Modify_WECHATAPPSIGN_NAME = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_NAME = true;
                 }
             }
         }
@@ -241,7 +241,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPP_APPID != value)
                 {
                     this._WECHATAPP_APPID = value;
-                    this._Modify_WECHATAPP_APPID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPP_APPID = true;
                 }
             }
         }
@@ -262,7 +262,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -304,7 +304,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LUCKYDRAW_DESC != value)
                 {
                     this._LUCKYDRAW_DESC = value;
-                    this._Modify_LUCKYDRAW_DESC = true;
+                    if (!_Deserializing) this._Modify_LUCKYDRAW_DESC = true;
                 }
             }
         }
@@ -335,6 +335,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_LUCKYDRAW_DESC; }
             set { this._Modify_LUCKYDRAW_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

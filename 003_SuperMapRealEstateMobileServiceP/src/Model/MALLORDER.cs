@@ -82,7 +82,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_COUPON_SEND_ID != value)
 				{
 					_COUPON_SEND_ID = value;
-					_Modify_COUPON_SEND_ID = true;
+					if (!_Deserializing) _Modify_COUPON_SEND_ID = true;
 				}
 			}
 		}
@@ -110,7 +110,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_COUPON_AMOUNT != value)
 				{
 					_COUPON_AMOUNT = value;
-					_Modify_COUPON_AMOUNT = true;
+					if (!_Deserializing) _Modify_COUPON_AMOUNT = true;
 				}
 			}
 		}
@@ -130,7 +130,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_PAY_AMOUNT != value)
 				{
 					_PAY_AMOUNT = value;
-					_Modify_PAY_AMOUNT = true;
+					if (!_Deserializing) _Modify_PAY_AMOUNT = true;
 				}
 			}
 		}
@@ -150,7 +150,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PAY_METHOD != value)
                 {
                     _PAY_METHOD = value;
-                    _Modify_PAY_METHOD = true;
+                    if (!_Deserializing) _Modify_PAY_METHOD = true;
                 }
             }
         }
@@ -170,7 +170,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ORDER_STATE != value)
                 {
                     _ORDER_STATE = value;
-                    _Modify_ORDER_STATE = true;
+                    if (!_Deserializing) _Modify_ORDER_STATE = true;
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ORDER_DESC != value)
                 {
                     _ORDER_DESC = value;
-                    _Modify_ORDER_DESC = true;
+                    if (!_Deserializing) _Modify_ORDER_DESC = true;
                 }
             }
         }
@@ -213,7 +213,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RECOMMEND_ID != value)
                 {
                     _RECOMMEND_ID = value;
-                    _Modify_RECOMMEND_ID = true;
+                    if (!_Deserializing) _Modify_RECOMMEND_ID = true;
                 }
             }
         }
@@ -233,7 +233,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RECOMMEND_NAME != value)
                 {
                     _RECOMMEND_NAME = value;
-                    _Modify_RECOMMEND_NAME = true;
+                    if (!_Deserializing) _Modify_RECOMMEND_NAME = true;
                 }
             }
         }
@@ -253,7 +253,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATAPPSIGN_ID != value)
                 {
                     _WECHATAPPSIGN_ID = value;
-                    _Modify_WECHATAPPSIGN_ID = true;
+                    if (!_Deserializing) _Modify_WECHATAPPSIGN_ID = true;
                 }
             }
         }
@@ -273,7 +273,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATAPP_APPID != value)
                 {
                     _WECHATAPP_APPID = value;
-                    _Modify_WECHATAPP_APPID = true;
+                    if (!_Deserializing) _Modify_WECHATAPP_APPID = true;
                 }
             }
         }
@@ -293,7 +293,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATAPPSIGN_NAME != value)
                 {
                     _WECHATAPPSIGN_NAME = value;
-                    _Modify_WECHATAPPSIGN_NAME = true;
+                    if (!_Deserializing) _Modify_WECHATAPPSIGN_NAME = true;
                 }
             }
         }
@@ -313,7 +313,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OWNERUNIT_ID != value)
                 {
                     _OWNERUNIT_ID = value;
-                    _Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -333,7 +333,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OWNERUNIT_NAME != value)
                 {
                     _OWNERUNIT_NAME = value;
-                    _Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -353,7 +353,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COMMENT_STATE != value)
                 {
                     _COMMENT_STATE = value;
-                    _Modify_COMMENT_STATE = true;
+                    if (!_Deserializing) _Modify_COMMENT_STATE = true;
                 }
             }
         }
@@ -414,7 +414,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MALLORDER_ID != value)
 				{
 					_MALLORDER_ID = value;
-					_Modify_MALLORDER_ID = true;
+					if (!_Deserializing) _Modify_MALLORDER_ID = true;
 				}
 				// This runs even when the value is unchanged, so any assignment drops the cached
 				// encrypted text. The next read of MALLORDER_ID_Encrypt then rebuilds it from the
@@ -438,7 +438,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_TOTAL_COUNT != value)
 				{
 					_TOTAL_COUNT = value;
-					_Modify_TOTAL_COUNT = true;
+					if (!_Deserializing) _Modify_TOTAL_COUNT = true;
 				}
 			}
 		}
@@ -458,7 +458,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_ORDER_AMOUNT != value)
 				{
 					_ORDER_AMOUNT = value;
-					_Modify_ORDER_AMOUNT = true;
+					if (!_Deserializing) _Modify_ORDER_AMOUNT = true;
 				}
 			}
 		}
@@ -478,7 +478,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_CONSUME_SCORE != value)
 				{
 					_CONSUME_SCORE = value;
-					_Modify_CONSUME_SCORE = true;
+					if (!_Deserializing) _Modify_CONSUME_SCORE = true;
 				}
 			}
 		}
@@ -498,7 +498,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_COUPON_ID != value)
 				{
 					_COUPON_ID = value;
-					_Modify_COUPON_ID = true;
+					if (!_Deserializing) _Modify_COUPON_ID = true;
 				}
 			}
 		}
@@ -518,7 +518,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_WECHAT_OPENID != value)
 				{
 					_WECHAT_OPENID = value;
-					_Modify_WECHAT_OPENID = true;
+					if (!_Deserializing) _Modify_WECHAT_OPENID = true;
 				}
 			}
 		}
@@ -538,7 +538,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_WECHAT_UNIONID != value)
 				{
 					_WECHAT_UNIONID = value;
-					_Modify_WECHAT_UNIONID = true;
+					if (!_Deserializing) _Modify_WECHAT_UNIONID = true;
 				}
 			}
 		}
@@ -558,7 +558,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_ORDER_PERSON != value)
 				{
 					_ORDER_PERSON = value;
-					_Modify_ORDER_PERSON = true;
+					if (!_Deserializing) _Modify_ORDER_PERSON = true;
 				}
 			}
 		}
@@ -581,7 +581,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_ORDER_DATE != value)
 				{
 					_ORDER_DATE = value;
-					_Modify_ORDER_DATE = true;
+					if (!_Deserializing) _Modify_ORDER_DATE = true;
 				}
 			}
 		}
@@ -601,7 +601,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MALLORDER_CODE != value)
 				{
 					_MALLORDER_CODE = value;
-					_Modify_MALLORDER_CODE = true;
+					if (!_Deserializing) _Modify_MALLORDER_CODE = true;
 				}
 			}
 		}
@@ -621,7 +621,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MEMBERSHIP_ID != value)
 				{
 					_MEMBERSHIP_ID = value;
-					_Modify_MEMBERSHIP_ID = true;
+					if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
 				}
 			}
 		}
@@ -632,5 +632,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			set{ _Modify_MEMBERSHIP_ID = value;}
 		} 
  		#endregion;
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	}
 }

@@ -130,7 +130,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MALLORDERDETAIL_ID != value)
                 {
                     _MALLORDERDETAIL_ID = value;
-                    _Modify_MALLORDERDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_MALLORDERDETAIL_ID = true;
                 }
                 // The cache is cleared even when the value is unchanged. This costs only a
                 // recomputation on the next read of MALLORDERDETAIL_ID_Encrypt. Data-contract
@@ -176,7 +176,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MALLORDER_ID != value)
                 {
                     _MALLORDER_ID = value;
-                    _Modify_MALLORDER_ID = true;
+                    if (!_Deserializing) _Modify_MALLORDER_ID = true;
                 }
 			}
         }
@@ -210,7 +210,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COUPON_ID != value)
                 {
                     _COUPON_ID = value;
-                    _Modify_COUPON_ID = true;
+                    if (!_Deserializing) _Modify_COUPON_ID = true;
                 }
 			}
         }
@@ -244,7 +244,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COUPON_SEND_ID != value)
                 {
                     _COUPON_SEND_ID = value;
-                    _Modify_COUPON_SEND_ID = true;
+                    if (!_Deserializing) _Modify_COUPON_SEND_ID = true;
                 }
 			}
         }
@@ -278,7 +278,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OWNERUNIT_ID != value)
                 {
                     _OWNERUNIT_ID = value;
-                    _Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -314,7 +314,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OWNERUNIT_NAME != value)
                 {
                     _OWNERUNIT_NAME = value;
-                    _Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -348,7 +348,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -382,7 +382,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -416,7 +416,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_ID != value)
                 {
                     _GOODS_ID = value;
-                    _Modify_GOODS_ID = true;
+                    if (!_Deserializing) _Modify_GOODS_ID = true;
                 }
 			}
         }
@@ -450,7 +450,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_CODE != value)
                 {
                     _GOODS_CODE = value;
-                    _Modify_GOODS_CODE = true;
+                    if (!_Deserializing) _Modify_GOODS_CODE = true;
                 }
 			}
         }
@@ -484,7 +484,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_NAME != value)
                 {
                     _GOODS_NAME = value;
-                    _Modify_GOODS_NAME = true;
+                    if (!_Deserializing) _Modify_GOODS_NAME = true;
                 }
 			}
         }
@@ -518,7 +518,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_UNIT != value)
                 {
                     _GOODS_UNIT = value;
-                    _Modify_GOODS_UNIT = true;
+                    if (!_Deserializing) _Modify_GOODS_UNIT = true;
                 }
 			}
         }
@@ -552,7 +552,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_RULE != value)
                 {
                     _GOODS_RULE = value;
-                    _Modify_GOODS_RULE = true;
+                    if (!_Deserializing) _Modify_GOODS_RULE = true;
                 }
 			}
         }
@@ -591,7 +591,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                     // An exact comparison is used. A recomputed quantity that differs only by
                     // rounding, such as 0.1 + 0.2 against 0.3, is still seen as a change.
                     _ORDER_COUNT = value;
-                    _Modify_ORDER_COUNT = true;
+                    if (!_Deserializing) _Modify_ORDER_COUNT = true;
                 }
 			}
         }
@@ -627,7 +627,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_PRICE != value)
                 {
                     _GOODS_PRICE = value;
-                    _Modify_GOODS_PRICE = true;
+                    if (!_Deserializing) _Modify_GOODS_PRICE = true;
                 }
 			}
         }
@@ -661,7 +661,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_COST != value)
                 {
                     _GOODS_COST = value;
-                    _Modify_GOODS_COST = true;
+                    if (!_Deserializing) _Modify_GOODS_COST = true;
                 }
 			}
         }
@@ -695,7 +695,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_GOODS_SCORE != value)
                 {
                     _GOODS_SCORE = value;
-                    _Modify_GOODS_SCORE = true;
+                    if (!_Deserializing) _Modify_GOODS_SCORE = true;
                 }
 			}
         }
@@ -732,7 +732,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                     // points are stored exactly as assigned, and nothing here keeps them
                     // consistent with each other.
                     _COST_AMOUNT = value;
-                    _Modify_COST_AMOUNT = true;
+                    if (!_Deserializing) _Modify_COST_AMOUNT = true;
                 }
 			}
         }
@@ -766,7 +766,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COUPON_AMOUNT != value)
                 {
                     _COUPON_AMOUNT = value;
-                    _Modify_COUPON_AMOUNT = true;
+                    if (!_Deserializing) _Modify_COUPON_AMOUNT = true;
                 }
 			}
         }
@@ -800,7 +800,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ORDER_AMOUNT != value)
                 {
                     _ORDER_AMOUNT = value;
-                    _Modify_ORDER_AMOUNT = true;
+                    if (!_Deserializing) _Modify_ORDER_AMOUNT = true;
                 }
 			}
         }
@@ -834,7 +834,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PAY_AMOUNT != value)
                 {
                     _PAY_AMOUNT = value;
-                    _Modify_PAY_AMOUNT = true;
+                    if (!_Deserializing) _Modify_PAY_AMOUNT = true;
                 }
 			}
         }
@@ -868,7 +868,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PAY_SCORE != value)
                 {
                     _PAY_SCORE = value;
-                    _Modify_PAY_SCORE = true;
+                    if (!_Deserializing) _Modify_PAY_SCORE = true;
                 }
 			}
         }
@@ -903,7 +903,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MALLORDERDETAIL_STATE != value)
                 {
                     _MALLORDERDETAIL_STATE = value;
-                    _Modify_MALLORDERDETAIL_STATE = true;
+                    if (!_Deserializing) _Modify_MALLORDERDETAIL_STATE = true;
                 }
 			}
         }
@@ -939,7 +939,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COMMENT_STATE != value)
                 {
                     _COMMENT_STATE = value;
-                    _Modify_COMMENT_STATE = true;
+                    if (!_Deserializing) _Modify_COMMENT_STATE = true;
                 }
 			}
         }
@@ -974,7 +974,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_VIDEOCARD_CDK != value)
                 {
                     _VIDEOCARD_CDK = value;
-                    _Modify_VIDEOCARD_CDK = true;
+                    if (!_Deserializing) _Modify_VIDEOCARD_CDK = true;
                 }
             }
         }
@@ -1008,7 +1008,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RECOMMEND_ID != value)
                 {
                     _RECOMMEND_ID = value;
-                    _Modify_RECOMMEND_ID = true;
+                    if (!_Deserializing) _Modify_RECOMMEND_ID = true;
                 }
             }
         }
@@ -1042,7 +1042,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RECOMMEND_NAME != value)
                 {
                     _RECOMMEND_NAME = value;
-                    _Modify_RECOMMEND_NAME = true;
+                    if (!_Deserializing) _Modify_RECOMMEND_NAME = true;
                 }
             }
         }
@@ -1062,5 +1062,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             }
         }
         #endregion Model
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

@@ -37,7 +37,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                     _ENUM_LABEL = value;
                     // The flag is raised only inside the change check. Assigning the same value
                     // again leaves a false flag false, which lets callers skip unchanged columns.
-                    this._Modify_ENUM_LABEL = true;
+                    if (!_Deserializing) this._Modify_ENUM_LABEL = true;
                 }
             }
         }
@@ -75,7 +75,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CONFIRM_DATE != value)
                 {
                     _CONFIRM_DATE = value;
-                    this._Modify_CONFIRM_DATE = true;
+                    if (!_Deserializing) this._Modify_CONFIRM_DATE = true;
                 }
             }
         }
@@ -148,7 +148,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MBWA_ID != value)
                 {
                     _MBWA_ID = value;
-                    this._Modify_MBWA_ID = true;
+                    if (!_Deserializing) this._Modify_MBWA_ID = true;
                 }
                 // The cache is cleared on every assignment, even when the value is unchanged. This
                 // guarantees the next read of MBWA_ID_Encrypt re-encrypts the current id instead
@@ -188,7 +188,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATPUBLICSIGN_ID != value)
                 {
                     _WECHATPUBLICSIGN_ID = value;
-                    this._Modify_WECHATPUBLICSIGN_ID = true;
+                    if (!_Deserializing) this._Modify_WECHATPUBLICSIGN_ID = true;
                 }
             }
         }
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
                 {
                     _MEMBERSHIP_ID = value;
-                    this._Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -244,7 +244,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_NAME != value)
                 {
                     _MEMBERSHIP_NAME = value;
-                    this._Modify_MEMBERSHIP_NAME = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_NAME = true;
                 }
             }
         }
@@ -274,7 +274,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -305,7 +305,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -333,7 +333,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_CODE != value)
                 {
                     _SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -361,7 +361,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -391,7 +391,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -419,7 +419,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    this._Modify_SHOPCODE = true;
+                    if (!_Deserializing) this._Modify_SHOPCODE = true;
                 }
             }
         }
@@ -447,7 +447,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    this._Modify_SHOPNAME = true;
+                    if (!_Deserializing) this._Modify_SHOPNAME = true;
                 }
             }
         }
@@ -475,7 +475,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MBWA_ADDRESS != value)
                 {
                     _MBWA_ADDRESS = value;
-                    this._Modify_MBWA_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_MBWA_ADDRESS = true;
                 }
             }
         }
@@ -506,7 +506,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CREATE_DATE != value)
                 {
                     _CREATE_DATE = value;
-                    this._Modify_CREATE_DATE = true;
+                    if (!_Deserializing) this._Modify_CREATE_DATE = true;
                 }
             }
         }
@@ -534,7 +534,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MBWA_CONTENT != value)
                 {
                     _MBWA_CONTENT = value;
-                    this._Modify_MBWA_CONTENT = true;
+                    if (!_Deserializing) this._Modify_MBWA_CONTENT = true;
                 }
             }
         }
@@ -562,7 +562,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MANAGER_STAFFID != value)
                 {
                     _MANAGER_STAFFID = value;
-                    this._Modify_MANAGER_STAFFID = true;
+                    if (!_Deserializing) this._Modify_MANAGER_STAFFID = true;
                 }
             }
         }
@@ -590,7 +590,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MANAGER_ID != value)
                 {
                     _MANAGER_ID = value;
-                    this._Modify_MANAGER_ID = true;
+                    if (!_Deserializing) this._Modify_MANAGER_ID = true;
                 }
             }
         }
@@ -618,7 +618,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MANAGER_NAME != value)
                 {
                     _MANAGER_NAME = value;
-                    this._Modify_MANAGER_NAME = true;
+                    if (!_Deserializing) this._Modify_MANAGER_NAME = true;
                 }
             }
         }
@@ -646,7 +646,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVE_INFO != value)
                 {
                     _APPROVE_INFO = value;
-                    this._Modify_APPROVE_INFO = true;
+                    if (!_Deserializing) this._Modify_APPROVE_INFO = true;
                 }
             }
         }
@@ -678,7 +678,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVE_DATE != value)
                 {
                     _APPROVE_DATE = value;
-                    this._Modify_APPROVE_DATE = true;
+                    if (!_Deserializing) this._Modify_APPROVE_DATE = true;
                 }
             }
         }
@@ -706,7 +706,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DEALER_STAFFID != value)
                 {
                     _DEALER_STAFFID = value;
-                    this._Modify_DEALER_STAFFID = true;
+                    if (!_Deserializing) this._Modify_DEALER_STAFFID = true;
                 }
             }
         }
@@ -734,7 +734,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DEALER_ID != value)
                 {
                     _DEALER_ID = value;
-                    this._Modify_DEALER_ID = true;
+                    if (!_Deserializing) this._Modify_DEALER_ID = true;
                 }
             }
         }
@@ -762,7 +762,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DEALER_NAME != value)
                 {
                     _DEALER_NAME = value;
-                    this._Modify_DEALER_NAME = true;
+                    if (!_Deserializing) this._Modify_DEALER_NAME = true;
                 }
             }
         }
@@ -790,7 +790,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_HANDLING_INFO != value)
                 {
                     _HANDLING_INFO = value;
-                    this._Modify_HANDLING_INFO = true;
+                    if (!_Deserializing) this._Modify_HANDLING_INFO = true;
                 }
             }
         }
@@ -822,7 +822,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_HANDLING_DATE != value)
                 {
                     _HANDLING_DATE = value;
-                    this._Modify_HANDLING_DATE = true;
+                    if (!_Deserializing) this._Modify_HANDLING_DATE = true;
                 }
             }
         }
@@ -854,7 +854,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_IMAGE_ID != value)
                 {
                     _IMAGE_ID = value;
-                    this._Modify_IMAGE_ID = true;
+                    if (!_Deserializing) this._Modify_IMAGE_ID = true;
                 }
             }
         }
@@ -882,7 +882,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MBWA_DESC != value)
                 {
                     _MBWA_DESC = value;
-                    this._Modify_MBWA_DESC = true;
+                    if (!_Deserializing) this._Modify_MBWA_DESC = true;
                 }
             }
         }
@@ -913,7 +913,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROCESSMODE != value)
                 {
                     _PROCESSMODE = value;
-                    this._Modify_PROCESSMODE = true;
+                    if (!_Deserializing) this._Modify_PROCESSMODE = true;
                 }
             }
         }
@@ -948,7 +948,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MBWA_STATE != value)
                 {
                     _MBWA_STATE = value;
-                    this._Modify_MBWA_STATE = true;
+                    if (!_Deserializing) this._Modify_MBWA_STATE = true;
                 }
             }
         }
@@ -962,6 +962,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return _Modify_MBWA_STATE; }
             set { _Modify_MBWA_STATE = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -116,7 +116,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_MEMBERADDRESS_ID!= value)
                 {
                     _MEMBERADDRESS_ID = value;
-                    _Modify_MEMBERADDRESS_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERADDRESS_ID = true;
                 }
                 // The cache is cleared on every write, even an unchanged one. This keeps
                 // MEMBERADDRESS_ID_Encrypt from returning a string that belongs to an earlier ID.
@@ -146,7 +146,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_MEMBERSHIP_ID!= value)
                 {
                     _MEMBERSHIP_ID = value;
-                    _Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -173,7 +173,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_USER_NAME!= value)
                 {
                     _USER_NAME = value;
-                    _Modify_USER_NAME = true;
+                    if (!_Deserializing) _Modify_USER_NAME = true;
                 }
             }
         }
@@ -200,7 +200,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if((int?)_USER_SEX!= (int?)value)
                 {
                     _USER_SEX = value;
-                    _Modify_USER_SEX = true;
+                    if (!_Deserializing) _Modify_USER_SEX = true;
                 }
             }
         }
@@ -225,7 +225,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_MOBILEPHONE!= value)
                 {
                     _MOBILEPHONE = value;
-                    _Modify_MOBILEPHONE = true;
+                    if (!_Deserializing) _Modify_MOBILEPHONE = true;
                 }
             }
         }
@@ -250,7 +250,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_RECEIVE_PROVINCE!= value)
                 {
                     _RECEIVE_PROVINCE = value;
-                    _Modify_RECEIVE_PROVINCE = true;
+                    if (!_Deserializing) _Modify_RECEIVE_PROVINCE = true;
                 }
             }
         }
@@ -275,7 +275,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_RECEIVE_CITY!= value)
                 {
                     _RECEIVE_CITY = value;
-                    _Modify_RECEIVE_CITY = true;
+                    if (!_Deserializing) _Modify_RECEIVE_CITY = true;
                 }
             }
         }
@@ -300,7 +300,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_RECEIVE_COUNTY!= value)
                 {
                     _RECEIVE_COUNTY = value;
-                    _Modify_RECEIVE_COUNTY = true;
+                    if (!_Deserializing) _Modify_RECEIVE_COUNTY = true;
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_ADDRESS!= value)
                 {
                     _ADDRESS = value;
-                    _Modify_ADDRESS = true;
+                    if (!_Deserializing) _Modify_ADDRESS = true;
                 }
             }
         }
@@ -350,7 +350,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_DOORPLATE!= value)
                 {
                     _DOORPLATE = value;
-                    _Modify_DOORPLATE = true;
+                    if (!_Deserializing) _Modify_DOORPLATE = true;
                 }
             }
         }
@@ -377,7 +377,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_ISDEFAULT!= value)
                 {
                     _ISDEFAULT = value;
-                    _Modify_ISDEFAULT = true;
+                    if (!_Deserializing) _Modify_ISDEFAULT = true;
                 }
             }
         }
@@ -402,7 +402,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_TAGTYPE!= value)
                 {
                     _TAGTYPE = value;
-                    _Modify_TAGTYPE = true;
+                    if (!_Deserializing) _Modify_TAGTYPE = true;
                 }
             }
         }
@@ -429,7 +429,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_ISVALID!= value)
                 {
                     _ISVALID = value;
-                    _Modify_ISVALID = true;
+                    if (!_Deserializing) _Modify_ISVALID = true;
                 }
             }
         }
@@ -454,7 +454,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_CREATE_STAFF_ID!= value)
                 {
                     _CREATE_STAFF_ID = value;
-                    _Modify_CREATE_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_CREATE_STAFF_ID = true;
                 }
             }
         }
@@ -479,7 +479,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_CREATE_STAFF_NAME!= value)
                 {
                     _CREATE_STAFF_NAME = value;
-                    _Modify_CREATE_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_CREATE_STAFF_NAME = true;
                 }
             }
         }
@@ -506,7 +506,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_CREATE_DATE!= value)
                 {
                     _CREATE_DATE = value;
-                    _Modify_CREATE_DATE = true;
+                    if (!_Deserializing) _Modify_CREATE_DATE = true;
                 }
             }
         }
@@ -531,7 +531,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_UPDATE_STAFF_ID!= value)
                 {
                     _UPDATE_STAFF_ID = value;
-                    _Modify_UPDATE_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_UPDATE_STAFF_ID = true;
                 }
             }
         }
@@ -556,7 +556,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_UPDATE_STAFF_NAME!= value)
                 {
                     _UPDATE_STAFF_NAME = value;
-                    _Modify_UPDATE_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_UPDATE_STAFF_NAME = true;
                 }
             }
         }
@@ -583,7 +583,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                     // The update date is stored as given. Nothing here sets it automatically when
                     // other fields change.
                     _UPDATE_DATE = value;
-                    _Modify_UPDATE_DATE = true;
+                    if (!_Deserializing) _Modify_UPDATE_DATE = true;
                 }
             }
         }
@@ -608,7 +608,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_MEMBERADDRESS_DESC!= value)
                 {
                     _MEMBERADDRESS_DESC = value;
-                    _Modify_MEMBERADDRESS_DESC = true;
+                    if (!_Deserializing) _Modify_MEMBERADDRESS_DESC = true;
                 }
             }
         }
@@ -635,7 +635,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if(_MEMBERADDRESS_CODE!= value)
                 {
                     _MEMBERADDRESS_CODE = value;
-                    _Modify_MEMBERADDRESS_CODE = true;
+                    if (!_Deserializing) _Modify_MEMBERADDRESS_CODE = true;
                 }
             }
         }
@@ -647,6 +647,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return _Modify_MEMBERADDRESS_CODE; }
             set{ _Modify_MEMBERADDRESS_CODE = value;}
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

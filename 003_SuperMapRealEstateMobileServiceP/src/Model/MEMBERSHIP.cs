@@ -128,7 +128,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_ID != value)
                 {
                     this._MEMBERSHIP_ID = value;
-                    this._Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_ID = true;
                 }
                 this._MEMBERSHIP_ID_Encrypt = null;
             }
@@ -150,7 +150,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATPUSH_ID != value)
                 {
                     this._RTWECHATPUSH_ID = value;
-                    this._Modify_RTWECHATPUSH_ID = true;
+                    if (!_Deserializing) this._Modify_RTWECHATPUSH_ID = true;
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATAPP_ID != value)
                 {
                     this._RTWECHATAPP_ID = value;
-                    this._Modify_RTWECHATAPP_ID = true;
+                    if (!_Deserializing) this._Modify_RTWECHATAPP_ID = true;
                 }
             }
         }
@@ -192,7 +192,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -213,7 +213,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -234,7 +234,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_TYPE != value)
                 {
                     this._MEMBERSHIP_TYPE = value;
-                    this._Modify_MEMBERSHIP_TYPE = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_TYPE = true;
                 }
             }
         }
@@ -255,7 +255,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_CODE != value)
                 {
                     this._MEMBERSHIP_CODE = value;
-                    this._Modify_MEMBERSHIP_CODE = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_CODE = true;
                 }
             }
         }
@@ -276,7 +276,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_NAME != value)
                 {
                     this._MEMBERSHIP_NAME = value;
-                    this._Modify_MEMBERSHIP_NAME = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_NAME = true;
                 }
             }
         }
@@ -297,7 +297,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_CARD != value)
                 {
                     this._MEMBERSHIP_CARD = value;
-                    this._Modify_MEMBERSHIP_CARD = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_CARD = true;
                 }
             }
         }
@@ -318,7 +318,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_CID != value)
                 {
                     this._MEMBERSHIP_CID = value;
-                    this._Modify_MEMBERSHIP_CID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_CID = true;
                 }
             }
         }
@@ -339,7 +339,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LICENSEPLATE_NUMBER != value)
                 {
                     this._LICENSEPLATE_NUMBER = value;
-                    this._Modify_LICENSEPLATE_NUMBER = true;
+                    if (!_Deserializing) this._Modify_LICENSEPLATE_NUMBER = true;
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_LEVEL != value)
                 {
                     this._MEMBERSHIP_LEVEL = value;
-                    this._Modify_MEMBERSHIP_LEVEL = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_LEVEL = true;
                 }
             }
         }
@@ -381,7 +381,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_PASSWORD != value)
                 {
                     this._MEMBERSHIP_PASSWORD = value;
-                    this._Modify_MEMBERSHIP_PASSWORD = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_PASSWORD = true;
                 }
             }
         }
@@ -402,7 +402,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_POINT != value)
                 {
                     this._MEMBERSHIP_POINT = value;
-                    this._Modify_MEMBERSHIP_POINT = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_POINT = true;
                 }
             }
         }
@@ -423,7 +423,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ACCOUNT_BALANCE != value)
                 {
                     this._ACCOUNT_BALANCE = value;
-                    this._Modify_ACCOUNT_BALANCE = true;
+                    if (!_Deserializing) this._Modify_ACCOUNT_BALANCE = true;
                 }
             }
         }
@@ -444,7 +444,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_SEX != value)
                 {
                     this._MEMBERSHIP_SEX = value;
-                    this._Modify_MEMBERSHIP_SEX = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_SEX = true;
                 }
             }
         }
@@ -465,7 +465,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_BIRTHDAY != value)
                 {
                     this._MEMBERSHIP_BIRTHDAY = value;
-                    this._Modify_MEMBERSHIP_BIRTHDAY = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_BIRTHDAY = true;
                 }
             }
         }
@@ -486,7 +486,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_MOBILEPHONE != value)
                 {
                     this._MEMBERSHIP_MOBILEPHONE = value;
-                    this._Modify_MEMBERSHIP_MOBILEPHONE = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_MOBILEPHONE = true;
                 }
             }
         }
@@ -507,7 +507,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_TELEPHONE != value)
                 {
                     this._MEMBERSHIP_TELEPHONE = value;
-                    this._Modify_MEMBERSHIP_TELEPHONE = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_TELEPHONE = true;
                 }
             }
         }
@@ -528,7 +528,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CERTIFICATE_NUMBER != value)
                 {
                     this._CERTIFICATE_NUMBER = value;
-                    this._Modify_CERTIFICATE_NUMBER = true;
+                    if (!_Deserializing) this._Modify_CERTIFICATE_NUMBER = true;
                 }
             }
         }
@@ -549,7 +549,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_EMAIL != value)
                 {
                     this._MEMBERSHIP_EMAIL = value;
-                    this._Modify_MEMBERSHIP_EMAIL = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_EMAIL = true;
                 }
             }
         }
@@ -570,7 +570,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_ADDRESS != value)
                 {
                     this._MEMBERSHIP_ADDRESS = value;
-                    this._Modify_MEMBERSHIP_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_ADDRESS = true;
                 }
             }
         }
@@ -591,7 +591,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RECOMMEND_ID != value)
                 {
                     this._RECOMMEND_ID = value;
-                    this._Modify_RECOMMEND_ID = true;
+                    if (!_Deserializing) this._Modify_RECOMMEND_ID = true;
                 }
             }
         }
@@ -612,7 +612,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RECOMMEND_NAME != value)
                 {
                     this._RECOMMEND_NAME = value;
-                    this._Modify_RECOMMEND_NAME = true;
+                    if (!_Deserializing) this._Modify_RECOMMEND_NAME = true;
                 }
             }
         }
@@ -633,7 +633,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_STATE != value)
                 {
                     this._MEMBERSHIP_STATE = value;
-                    this._Modify_MEMBERSHIP_STATE = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_STATE = true;
                 }
             }
         }
@@ -654,7 +654,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -675,7 +675,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -696,7 +696,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -717,7 +717,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -738,7 +738,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CONFIRM_DATE != value)
                 {
                     this._CONFIRM_DATE = value;
-                    this._Modify_CONFIRM_DATE = true;
+                    if (!_Deserializing) this._Modify_CONFIRM_DATE = true;
                 }
             }
         }
@@ -759,7 +759,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_DESC != value)
                 {
                     this._MEMBERSHIP_DESC = value;
-                    this._Modify_MEMBERSHIP_DESC = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_DESC = true;
                 }
             }
         }
@@ -780,7 +780,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_HEADIMAGEURL != value)
                 {
                     this._MEMBERSHIP_HEADIMAGEURL = value;
-                    this._Modify_MEMBERSHIP_HEADIMAGEURL = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_HEADIMAGEURL = true;
                 }
             }
         }
@@ -801,7 +801,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ISPLUS != value)
                 {
                     this._ISPLUS = value;
-                    this._Modify_ISPLUS = true;
+                    if (!_Deserializing) this._Modify_ISPLUS = true;
                 }
             }
         }
@@ -822,7 +822,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PLUS_EXPIRYDATE != value)
                 {
                     this._PLUS_EXPIRYDATE = value;
-                    this._Modify_PLUS_EXPIRYDATE = true;
+                    if (!_Deserializing) this._Modify_PLUS_EXPIRYDATE = true;
                 }
             }
         }
@@ -843,7 +843,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_ID != value)
                 {
                     this._WECHATAPPSIGN_ID = value;
-                    this._Modify_WECHATAPPSIGN_ID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_ID = true;
                 }
             }
         }
@@ -864,7 +864,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_NAME != value)
                 {
                     this._WECHATAPPSIGN_NAME = value;
-                    this._Modify_WECHATAPPSIGN_NAME = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_NAME = true;
                 }
             }
         }
@@ -885,7 +885,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPP_APPID != value)
                 {
                     this._WECHATAPP_APPID = value;
-                    this._Modify_WECHATAPP_APPID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPP_APPID = true;
                 }
             }
         }
@@ -906,7 +906,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_ID != value)
                 {
                     this._OWNERUNIT_ID = value;
-                    this._Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -927,7 +927,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_NAME != value)
                 {
                     this._OWNERUNIT_NAME = value;
-                    this._Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -948,7 +948,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._DISTRIBUTESTORE_ID != value)
                 {
                     this._DISTRIBUTESTORE_ID = value;
-                    this._Modify_DISTRIBUTESTORE_ID = true;
+                    if (!_Deserializing) this._Modify_DISTRIBUTESTORE_ID = true;
                 }
             }
         }
@@ -969,7 +969,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._DISTRIBUTESTORE_NAME != value)
                 {
                     this._DISTRIBUTESTORE_NAME = value;
-                    this._Modify_DISTRIBUTESTORE_NAME = true;
+                    if (!_Deserializing) this._Modify_DISTRIBUTESTORE_NAME = true;
                 }
             }
         }
@@ -979,6 +979,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_DISTRIBUTESTORE_NAME; }
             set { this._Modify_DISTRIBUTESTORE_NAME = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -76,7 +76,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIPDIST_ID != value)
                 {
                     this._MEMBERSHIPDIST_ID = value;
-                    this._Modify_MEMBERSHIPDIST_ID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIPDIST_ID = true;
                 }
                 this._MEMBERSHIPDIST_ID_Encrypt = null;
             }
@@ -98,7 +98,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_ID != value)
                 {
                     this._MEMBERSHIP_ID = value;
-                    this._Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -119,7 +119,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_NAME != value)
                 {
                     this._MEMBERSHIP_NAME = value;
-                    this._Modify_MEMBERSHIP_NAME = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_NAME = true;
                 }
             }
         }
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_MOBILEPHONE != value)
                 {
                     this._MEMBERSHIP_MOBILEPHONE = value;
-                    this._Modify_MEMBERSHIP_MOBILEPHONE = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_MOBILEPHONE = true;
                 }
             }
         }
@@ -161,7 +161,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RECOMMEND_ID != value)
                 {
                     this._RECOMMEND_ID = value;
-                    this._Modify_RECOMMEND_ID = true;
+                    if (!_Deserializing) this._Modify_RECOMMEND_ID = true;
                 }
             }
         }
@@ -182,7 +182,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RECOMMEND_NAME != value)
                 {
                     this._RECOMMEND_NAME = value;
-                    this._Modify_RECOMMEND_NAME = true;
+                    if (!_Deserializing) this._Modify_RECOMMEND_NAME = true;
                 }
             }
         }
@@ -203,7 +203,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RECOMMEND_MOBILEPHONE != value)
                 {
                     this._RECOMMEND_MOBILEPHONE = value;
-                    this._Modify_RECOMMEND_MOBILEPHONE = true;
+                    if (!_Deserializing) this._Modify_RECOMMEND_MOBILEPHONE = true;
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIPDIST_LEVEL != value)
                 {
                     this._MEMBERSHIPDIST_LEVEL = value;
-                    this._Modify_MEMBERSHIPDIST_LEVEL = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIPDIST_LEVEL = true;
                 }
             }
         }
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_ID != value)
                 {
                     this._WECHATAPPSIGN_ID = value;
-                    this._Modify_WECHATAPPSIGN_ID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_ID = true;
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_NAME != value)
                 {
                     this._WECHATAPPSIGN_NAME = value;
-                    this._Modify_WECHATAPPSIGN_NAME = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_NAME = true;
                 }
             }
         }
@@ -287,7 +287,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPP_APPID != value)
                 {
                     this._WECHATAPP_APPID = value;
-                    this._Modify_WECHATAPP_APPID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPP_APPID = true;
                 }
             }
         }
@@ -308,7 +308,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_ID != value)
                 {
                     this._OWNERUNIT_ID = value;
-                    this._Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_NAME != value)
                 {
                     this._OWNERUNIT_NAME = value;
-                    this._Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -350,7 +350,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -371,7 +371,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_DATE != value)
                 {
                     this._CREATE_DATE = value;
-                    this._Modify_CREATE_DATE = true;
+                    if (!_Deserializing) this._Modify_CREATE_DATE = true;
                 }
             }
         }
@@ -381,6 +381,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_CREATE_DATE; }
             set { this._Modify_CREATE_DATE = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -70,7 +70,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIPINSURCE_ID != value)
                 {
                     this._MEMBERSHIPINSURCE_ID = value;
-                    this._Modify_MEMBERSHIPINSURCE_ID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIPINSURCE_ID = true;
                 }
                 this._MEMBERSHIPINSURCE_ID_Encrypt = null;
             }
@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIPINSURCE_NAME != value)
                 {
                     this._MEMBERSHIPINSURCE_NAME = value;
-                    this._Modify_MEMBERSHIPINSURCE_NAME = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIPINSURCE_NAME = true;
                 }
             }
         }
@@ -113,7 +113,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIPINSURCE_MOBILEPHONE != value)
                 {
                     this._MEMBERSHIPINSURCE_MOBILEPHONE = value;
-                    this._Modify_MEMBERSHIPINSURCE_MOBILEPHONE = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIPINSURCE_MOBILEPHONE = true;
                 }
             }
         }
@@ -134,7 +134,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIPINSURCE_IDNUMBER != value)
                 {
                     this._MEMBERSHIPINSURCE_IDNUMBER = value;
-                    this._Modify_MEMBERSHIPINSURCE_IDNUMBER = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIPINSURCE_IDNUMBER = true;
                 }
             }
         }
@@ -155,7 +155,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIPINSURCE_CARNUMBER != value)
                 {
                     this._MEMBERSHIPINSURCE_CARNUMBER = value;
-                    this._Modify_MEMBERSHIPINSURCE_CARNUMBER = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIPINSURCE_CARNUMBER = true;
                 }
             }
         }
@@ -176,7 +176,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_STAFF_ID != value)
                 {
                     this._CREATE_STAFF_ID = value;
-                    this._Modify_CREATE_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_CREATE_STAFF_ID = true;
                 }
             }
         }
@@ -197,7 +197,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_STAFF_NAME != value)
                 {
                     this._CREATE_STAFF_NAME = value;
-                    this._Modify_CREATE_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_CREATE_STAFF_NAME = true;
                 }
             }
         }
@@ -218,7 +218,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_DATE != value)
                 {
                     this._CREATE_DATE = value;
-                    this._Modify_CREATE_DATE = true;
+                    if (!_Deserializing) this._Modify_CREATE_DATE = true;
                 }
             }
         }
@@ -239,7 +239,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._UPDATE_STAFF_ID != value)
                 {
                     this._UPDATE_STAFF_ID = value;
-                    this._Modify_UPDATE_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_UPDATE_STAFF_ID = true;
                 }
             }
         }
@@ -260,7 +260,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._UPDATE_STAFF_NAME != value)
                 {
                     this._UPDATE_STAFF_NAME = value;
-                    this._Modify_UPDATE_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_UPDATE_STAFF_NAME = true;
                 }
             }
         }
@@ -281,7 +281,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._UPDATE_DATE != value)
                 {
                     this._UPDATE_DATE = value;
-                    this._Modify_UPDATE_DATE = true;
+                    if (!_Deserializing) this._Modify_UPDATE_DATE = true;
                 }
             }
         }
@@ -302,7 +302,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._EXPIRATION_DATE != value)
                 {
                     this._EXPIRATION_DATE = value;
-                    this._Modify_EXPIRATION_DATE = true;
+                    if (!_Deserializing) this._Modify_EXPIRATION_DATE = true;
                 }
             }
         }
@@ -312,6 +312,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_EXPIRATION_DATE; }
             set { this._Modify_EXPIRATION_DATE = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -31,7 +31,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATAPPSIGN_ID != value)
 				{
 					_WECHATAPPSIGN_ID = value;
-					_Modify_WECHATAPPSIGN_ID = true;
+					if (!_Deserializing) _Modify_WECHATAPPSIGN_ID = true;
 				}
 			}
 		}
@@ -57,7 +57,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATAPPSIGN_NAME != value)
 				{
 					_WECHATAPPSIGN_NAME = value;
-					_Modify_WECHATAPPSIGN_NAME = true;
+					if (!_Deserializing) _Modify_WECHATAPPSIGN_NAME = true;
 				}
 			}
 		}
@@ -83,7 +83,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATAPP_APPID != value)
 				{
 					_WECHATAPP_APPID = value;
-					_Modify_WECHATAPP_APPID = true;
+					if (!_Deserializing) _Modify_WECHATAPP_APPID = true;
 				}
 			}
 		}
@@ -109,7 +109,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OWNERUNIT_ID != value)
 				{
 					_OWNERUNIT_ID = value;
-					_Modify_OWNERUNIT_ID = true;
+					if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
 				}
 			}
 		}
@@ -135,7 +135,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OWNERUNIT_NAME != value)
 				{
 					_OWNERUNIT_NAME = value;
-					_Modify_OWNERUNIT_NAME = true;
+					if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
 				}
 			}
 		}
@@ -165,7 +165,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_ACCUMULATED_POINT != value)
 				{
 					_ACCUMULATED_POINT = value;
-					_Modify_ACCUMULATED_POINT = true;
+					if (!_Deserializing) _Modify_ACCUMULATED_POINT = true;
 				}
 			}
 		}
@@ -191,7 +191,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PROVINCE_CODE != value)
 				{
 					_PROVINCE_CODE = value;
-					_Modify_PROVINCE_CODE = true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE = true;
 				}
 			}
 		}
@@ -252,7 +252,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIPSIGN_ID != value)
 				{
 					_MEMBERSHIPSIGN_ID = value;
-					_Modify_MEMBERSHIPSIGN_ID = true;
+					if (!_Deserializing) _Modify_MEMBERSHIPSIGN_ID = true;
 				}
                 // Runs on every assignment, including an unchanged value, so the cached encrypted
                 // string is always recomputed on next read.
@@ -282,7 +282,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIP_ID != value)
 				{
 					_MEMBERSHIP_ID = value;
-					_Modify_MEMBERSHIP_ID = true;
+					if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
 				}
 			}
 		}
@@ -308,7 +308,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIP_NAME != value)
 				{
 					_MEMBERSHIP_NAME = value;
-					_Modify_MEMBERSHIP_NAME = true;
+					if (!_Deserializing) _Modify_MEMBERSHIP_NAME = true;
 				}
 			}
 		}
@@ -336,7 +336,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIPSIGN_DATE != value)
 				{
 					_MEMBERSHIPSIGN_DATE = value;
-					_Modify_MEMBERSHIPSIGN_DATE = true;
+					if (!_Deserializing) _Modify_MEMBERSHIPSIGN_DATE = true;
 				}
 			}
 		}
@@ -367,7 +367,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_BONUS_POINT != value)
 				{
 					_BONUS_POINT = value;
-					_Modify_BONUS_POINT = true;
+					if (!_Deserializing) _Modify_BONUS_POINT = true;
 				}
 			}
 		}
@@ -393,7 +393,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIPSIGN_DESC != value)
 				{
 					_MEMBERSHIPSIGN_DESC = value;
-					_Modify_MEMBERSHIPSIGN_DESC = true;
+					if (!_Deserializing) _Modify_MEMBERSHIPSIGN_DESC = true;
 				}
 			}
 		}
@@ -405,5 +405,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		}
 		
 		#endregion
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
     }
 }

@@ -60,7 +60,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIPVEHICLE_ID != value)
 				{
 					_MEMBERSHIPVEHICLE_ID = value;
-					_Modify_MEMBERSHIPVEHICLE_ID = true;
+					if (!_Deserializing) _Modify_MEMBERSHIPVEHICLE_ID = true;
 				}
                 // Cleared on every assignment, even with an equal value.
                 _MEMBERSHIPVEHICLE_ID_Encrypt = null;
@@ -89,7 +89,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIP_ID != value)
 				{
 					_MEMBERSHIP_ID = value;
-					_Modify_MEMBERSHIP_ID = true;
+					if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
 				}
 			}
 		}
@@ -117,7 +117,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_LICENSE_PLATE != value)
 				{
 					_LICENSE_PLATE = value;
-					_Modify_LICENSE_PLATE = true;
+					if (!_Deserializing) _Modify_LICENSE_PLATE = true;
 				}
 			}
 		}
@@ -143,7 +143,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_CREATE_STAFF_ID != value)
 				{
 					_CREATE_STAFF_ID = value;
-					_Modify_CREATE_STAFF_ID = true;
+					if (!_Deserializing) _Modify_CREATE_STAFF_ID = true;
 				}
 			}
 		}
@@ -169,7 +169,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_CREATE_STAFF_NAME != value)
 				{
 					_CREATE_STAFF_NAME = value;
-					_Modify_CREATE_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_CREATE_STAFF_NAME = true;
 				}
 			}
 		}
@@ -197,7 +197,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_CREATE_DATE != value)
 				{
 					_CREATE_DATE = value;
-					_Modify_CREATE_DATE = true;
+					if (!_Deserializing) _Modify_CREATE_DATE = true;
 				}
 			}
 		}
@@ -223,7 +223,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_UPDATE_DATE != value)
 				{
 					_UPDATE_DATE = value;
-					_Modify_UPDATE_DATE = true;
+					if (!_Deserializing) _Modify_UPDATE_DATE = true;
 				}
 			}
 		}
@@ -249,7 +249,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_VEHICLE_TYPE != value)
 				{
 					_VEHICLE_TYPE = value;
-					_Modify_VEHICLE_TYPE = true;
+					if (!_Deserializing) _Modify_VEHICLE_TYPE = true;
 				}
 			}
 		}
@@ -264,5 +264,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		#region ModifyMEMBERSHIPVEHICLE 成员
 
 		#endregion
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
     }
 }

@@ -267,7 +267,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				    _OPERATE_DATE = value;
 				    // Once raised, the flag stays true even if the old value is assigned back
 				    // later. The column is then still written on save.
-				    _Modify_OPERATE_DATE = true;
+				    if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -302,7 +302,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _REPLY_INFO = value;
-				    _Modify_REPLY_INFO = true;
+				    if (!_Deserializing) _Modify_REPLY_INFO = true;
 				}
 			}
 		}
@@ -333,7 +333,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MEMBERVISIT_STATE = value;
-				    _Modify_MEMBERVISIT_STATE = true;
+				    if (!_Deserializing) _Modify_MEMBERVISIT_STATE = true;
 				}
 			}
 		}
@@ -362,7 +362,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MEMBERVISIT_DESC = value;
-				    _Modify_MEMBERVISIT_DESC = true;
+				    if (!_Deserializing) _Modify_MEMBERVISIT_DESC = true;
 				}
 			}
 		}
@@ -427,7 +427,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MEMBERVISIT_ID = value;
-				    _Modify_MEMBERVISIT_ID = true;
+				    if (!_Deserializing) _Modify_MEMBERVISIT_ID = true;
 				}
 				  // The cache is dropped on every assignment, even an unchanged one. The next read
 				  // of MEMBERVISIT_ID_Encrypt then derives it again from the current id, so the
@@ -460,7 +460,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _SERVERPART_ID = value;
-				    _Modify_SERVERPART_ID = true;
+				    if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -489,7 +489,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _SERVERPART_CODE = value;
-				    _Modify_SERVERPART_CODE = true;
+				    if (!_Deserializing) _Modify_SERVERPART_CODE = true;
 				}
 			}
 		}
@@ -518,7 +518,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _SERVERPART_NAME = value;
-				    _Modify_SERVERPART_NAME = true;
+				    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 				}
 			}
 		}
@@ -547,7 +547,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MEMBERSHIP_ID = value;
-				    _Modify_MEMBERSHIP_ID = true;
+				    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
 				}
 			}
 		}
@@ -576,7 +576,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MEMBERVISIT_NAME = value;
-				    _Modify_MEMBERVISIT_NAME = true;
+				    if (!_Deserializing) _Modify_MEMBERVISIT_NAME = true;
 				}
 			}
 		}
@@ -607,7 +607,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MEMBERVISIT_MEMBERS = value;
-				    _Modify_MEMBERVISIT_MEMBERS = true;
+				    if (!_Deserializing) _Modify_MEMBERVISIT_MEMBERS = true;
 				}
 			}
 		}
@@ -636,7 +636,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MEMBERVISIT_PHONENUMBER = value;
-				    _Modify_MEMBERVISIT_PHONENUMBER = true;
+				    if (!_Deserializing) _Modify_MEMBERVISIT_PHONENUMBER = true;
 				}
 			}
 		}
@@ -668,7 +668,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MEMBERVISIT_DATE = value;
-				    _Modify_MEMBERVISIT_DATE = true;
+				    if (!_Deserializing) _Modify_MEMBERVISIT_DATE = true;
 				}
 			}
 		}
@@ -697,7 +697,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MEMBERVISIT_INFO = value;
-				    _Modify_MEMBERVISIT_INFO = true;
+				    if (!_Deserializing) _Modify_MEMBERVISIT_INFO = true;
 				}
 			}
 		}
@@ -728,7 +728,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MEMBERVISIT_CREATEDATE = value;
-				    _Modify_MEMBERVISIT_CREATEDATE = true;
+				    if (!_Deserializing) _Modify_MEMBERVISIT_CREATEDATE = true;
 				}
 			}
 		}
@@ -759,7 +759,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _STAFF_ID = value;
-				    _Modify_STAFF_ID = true;
+				    if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -788,7 +788,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _STAFF_NAME = value;
-				    _Modify_STAFF_NAME = true;
+				    if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -804,6 +804,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		}
 		#endregion
 
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
     }
     #endregion
 }

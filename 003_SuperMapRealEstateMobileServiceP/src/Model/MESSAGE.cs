@@ -223,7 +223,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MESSAGE_DESC = value;
-				    _Modify_MESSAGE_DESC = true;
+				    if (!_Deserializing) _Modify_MESSAGE_DESC = true;
 				}
 			}
 		}
@@ -288,7 +288,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MESSAGE_ID = value;
-				    _Modify_MESSAGE_ID = true;
+				    if (!_Deserializing) _Modify_MESSAGE_ID = true;
 				}
 				  // Clearing the cache on each assignment keeps MESSAGE_ID_Encrypt in step with
 				  // the id. The next read re-encrypts the current value.
@@ -321,7 +321,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MESSAGE_TYPE = value;
-				    _Modify_MESSAGE_TYPE = true;
+				    if (!_Deserializing) _Modify_MESSAGE_TYPE = true;
 				}
 			}
 		}
@@ -350,7 +350,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MESSAGE_TITLE = value;
-				    _Modify_MESSAGE_TITLE = true;
+				    if (!_Deserializing) _Modify_MESSAGE_TITLE = true;
 				}
 			}
 		}
@@ -379,7 +379,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MESSAGE_CONTENT = value;
-				    _Modify_MESSAGE_CONTENT = true;
+				    if (!_Deserializing) _Modify_MESSAGE_CONTENT = true;
 				}
 			}
 		}
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MODULEGUID = value;
-				    _Modify_MODULEGUID = true;
+				    if (!_Deserializing) _Modify_MODULEGUID = true;
 				}
 			}
 		}
@@ -439,7 +439,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _BUSINESS_ID = value;
-				    _Modify_BUSINESS_ID = true;
+				    if (!_Deserializing) _Modify_BUSINESS_ID = true;
 				}
 			}
 		}
@@ -468,7 +468,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _BUSINESS_TYPE = value;
-				    _Modify_BUSINESS_TYPE = true;
+				    if (!_Deserializing) _Modify_BUSINESS_TYPE = true;
 				}
 			}
 		}
@@ -499,7 +499,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _PROINST_NEXTID = value;
-				    _Modify_PROINST_NEXTID = true;
+				    if (!_Deserializing) _Modify_PROINST_NEXTID = true;
 				}
 			}
 		}
@@ -528,7 +528,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _MESSAGE_STATE = value;
-				    _Modify_MESSAGE_STATE = true;
+				    if (!_Deserializing) _Modify_MESSAGE_STATE = true;
 				}
 			}
 		}
@@ -559,7 +559,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _ADDTIME = value;
-				    _Modify_ADDTIME = true;
+				    if (!_Deserializing) _Modify_ADDTIME = true;
 				}
 			}
 		}
@@ -588,7 +588,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _STAFF_ID = value;
-				    _Modify_STAFF_ID = true;
+				    if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -617,7 +617,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _STAFF_NAME = value;
-				    _Modify_STAFF_NAME = true;
+				    if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -648,7 +648,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				{
 				    //如果本次赋值与上次赋值不同,说明内容发生变更.
 				    _OPERATE_DATE = value;
-				    _Modify_OPERATE_DATE = true;
+				    if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -664,6 +664,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		}
 		#endregion
 
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
     }
     #endregion
 }

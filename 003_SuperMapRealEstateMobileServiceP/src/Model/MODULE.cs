@@ -74,7 +74,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_ID != value)
                 {
                     this._MODULE_ID = value;
-                    this._Modify_MODULE_ID = true;
+                    if (!_Deserializing) this._Modify_MODULE_ID = true;
                 }
                 this._MODULE_ID_Encrypt = null;
             }
@@ -96,7 +96,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULETYPE_ID != value)
                 {
                     this._MODULETYPE_ID = value;
-                    this._Modify_MODULETYPE_ID = true;
+                    if (!_Deserializing) this._Modify_MODULETYPE_ID = true;
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_PGUID != value)
                 {
                     this._MODULE_PGUID = value;
-                    this._Modify_MODULE_PGUID = true;
+                    if (!_Deserializing) this._Modify_MODULE_PGUID = true;
                 }
             }
         }
@@ -138,7 +138,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_NAME != value)
                 {
                     this._MODULE_NAME = value;
-                    this._Modify_MODULE_NAME = true;
+                    if (!_Deserializing) this._Modify_MODULE_NAME = true;
                 }
             }
         }
@@ -159,7 +159,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_CODE != value)
                 {
                     this._MODULE_CODE = value;
-                    this._Modify_MODULE_CODE = true;
+                    if (!_Deserializing) this._Modify_MODULE_CODE = true;
                 }
             }
         }
@@ -180,7 +180,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_INDEX != value)
                 {
                     this._MODULE_INDEX = value;
-                    this._Modify_MODULE_INDEX = true;
+                    if (!_Deserializing) this._Modify_MODULE_INDEX = true;
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_STATE != value)
                 {
                     this._MODULE_STATE = value;
-                    this._Modify_MODULE_STATE = true;
+                    if (!_Deserializing) this._Modify_MODULE_STATE = true;
                 }
             }
         }
@@ -222,7 +222,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_URL != value)
                 {
                     this._MODULE_URL = value;
-                    this._Modify_MODULE_URL = true;
+                    if (!_Deserializing) this._Modify_MODULE_URL = true;
                 }
             }
         }
@@ -243,7 +243,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_GUID != value)
                 {
                     this._MODULE_GUID = value;
-                    this._Modify_MODULE_GUID = true;
+                    if (!_Deserializing) this._Modify_MODULE_GUID = true;
                 }
             }
         }
@@ -264,7 +264,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -285,7 +285,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -306,7 +306,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -327,7 +327,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -348,7 +348,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_DESC != value)
                 {
                     this._MODULE_DESC = value;
-                    this._Modify_MODULE_DESC = true;
+                    if (!_Deserializing) this._Modify_MODULE_DESC = true;
                 }
             }
         }
@@ -358,6 +358,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_MODULE_DESC; }
             set { this._Modify_MODULE_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

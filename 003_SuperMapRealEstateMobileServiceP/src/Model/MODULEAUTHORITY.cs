@@ -70,7 +70,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_ID != value)
                 {
                     this._MEMBERSHIP_ID = value;
-                    this._Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -91,7 +91,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULEAUTHORITY_ID != value)
                 {
                     this._MODULEAUTHORITY_ID = value;
-                    this._Modify_MODULEAUTHORITY_ID = true;
+                    if (!_Deserializing) this._Modify_MODULEAUTHORITY_ID = true;
                 }
                 this._MODULEAUTHORITY_ID_Encrypt = null;
             }
@@ -113,7 +113,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATPUSH_ID != value)
                 {
                     this._RTWECHATPUSH_ID = value;
-                    this._Modify_RTWECHATPUSH_ID = true;
+                    if (!_Deserializing) this._Modify_RTWECHATPUSH_ID = true;
                 }
             }
         }
@@ -134,7 +134,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHAT_OPENID != value)
                 {
                     this._WECHAT_OPENID = value;
-                    this._Modify_WECHAT_OPENID = true;
+                    if (!_Deserializing) this._Modify_WECHAT_OPENID = true;
                 }
             }
         }
@@ -155,7 +155,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULE_ID != value)
                 {
                     this._MODULE_ID = value;
-                    this._Modify_MODULE_ID = true;
+                    if (!_Deserializing) this._Modify_MODULE_ID = true;
                 }
             }
         }
@@ -176,7 +176,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_IDS != value)
                 {
                     this._SERVERPART_IDS = value;
-                    this._Modify_SERVERPART_IDS = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_IDS = true;
                 }
             }
         }
@@ -197,7 +197,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULEAUTHORITY_STATE != value)
                 {
                     this._MODULEAUTHORITY_STATE = value;
-                    this._Modify_MODULEAUTHORITY_STATE = true;
+                    if (!_Deserializing) this._Modify_MODULEAUTHORITY_STATE = true;
                 }
             }
         }
@@ -218,7 +218,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -239,7 +239,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -260,7 +260,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -281,7 +281,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -302,7 +302,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULEAUTHORITY_DESC != value)
                 {
                     this._MODULEAUTHORITY_DESC = value;
-                    this._Modify_MODULEAUTHORITY_DESC = true;
+                    if (!_Deserializing) this._Modify_MODULEAUTHORITY_DESC = true;
                 }
             }
         }
@@ -312,6 +312,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_MODULEAUTHORITY_DESC; }
             set { this._Modify_MODULEAUTHORITY_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -105,7 +105,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULECONFIG_ID!=value)
 				{
 					_MODULECONFIG_ID = value;
-					_Modify_MODULECONFIG_ID=true;
+					if (!_Deserializing) _Modify_MODULECONFIG_ID=true;
 				}
                 // Cleared on every set, even when the value is unchanged, so the cached encrypted
                 // form can never describe an older id; the next read of MODULECONFIG_ID_Encrypt
@@ -149,7 +149,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULE_ID!=value)
 				{
 					_MODULE_ID = value;
-					_Modify_MODULE_ID=true;
+					if (!_Deserializing) _Modify_MODULE_ID=true;
 				}
 			}
 		}
@@ -185,7 +185,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULE_GUID!=value)
 				{
 					_MODULE_GUID = value;
-					_Modify_MODULE_GUID=true;
+					if (!_Deserializing) _Modify_MODULE_GUID=true;
 				}
 			}
 		}
@@ -219,7 +219,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_Operation_Type!=value)
 				{
 					_Operation_Type = value;
-					_Modify_Operation_Type=true;
+					if (!_Deserializing) _Modify_Operation_Type=true;
 				}
 			}
 		}
@@ -253,7 +253,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_OPERATION_TYPE_TEXT!=value)
 				{
 					_OPERATION_TYPE_TEXT = value;
-					_Modify_OPERATION_TYPE_TEXT=true;
+					if (!_Deserializing) _Modify_OPERATION_TYPE_TEXT=true;
 				}
 			}
 		}
@@ -287,7 +287,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_PROVINCE_CODE!=value)
 				{
 					_PROVINCE_CODE = value;
-					_Modify_PROVINCE_CODE=true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE=true;
 				}
 			}
 		}
@@ -321,7 +321,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_PROVINCE_NAME!=value)
 				{
 					_PROVINCE_NAME = value;
-					_Modify_PROVINCE_NAME=true;
+					if (!_Deserializing) _Modify_PROVINCE_NAME=true;
 				}
 			}
 		}
@@ -355,7 +355,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_WECHATAPPSIGN_ID!=value)
 				{
 					_WECHATAPPSIGN_ID = value;
-					_Modify_WECHATAPPSIGN_ID=true;
+					if (!_Deserializing) _Modify_WECHATAPPSIGN_ID=true;
 				}
 			}
 		}
@@ -389,7 +389,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_WECHATAPP_APPID!=value)
 				{
 					_WECHATAPP_APPID = value;
-					_Modify_WECHATAPP_APPID=true;
+					if (!_Deserializing) _Modify_WECHATAPP_APPID=true;
 				}
 			}
 		}
@@ -423,7 +423,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_DOMAIN!=value)
 				{
 					_DOMAIN = value;
-					_Modify_DOMAIN=true;
+					if (!_Deserializing) _Modify_DOMAIN=true;
 				}
 			}
 		}
@@ -457,7 +457,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_PAGEPATH!=value)
 				{
 					_PAGEPATH = value;
-					_Modify_PAGEPATH=true;
+					if (!_Deserializing) _Modify_PAGEPATH=true;
 				}
 			}
 		}
@@ -493,7 +493,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_ADDTIME!=value)
 				{
 					_ADDTIME = value;
-					_Modify_ADDTIME=true;
+					if (!_Deserializing) _Modify_ADDTIME=true;
 				}
 			}
 		}
@@ -527,7 +527,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_STAFF_ID!=value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID=true;
+					if (!_Deserializing) _Modify_STAFF_ID=true;
 				}
 			}
 		}
@@ -561,7 +561,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_STAFF_NAME!=value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME=true;
+					if (!_Deserializing) _Modify_STAFF_NAME=true;
 				}
 			}
 		}
@@ -595,7 +595,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_OPERATE_DATE!=value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE=true;
+					if (!_Deserializing) _Modify_OPERATE_DATE=true;
 				}
 			}
 		}
@@ -629,7 +629,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULECONFIG_DESC!=value)
 				{
 					_MODULECONFIG_DESC = value;
-					_Modify_MODULECONFIG_DESC=true;
+					if (!_Deserializing) _Modify_MODULECONFIG_DESC=true;
 				}
 			}
 		}
@@ -644,6 +644,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			{
 				_Modify_MODULECONFIG_DESC = value;
 			}
+		}
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 

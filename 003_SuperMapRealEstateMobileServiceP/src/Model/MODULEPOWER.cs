@@ -99,7 +99,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULEPOWER_ID!=value)
 				{
 					_MODULEPOWER_ID = value;
-					_Modify_MODULEPOWER_ID=true;
+					if (!_Deserializing) _Modify_MODULEPOWER_ID=true;
 				}
                 // Runs even when the value is unchanged, so the cached encrypted text never
                 // outlives the id it was built from.
@@ -142,7 +142,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULEPOWER_PID!=value)
 				{
 					_MODULEPOWER_PID = value;
-					_Modify_MODULEPOWER_PID=true;
+					if (!_Deserializing) _Modify_MODULEPOWER_PID=true;
 				}
 			}
 		}
@@ -176,7 +176,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_PROVINCE_CODE!=value)
 				{
 					_PROVINCE_CODE = value;
-					_Modify_PROVINCE_CODE=true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE=true;
 				}
 			}
 		}
@@ -210,7 +210,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_DEPARTMENT_ID!=value)
 				{
 					_DEPARTMENT_ID = value;
-					_Modify_DEPARTMENT_ID=true;
+					if (!_Deserializing) _Modify_DEPARTMENT_ID=true;
 				}
 			}
 		}
@@ -244,7 +244,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULEPOWER_NAME!=value)
 				{
 					_MODULEPOWER_NAME = value;
-					_Modify_MODULEPOWER_NAME=true;
+					if (!_Deserializing) _Modify_MODULEPOWER_NAME=true;
 				}
 			}
 		}
@@ -278,7 +278,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_DESCRIPTION_OUT!=value)
 				{
 					_DESCRIPTION_OUT = value;
-					_Modify_DESCRIPTION_OUT=true;
+					if (!_Deserializing) _Modify_DESCRIPTION_OUT=true;
 				}
 			}
 		}
@@ -312,7 +312,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_DESCRIPTION_IN!=value)
 				{
 					_DESCRIPTION_IN = value;
-					_Modify_DESCRIPTION_IN=true;
+					if (!_Deserializing) _Modify_DESCRIPTION_IN=true;
 				}
 			}
 		}
@@ -348,7 +348,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPROVE_TOTAL!=value)
 				{
 					_APPROVE_TOTAL = value;
-					_Modify_APPROVE_TOTAL=true;
+					if (!_Deserializing) _Modify_APPROVE_TOTAL=true;
 				}
 			}
 		}
@@ -384,7 +384,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULE_ID!=value)
 				{
 					_MODULE_ID = value;
-					_Modify_MODULE_ID=true;
+					if (!_Deserializing) _Modify_MODULE_ID=true;
 				}
 			}
 		}
@@ -420,7 +420,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULEPOWER_TYPE!=value)
 				{
 					_MODULEPOWER_TYPE = value;
-					_Modify_MODULEPOWER_TYPE=true;
+					if (!_Deserializing) _Modify_MODULEPOWER_TYPE=true;
 				}
 			}
 		}
@@ -454,7 +454,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULEPOWER_LEVEL!=value)
 				{
 					_MODULEPOWER_LEVEL = value;
-					_Modify_MODULEPOWER_LEVEL=true;
+					if (!_Deserializing) _Modify_MODULEPOWER_LEVEL=true;
 				}
 			}
 		}
@@ -489,7 +489,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_OPERATE_DATE!=value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE=true;
+					if (!_Deserializing) _Modify_OPERATE_DATE=true;
 				}
 			}
 		}
@@ -523,7 +523,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_OPERATE_USERID!=value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID=true;
+					if (!_Deserializing) _Modify_OPERATE_USERID=true;
 				}
 			}
 		}
@@ -557,7 +557,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_OPERATE_USERNAME!=value)
 				{
 					_OPERATE_USERNAME = value;
-					_Modify_OPERATE_USERNAME=true;
+					if (!_Deserializing) _Modify_OPERATE_USERNAME=true;
 				}
 			}
 		}
@@ -591,7 +591,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULEPOWER_DESC!=value)
 				{
 					_MODULEPOWER_DESC = value;
-					_Modify_MODULEPOWER_DESC=true;
+					if (!_Deserializing) _Modify_MODULEPOWER_DESC=true;
 				}
 			}
 		}
@@ -606,6 +606,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			{
 				_Modify_MODULEPOWER_DESC = value;
 			}
+		}
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
 		}
 	}
 }

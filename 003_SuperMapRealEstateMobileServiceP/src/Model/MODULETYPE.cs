@@ -72,7 +72,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULETYPE_ID != value)
                 {
                     this._MODULETYPE_ID = value;
-                    this._Modify_MODULETYPE_ID = true;
+                    if (!_Deserializing) this._Modify_MODULETYPE_ID = true;
                 }
                 this._MODULETYPE_ID_Encrypt = null;
             }
@@ -94,7 +94,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATPUBLICSIGN_ID != value)
                 {
                     this._WECHATPUBLICSIGN_ID = value;
-                    this._Modify_WECHATPUBLICSIGN_ID = true;
+                    if (!_Deserializing) this._Modify_WECHATPUBLICSIGN_ID = true;
                 }
             }
         }
@@ -115,7 +115,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPGUID != value)
                 {
                     this._APPGUID = value;
-                    this._Modify_APPGUID = true;
+                    if (!_Deserializing) this._Modify_APPGUID = true;
                 }
             }
         }
@@ -136,7 +136,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPMANAGE_ID != value)
                 {
                     this._APPMANAGE_ID = value;
-                    this._Modify_APPMANAGE_ID = true;
+                    if (!_Deserializing) this._Modify_APPMANAGE_ID = true;
                 }
             }
         }
@@ -157,7 +157,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULETYPE_NAME != value)
                 {
                     this._MODULETYPE_NAME = value;
-                    this._Modify_MODULETYPE_NAME = true;
+                    if (!_Deserializing) this._Modify_MODULETYPE_NAME = true;
                 }
             }
         }
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULETYPE_CODE != value)
                 {
                     this._MODULETYPE_CODE = value;
-                    this._Modify_MODULETYPE_CODE = true;
+                    if (!_Deserializing) this._Modify_MODULETYPE_CODE = true;
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULETYPE_INDEX != value)
                 {
                     this._MODULETYPE_INDEX = value;
-                    this._Modify_MODULETYPE_INDEX = true;
+                    if (!_Deserializing) this._Modify_MODULETYPE_INDEX = true;
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULETYPE_STATE != value)
                 {
                     this._MODULETYPE_STATE = value;
-                    this._Modify_MODULETYPE_STATE = true;
+                    if (!_Deserializing) this._Modify_MODULETYPE_STATE = true;
                 }
             }
         }
@@ -241,7 +241,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -262,7 +262,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -304,7 +304,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MODULETYPE_DESC != value)
                 {
                     this._MODULETYPE_DESC = value;
-                    this._Modify_MODULETYPE_DESC = true;
+                    if (!_Deserializing) this._Modify_MODULETYPE_DESC = true;
                 }
             }
         }
@@ -335,6 +335,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_MODULETYPE_DESC; }
             set { this._Modify_MODULETYPE_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

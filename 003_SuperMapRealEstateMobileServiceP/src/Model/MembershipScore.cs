@@ -66,7 +66,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIPSCORE_ID != value)
 				{
 					_MEMBERSHIPSCORE_ID = value;
-					_Modify_MEMBERSHIPSCORE_ID = true;
+					if (!_Deserializing) _Modify_MEMBERSHIPSCORE_ID = true;
 				}
                 // Cleared even when the value is unchanged, forcing the next read of
                 // MEMBERSHIPSCORE_ID_Encrypt to encrypt afresh.
@@ -99,7 +99,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SERVERPARTSHOP_ID != value)
 				{
 					_SERVERPARTSHOP_ID = value;
-					_Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
 				}
 			}
 		}
@@ -128,7 +128,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PROVINCE_CODE != value)
 				{
 					_PROVINCE_CODE = value;
-					_Modify_PROVINCE_CODE = true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE = true;
 				}
 			}
 		}
@@ -154,7 +154,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIP_ID != value)
 				{
 					_MEMBERSHIP_ID = value;
-					_Modify_MEMBERSHIP_ID = true;
+					if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
 				}
 			}
 		}
@@ -180,7 +180,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SCORE_TYPE != value)
 				{
 					_SCORE_TYPE = value;
-					_Modify_SCORE_TYPE = true;
+					if (!_Deserializing) _Modify_SCORE_TYPE = true;
 				}
 			}
 		}
@@ -206,7 +206,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SCORE_RULE != value)
 				{
 					_SCORE_RULE = value;
-					_Modify_SCORE_RULE = true;
+					if (!_Deserializing) _Modify_SCORE_RULE = true;
 				}
 			}
 		}
@@ -232,7 +232,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIPSCORE_CODE != value)
 				{
 					_MEMBERSHIPSCORE_CODE = value;
-					_Modify_MEMBERSHIPSCORE_CODE = true;
+					if (!_Deserializing) _Modify_MEMBERSHIPSCORE_CODE = true;
 				}
 			}
 		}
@@ -262,7 +262,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIP_SCORE != value)
 				{
 					_MEMBERSHIP_SCORE = value;
-					_Modify_MEMBERSHIP_SCORE = true;
+					if (!_Deserializing) _Modify_MEMBERSHIP_SCORE = true;
 				}
 			}
 		}
@@ -288,7 +288,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIPSCORE_DESC != value)
 				{
 					_MEMBERSHIPSCORE_DESC = value;
-					_Modify_MEMBERSHIPSCORE_DESC = true;
+					if (!_Deserializing) _Modify_MEMBERSHIPSCORE_DESC = true;
 				}
 			}
 		}
@@ -303,5 +303,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		#region ModifyMEMBERSHIPSCORE 成员
 
 		#endregion
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
     }
 }

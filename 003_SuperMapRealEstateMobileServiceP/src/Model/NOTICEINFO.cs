@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._NOTICEINFO_ID != value)
                 {
                     this._NOTICEINFO_ID = value;
-                    this._Modify_NOTICEINFO_ID = true;
+                    if (!_Deserializing) this._Modify_NOTICEINFO_ID = true;
                 }
                 this._NOTICEINFO_ID_Encrypt = null;
             }
@@ -114,7 +114,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._NOTICEINFO_TYPE != value)
                 {
                     this._NOTICEINFO_TYPE = value;
-                    this._Modify_NOTICEINFO_TYPE = true;
+                    if (!_Deserializing) this._Modify_NOTICEINFO_TYPE = true;
                 }
             }
         }
@@ -135,7 +135,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_ID != value)
                 {
                     this._OWNERUNIT_ID = value;
-                    this._Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -177,7 +177,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -198,7 +198,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_CODE != value)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -240,7 +240,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -261,7 +261,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPCODE != value)
                 {
                     this._SHOPCODE = value;
-                    this._Modify_SHOPCODE = true;
+                    if (!_Deserializing) this._Modify_SHOPCODE = true;
                 }
             }
         }
@@ -282,7 +282,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPNAME != value)
                 {
                     this._SHOPNAME = value;
-                    this._Modify_SHOPNAME = true;
+                    if (!_Deserializing) this._Modify_SHOPNAME = true;
                 }
             }
         }
@@ -303,7 +303,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._NOTICEINFO_TITLE != value)
                 {
                     this._NOTICEINFO_TITLE = value;
-                    this._Modify_NOTICEINFO_TITLE = true;
+                    if (!_Deserializing) this._Modify_NOTICEINFO_TITLE = true;
                 }
             }
         }
@@ -324,7 +324,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._NOTICEINFO_CONTENT != value)
                 {
                     this._NOTICEINFO_CONTENT = value;
-                    this._Modify_NOTICEINFO_CONTENT = true;
+                    if (!_Deserializing) this._Modify_NOTICEINFO_CONTENT = true;
                 }
             }
         }
@@ -345,7 +345,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._START_DATE != value)
                 {
                     this._START_DATE = value;
-                    this._Modify_START_DATE = true;
+                    if (!_Deserializing) this._Modify_START_DATE = true;
                 }
             }
         }
@@ -366,7 +366,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._END_DATE != value)
                 {
                     this._END_DATE = value;
-                    this._Modify_END_DATE = true;
+                    if (!_Deserializing) this._Modify_END_DATE = true;
                 }
             }
         }
@@ -387,7 +387,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ISSUED_DATE != value)
                 {
                     this._ISSUED_DATE = value;
-                    this._Modify_ISSUED_DATE = true;
+                    if (!_Deserializing) this._Modify_ISSUED_DATE = true;
                 }
             }
         }
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._FEEDBACK_CONTENT != value)
                 {
                     this._FEEDBACK_CONTENT = value;
-                    this._Modify_FEEDBACK_CONTENT = true;
+                    if (!_Deserializing) this._Modify_FEEDBACK_CONTENT = true;
                 }
             }
         }
@@ -429,7 +429,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._NOTICEINFO_OPENEFFECT != value)
                 {
                     this._NOTICEINFO_OPENEFFECT = value;
-                    this._Modify_NOTICEINFO_OPENEFFECT = true;
+                    if (!_Deserializing) this._Modify_NOTICEINFO_OPENEFFECT = true;
                 }
             }
         }
@@ -450,7 +450,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._NOTICEINFO_ISROLL != value)
                 {
                     this._NOTICEINFO_ISROLL = value;
-                    this._Modify_NOTICEINFO_ISROLL = true;
+                    if (!_Deserializing) this._Modify_NOTICEINFO_ISROLL = true;
                 }
             }
         }
@@ -471,7 +471,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._NOTICEINFO_STATE != value)
                 {
                     this._NOTICEINFO_STATE = value;
-                    this._Modify_NOTICEINFO_STATE = true;
+                    if (!_Deserializing) this._Modify_NOTICEINFO_STATE = true;
                 }
             }
         }
@@ -492,7 +492,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -513,7 +513,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -534,7 +534,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -555,7 +555,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._NOTICEINFO_DESC != value)
                 {
                     this._NOTICEINFO_DESC = value;
-                    this._Modify_NOTICEINFO_DESC = true;
+                    if (!_Deserializing) this._Modify_NOTICEINFO_DESC = true;
                 }
             }
         }
@@ -565,6 +565,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_NOTICEINFO_DESC; }
             set { this._Modify_NOTICEINFO_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -76,7 +76,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERSERVERPART_ID != value)
                 {
                     this._OWNERSERVERPART_ID = value;
-                    this._Modify_OWNERSERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERSERVERPART_ID = true;
                 }
                 this._OWNERSERVERPART_ID_Encrypt = null;
             }
@@ -98,7 +98,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_ID != value)
                 {
                     this._AUTOTYPE_ID = value;
-                    this._Modify_AUTOTYPE_ID = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_ID = true;
                 }
             }
         }
@@ -119,7 +119,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_NAME != value)
                 {
                     this._AUTOTYPE_NAME = value;
-                    this._Modify_AUTOTYPE_NAME = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_NAME = true;
                 }
             }
         }
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -161,7 +161,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_ID != value)
                 {
                     this._OWNERUNIT_ID = value;
-                    this._Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -182,7 +182,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_NAME != value)
                 {
                     this._OWNERUNIT_NAME = value;
-                    this._Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -203,7 +203,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_HOSTID != value)
                 {
                     this._SERVERPART_HOSTID = value;
-                    this._Modify_SERVERPART_HOSTID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_HOSTID = true;
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_BUSINESSCODE != value)
                 {
                     this._PROVINCE_BUSINESSCODE = value;
-                    this._Modify_PROVINCE_BUSINESSCODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_BUSINESSCODE = true;
                 }
             }
         }
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_CODE != value)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -287,7 +287,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -308,7 +308,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -350,7 +350,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -371,7 +371,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERSERVERPART_DESC != value)
                 {
                     this._OWNERSERVERPART_DESC = value;
-                    this._Modify_OWNERSERVERPART_DESC = true;
+                    if (!_Deserializing) this._Modify_OWNERSERVERPART_DESC = true;
                 }
             }
         }
@@ -381,6 +381,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_OWNERSERVERPART_DESC; }
             set { this._Modify_OWNERSERVERPART_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -82,7 +82,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERSERVERPARTSHOP_ID != value)
                 {
                     this._OWNERSERVERPARTSHOP_ID = value;
-                    this._Modify_OWNERSERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERSERVERPARTSHOP_ID = true;
                 }
                 this._OWNERSERVERPARTSHOP_ID_Encrypt = null;
             }
@@ -104,7 +104,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_ID != value)
                 {
                     this._AUTOTYPE_ID = value;
-                    this._Modify_AUTOTYPE_ID = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_ID = true;
                 }
             }
         }
@@ -125,7 +125,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_NAME != value)
                 {
                     this._AUTOTYPE_NAME = value;
-                    this._Modify_AUTOTYPE_NAME = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_NAME = true;
                 }
             }
         }
@@ -146,7 +146,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -167,7 +167,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_ID != value)
                 {
                     this._OWNERUNIT_ID = value;
-                    this._Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -188,7 +188,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_NAME != value)
                 {
                     this._OWNERUNIT_NAME = value;
-                    this._Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -209,7 +209,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_HOSTID != value)
                 {
                     this._SERVERPART_HOSTID = value;
-                    this._Modify_SERVERPART_HOSTID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_HOSTID = true;
                 }
             }
         }
@@ -230,7 +230,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_BUSINESSCODE != value)
                 {
                     this._PROVINCE_BUSINESSCODE = value;
-                    this._Modify_PROVINCE_BUSINESSCODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_BUSINESSCODE = true;
                 }
             }
         }
@@ -251,7 +251,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -272,7 +272,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_CODE != value)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -293,7 +293,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -314,7 +314,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -335,7 +335,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPCODE != value)
                 {
                     this._SHOPCODE = value;
-                    this._Modify_SHOPCODE = true;
+                    if (!_Deserializing) this._Modify_SHOPCODE = true;
                 }
             }
         }
@@ -356,7 +356,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPNAME != value)
                 {
                     this._SHOPNAME = value;
-                    this._Modify_SHOPNAME = true;
+                    if (!_Deserializing) this._Modify_SHOPNAME = true;
                 }
             }
         }
@@ -377,7 +377,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -398,7 +398,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -419,7 +419,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -440,7 +440,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERSERVERPARTSHOP_DESC != value)
                 {
                     this._OWNERSERVERPARTSHOP_DESC = value;
-                    this._Modify_OWNERSERVERPARTSHOP_DESC = true;
+                    if (!_Deserializing) this._Modify_OWNERSERVERPARTSHOP_DESC = true;
                 }
             }
         }
@@ -450,6 +450,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_OWNERSERVERPARTSHOP_DESC; }
             set { this._Modify_OWNERSERVERPARTSHOP_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

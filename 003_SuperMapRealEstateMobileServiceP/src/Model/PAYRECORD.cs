@@ -123,7 +123,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PAYRECORD_ID != value)
 				{
 					_PAYRECORD_ID = value;
-					_Modify_PAYRECORD_ID = true;
+					if (!_Deserializing) _Modify_PAYRECORD_ID = true;
 				}
 				// Runs even when the value is unchanged. It drops any cached or externally
 				// supplied encrypted ID, so the next read encrypts the current ID.
@@ -156,7 +156,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_CHANNEL_TYPE != value)
 				{
 					_CHANNEL_TYPE = value;
-					_Modify_CHANNEL_TYPE = true;
+					if (!_Deserializing) _Modify_CHANNEL_TYPE = true;
 				}
 			}
 		}
@@ -181,7 +181,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SALEBILL_CODE != value)
 				{
 					_SALEBILL_CODE = value;
-					_Modify_SALEBILL_CODE = true;
+					if (!_Deserializing) _Modify_SALEBILL_CODE = true;
 				}
 			}
 		}
@@ -206,7 +206,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MOBILEORDER_CODE != value)
 				{
 					_MOBILEORDER_CODE = value;
-					_Modify_MOBILEORDER_CODE = true;
+					if (!_Deserializing) _Modify_MOBILEORDER_CODE = true;
 				}
 			}
 		}
@@ -231,7 +231,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PROVINCE_CODE != value)
 				{
 					_PROVINCE_CODE = value;
-					_Modify_PROVINCE_CODE = true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE = true;
 				}
 			}
 		}
@@ -256,7 +256,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SERVERPART_CODE != value)
 				{
 					_SERVERPART_CODE = value;
-					_Modify_SERVERPART_CODE = true;
+					if (!_Deserializing) _Modify_SERVERPART_CODE = true;
 				}
 			}
 		}
@@ -281,7 +281,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SHOPCODE != value)
 				{
 					_SHOPCODE = value;
-					_Modify_SHOPCODE = true;
+					if (!_Deserializing) _Modify_SHOPCODE = true;
 				}
 			}
 		}
@@ -308,7 +308,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_ORDER_DATE != value)
 				{
 					_ORDER_DATE = value;
-					_Modify_ORDER_DATE = true;
+					if (!_Deserializing) _Modify_ORDER_DATE = true;
 				}
 			}
 		}
@@ -335,7 +335,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_ORDER_AMOUNT != value)
 				{
 					_ORDER_AMOUNT = value;
-					_Modify_ORDER_AMOUNT = true;
+					if (!_Deserializing) _Modify_ORDER_AMOUNT = true;
 				}
 			}
 		}
@@ -360,7 +360,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SALE_TYPE != value)
 				{
 					_SALE_TYPE = value;
-					_Modify_SALE_TYPE = true;
+					if (!_Deserializing) _Modify_SALE_TYPE = true;
 				}
 			}
 		}
@@ -385,7 +385,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OFFPRICE != value)
 				{
 					_OFFPRICE = value;
-					_Modify_OFFPRICE = true;
+					if (!_Deserializing) _Modify_OFFPRICE = true;
 				}
 			}
 		}
@@ -410,7 +410,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_FACTAMOUNT != value)
 				{
 					_FACTAMOUNT = value;
-					_Modify_FACTAMOUNT = true;
+					if (!_Deserializing) _Modify_FACTAMOUNT = true;
 				}
 			}
 		}
@@ -435,7 +435,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_REFUND_FEE != value)
 				{
 					_REFUND_FEE = value;
-					_Modify_REFUND_FEE = true;
+					if (!_Deserializing) _Modify_REFUND_FEE = true;
 				}
 			}
 		}
@@ -460,7 +460,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_REFUND_CODE != value)
 				{
 					_REFUND_CODE = value;
-					_Modify_REFUND_CODE = true;
+					if (!_Deserializing) _Modify_REFUND_CODE = true;
 				}
 			}
 		}
@@ -485,7 +485,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_REFUNDMOBILE_CODE != value)
 				{
 					_REFUNDMOBILE_CODE = value;
-					_Modify_REFUNDMOBILE_CODE = true;
+					if (!_Deserializing) _Modify_REFUNDMOBILE_CODE = true;
 				}
 			}
 		}
@@ -513,7 +513,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_REFUND_DATE != value)
 				{
 					_REFUND_DATE = value;
-					_Modify_REFUND_DATE = true;
+					if (!_Deserializing) _Modify_REFUND_DATE = true;
 				}
 			}
 		}
@@ -538,7 +538,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PAY_DATE != value)
 				{
 					_PAY_DATE = value;
-					_Modify_PAY_DATE = true;
+					if (!_Deserializing) _Modify_PAY_DATE = true;
 				}
 			}
 		}
@@ -563,7 +563,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_END_DATE != value)
 				{
 					_END_DATE = value;
-					_Modify_END_DATE = true;
+					if (!_Deserializing) _Modify_END_DATE = true;
 				}
 			}
 		}
@@ -590,7 +590,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PAY_STATE != value)
 				{
 					_PAY_STATE = value;
-					_Modify_PAY_STATE = true;
+					if (!_Deserializing) _Modify_PAY_STATE = true;
 				}
 			}
 		}
@@ -615,7 +615,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PAYRECORD_DESC != value)
 				{
 					_PAYRECORD_DESC = value;
-					_Modify_PAYRECORD_DESC = true;
+					if (!_Deserializing) _Modify_PAYRECORD_DESC = true;
 				}
 			}
 		}
@@ -642,7 +642,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SEND_MODE != value)
 				{
 					_SEND_MODE = value;
-					_Modify_SEND_MODE = true;
+					if (!_Deserializing) _Modify_SEND_MODE = true;
 				}
 			}
 		}
@@ -668,7 +668,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MIX_PAY != value)
 				{
 					_MIX_PAY = value;
-					_Modify_MIX_PAY = true;
+					if (!_Deserializing) _Modify_MIX_PAY = true;
 				}
 			}
 		}
@@ -693,7 +693,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_BALANCE_PAYMENT != value)
 				{
 					_BALANCE_PAYMENT = value;
-					_Modify_BALANCE_PAYMENT = true;
+					if (!_Deserializing) _Modify_BALANCE_PAYMENT = true;
 				}
 			}
 		}
@@ -718,7 +718,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_TAX_FEE != value)
 				{
 					_TAX_FEE = value;
-					_Modify_TAX_FEE = true;
+					if (!_Deserializing) _Modify_TAX_FEE = true;
 				}
 			}
 		}
@@ -731,5 +731,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			get { return _Modify_TAX_FEE; }
 			set { _Modify_TAX_FEE = value; }
 		}
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [global::System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [global::System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

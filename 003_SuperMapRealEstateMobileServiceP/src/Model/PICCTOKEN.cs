@@ -86,7 +86,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PICCTOKEN_ID != value)
 				{
 					_PICCTOKEN_ID = value;
-					_Modify_PICCTOKEN_ID = true;
+					if (!_Deserializing) _Modify_PICCTOKEN_ID = true;
 				}
 				// Clears the cache even when the ID is unchanged, so the encrypted form always
 				// reflects the current ID on the next read.
@@ -118,7 +118,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PICC_USERNAME != value)
 				{
 					_PICC_USERNAME = value;
-					_Modify_PICC_USERNAME = true;
+					if (!_Deserializing) _Modify_PICC_USERNAME = true;
 				}
 			}
 		}
@@ -143,7 +143,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PICC_SIGNKEY != value)
 				{
 					_PICC_SIGNKEY = value;
-					_Modify_PICC_SIGNKEY = true;
+					if (!_Deserializing) _Modify_PICC_SIGNKEY = true;
 				}
 			}
 		}
@@ -168,7 +168,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PICC_PASSWORD != value)
 				{
 					_PICC_PASSWORD = value;
-					_Modify_PICC_PASSWORD = true;
+					if (!_Deserializing) _Modify_PICC_PASSWORD = true;
 				}
 			}
 		}
@@ -193,7 +193,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PICC_AESKEY != value)
 				{
 					_PICC_AESKEY = value;
-					_Modify_PICC_AESKEY = true;
+					if (!_Deserializing) _Modify_PICC_AESKEY = true;
 				}
 			}
 		}
@@ -218,7 +218,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PICC_TOKEN != value)
 				{
 					_PICC_TOKEN = value;
-					_Modify_PICC_TOKEN = true;
+					if (!_Deserializing) _Modify_PICC_TOKEN = true;
 				}
 			}
 		}
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_TOKEN_TIME != value)
 				{
 					_TOKEN_TIME = value;
-					_Modify_TOKEN_TIME = true;
+					if (!_Deserializing) _Modify_TOKEN_TIME = true;
 				}
 			}
 		}
@@ -270,7 +270,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PICC_REFRESHTOKEN != value)
 				{
 					_PICC_REFRESHTOKEN = value;
-					_Modify_PICC_REFRESHTOKEN = true;
+					if (!_Deserializing) _Modify_PICC_REFRESHTOKEN = true;
 				}
 			}
 		}
@@ -295,7 +295,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_REFRESHTOKEN_TIME != value)
 				{
 					_REFRESHTOKEN_TIME = value;
-					_Modify_REFRESHTOKEN_TIME = true;
+					if (!_Deserializing) _Modify_REFRESHTOKEN_TIME = true;
 				}
 			}
 		}
@@ -308,5 +308,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 			get { return _Modify_REFRESHTOKEN_TIME; }
 			set { _Modify_REFRESHTOKEN_TIME = value; }
 		}
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [global::System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [global::System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(global::System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

@@ -32,7 +32,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_BUSINESS_DESC != value)
 				{
 					_BUSINESS_DESC = value;
-					_Modify_BUSINESS_DESC = true;
+					if (!_Deserializing) _Modify_BUSINESS_DESC = true;
 				}
 			}
 		}
@@ -100,7 +100,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_POINTCHANGELOG_ID != value)
 				{
 					_POINTCHANGELOG_ID = value;
-					_Modify_POINTCHANGELOG_ID = true;
+					if (!_Deserializing) _Modify_POINTCHANGELOG_ID = true;
 				}
 				// Runs even when the value is unchanged, so the next read of
 				// POINTCHANGELOG_ID_Encrypt always re-encrypts from the current ID.
@@ -132,7 +132,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIP_ID != value)
 				{
 					_MEMBERSHIP_ID = value;
-					_Modify_MEMBERSHIP_ID = true;
+					if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
 				}
 			}
 		}
@@ -163,7 +163,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_CURRENT_POINT != value)
 				{
 					_CURRENT_POINT = value;
-					_Modify_CURRENT_POINT = true;
+					if (!_Deserializing) _Modify_CURRENT_POINT = true;
 				}
 			}
 		}
@@ -192,7 +192,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_CREATE_DATE != value)
 				{
 					_CREATE_DATE = value;
-					_Modify_CREATE_DATE = true;
+					if (!_Deserializing) _Modify_CREATE_DATE = true;
 				}
 			}
 		}
@@ -221,7 +221,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_BUSINESS_ID != value)
 				{
 					_BUSINESS_ID = value;
-					_Modify_BUSINESS_ID = true;
+					if (!_Deserializing) _Modify_BUSINESS_ID = true;
 				}
 			}
 		}
@@ -250,7 +250,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_BUSINESS_TYPE != value)
 				{
 					_BUSINESS_TYPE = value;
-					_Modify_BUSINESS_TYPE = true;
+					if (!_Deserializing) _Modify_BUSINESS_TYPE = true;
 				}
 			}
 		}
@@ -266,5 +266,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		#endregion
 		#endregion
 
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	}
 }

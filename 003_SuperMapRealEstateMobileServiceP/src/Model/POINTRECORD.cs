@@ -36,7 +36,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATAPPSIGN_ID != value)
 				{
 					_WECHATAPPSIGN_ID = value;
-					_Modify_WECHATAPPSIGN_ID = true;
+					if (!_Deserializing) _Modify_WECHATAPPSIGN_ID = true;
 				}
 			}
 		}
@@ -67,7 +67,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATAPPSIGN_NAME != value)
 				{
 					_WECHATAPPSIGN_NAME = value;
-					_Modify_WECHATAPPSIGN_NAME = true;
+					if (!_Deserializing) _Modify_WECHATAPPSIGN_NAME = true;
 				}
 			}
 		}
@@ -93,7 +93,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATAPP_APPID != value)
 				{
 					_WECHATAPP_APPID = value;
-					_Modify_WECHATAPP_APPID = true;
+					if (!_Deserializing) _Modify_WECHATAPP_APPID = true;
 				}
 			}
 		}
@@ -122,7 +122,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OWNERUNIT_ID != value)
 				{
 					_OWNERUNIT_ID = value;
-					_Modify_OWNERUNIT_ID = true;
+					if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
 				}
 			}
 		}
@@ -151,7 +151,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OWNERUNIT_NAME != value)
 				{
 					_OWNERUNIT_NAME = value;
-					_Modify_OWNERUNIT_NAME = true;
+					if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
 				}
 			}
 		}
@@ -223,7 +223,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_POINTRECORD_ID != value)
 				{
 					_POINTRECORD_ID = value;
-					_Modify_POINTRECORD_ID = true;
+					if (!_Deserializing) _Modify_POINTRECORD_ID = true;
 				}
 				// Clears the cache on every assignment, even an unchanged one, so the encrypted
 				// form always tracks the current ID.
@@ -255,7 +255,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIP_ID != value)
 				{
 					_MEMBERSHIP_ID = value;
-					_Modify_MEMBERSHIP_ID = true;
+					if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
 				}
 			}
 		}
@@ -284,7 +284,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_CONSUMPTIONRECORD_ID != value)
 				{
 					_CONSUMPTIONRECORD_ID = value;
-					_Modify_CONSUMPTIONRECORD_ID = true;
+					if (!_Deserializing) _Modify_CONSUMPTIONRECORD_ID = true;
 				}
 			}
 		}
@@ -313,7 +313,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PROVINCE_CODE != value)
 				{
 					_PROVINCE_CODE = value;
-					_Modify_PROVINCE_CODE = true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE = true;
 				}
 			}
 		}
@@ -342,7 +342,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SERVERPART_ID != value)
 				{
 					_SERVERPART_ID = value;
-					_Modify_SERVERPART_ID = true;
+					if (!_Deserializing) _Modify_SERVERPART_ID = true;
 				}
 			}
 		}
@@ -368,7 +368,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SERVERPART_CODE != value)
 				{
 					_SERVERPART_CODE = value;
-					_Modify_SERVERPART_CODE = true;
+					if (!_Deserializing) _Modify_SERVERPART_CODE = true;
 				}
 			}
 		}
@@ -397,7 +397,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SERVERPART_NAME != value)
 				{
 					_SERVERPART_NAME = value;
-					_Modify_SERVERPART_NAME = true;
+					if (!_Deserializing) _Modify_SERVERPART_NAME = true;
 				}
 			}
 		}
@@ -426,7 +426,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SERVERPARTSHOP_ID != value)
 				{
 					_SERVERPARTSHOP_ID = value;
-					_Modify_SERVERPARTSHOP_ID = true;
+					if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
 				}
 			}
 		}
@@ -455,7 +455,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SHOPNAME != value)
 				{
 					_SHOPNAME = value;
-					_Modify_SHOPNAME = true;
+					if (!_Deserializing) _Modify_SHOPNAME = true;
 				}
 			}
 		}
@@ -484,7 +484,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_POINT_TYPE != value)
 				{
 					_POINT_TYPE = value;
-					_Modify_POINT_TYPE = true;
+					if (!_Deserializing) _Modify_POINT_TYPE = true;
 				}
 			}
 		}
@@ -513,7 +513,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_POINT_SOURCE != value)
 				{
 					_POINT_SOURCE = value;
-					_Modify_POINT_SOURCE = true;
+					if (!_Deserializing) _Modify_POINT_SOURCE = true;
 				}
 			}
 		}
@@ -544,7 +544,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_CURRENT_POINT != value)
 				{
 					_CURRENT_POINT = value;
-					_Modify_CURRENT_POINT = true;
+					if (!_Deserializing) _Modify_CURRENT_POINT = true;
 				}
 			}
 		}
@@ -575,7 +575,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MEMBERSHIP_POINT != value)
 				{
 					_MEMBERSHIP_POINT = value;
-					_Modify_MEMBERSHIP_POINT = true;
+					if (!_Deserializing) _Modify_MEMBERSHIP_POINT = true;
 				}
 			}
 		}
@@ -606,7 +606,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_CREATE_DATE != value)
 				{
 					_CREATE_DATE = value;
-					_Modify_CREATE_DATE = true;
+					if (!_Deserializing) _Modify_CREATE_DATE = true;
 				}
 			}
 		}
@@ -635,7 +635,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 			}
 		}
@@ -664,7 +664,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 			}
 		}
@@ -695,7 +695,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 		}
@@ -721,7 +721,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_POINTRECORD_DESC != value)
 				{
 					_POINTRECORD_DESC = value;
-					_Modify_POINTRECORD_DESC = true;
+					if (!_Deserializing) _Modify_POINTRECORD_DESC = true;
 				}
 			}
 		}
@@ -747,7 +747,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_SHOPCODE != value)
 				{
 					_SHOPCODE = value;
-					_Modify_SHOPCODE = true;
+					if (!_Deserializing) _Modify_SHOPCODE = true;
 				}
 			}
 		}
@@ -763,5 +763,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		#endregion
 		#endregion
 
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	}
 }

@@ -35,7 +35,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 					_POWERAPPLY_TYPE = value;
 					// The flag stays true until someone clears it through Modify_POWERAPPLY_TYPE;
 					// setting the old value back does not reset it.
-					_Modify_POWERAPPLY_TYPE = true;
+					if (!_Deserializing) _Modify_POWERAPPLY_TYPE = true;
 				}
 			}
 			get
@@ -71,7 +71,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPLY_DEPARTMENT != value)
 				{
 					_APPLY_DEPARTMENT = value;
-					_Modify_APPLY_DEPARTMENT = true;
+					if (!_Deserializing) _Modify_APPLY_DEPARTMENT = true;
 				}
 			}
 			get
@@ -107,7 +107,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPLY_NAME != value)
 				{
 					_APPLY_NAME = value;
-					_Modify_APPLY_NAME = true;
+					if (!_Deserializing) _Modify_APPLY_NAME = true;
 				}
 			}
 			get
@@ -141,7 +141,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPLY_ID != value)
 				{
 					_APPLY_ID = value;
-					_Modify_APPLY_ID = true;
+					if (!_Deserializing) _Modify_APPLY_ID = true;
 				}
 			}
 			get
@@ -177,7 +177,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPLY_STARTDATE != value)
 				{
 					_APPLY_STARTDATE = value;
-					_Modify_APPLY_STARTDATE = true;
+					if (!_Deserializing) _Modify_APPLY_STARTDATE = true;
 				}
 			}
 			get
@@ -211,7 +211,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPLY_ENDDATE != value)
 				{
 					_APPLY_ENDDATE = value;
-					_Modify_APPLY_ENDDATE = true;
+					if (!_Deserializing) _Modify_APPLY_ENDDATE = true;
 				}
 			}
 			get
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPLY_TERMDATE != value)
 				{
 					_APPLY_TERMDATE = value;
-					_Modify_APPLY_TERMDATE = true;
+					if (!_Deserializing) _Modify_APPLY_TERMDATE = true;
 				}
 			}
 			get
@@ -281,7 +281,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPLY_STATE != value)
 				{
 					_APPLY_STATE = value;
-					_Modify_APPLY_STATE = true;
+					if (!_Deserializing) _Modify_APPLY_STATE = true;
 				}
 			}
 			get
@@ -315,7 +315,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPLY_REASON != value)
 				{
 					_APPLY_REASON = value;
-					_Modify_APPLY_REASON = true;
+					if (!_Deserializing) _Modify_APPLY_REASON = true;
 				}
 			}
 			get
@@ -349,7 +349,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_NOW_APPROVERID != value)
 				{
 					_NOW_APPROVERID = value;
-					_Modify_NOW_APPROVERID = true;
+					if (!_Deserializing) _Modify_NOW_APPROVERID = true;
 				}
 			}
 			get
@@ -383,7 +383,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_NOW_APPROVER != value)
 				{
 					_NOW_APPROVER = value;
-					_Modify_NOW_APPROVER = true;
+					if (!_Deserializing) _Modify_NOW_APPROVER = true;
 				}
 			}
 			get
@@ -417,7 +417,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_OPERATE_USERNAME != value)
 				{
 					_OPERATE_USERNAME = value;
-					_Modify_OPERATE_USERNAME = true;
+					if (!_Deserializing) _Modify_OPERATE_USERNAME = true;
 				}
 			}
 			get
@@ -451,7 +451,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_OPERATE_USERID != value)
 				{
 					_OPERATE_USERID = value;
-					_Modify_OPERATE_USERID = true;
+					if (!_Deserializing) _Modify_OPERATE_USERID = true;
 				}
 			}
 			get
@@ -485,7 +485,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 			}
 			get
@@ -519,7 +519,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPLY_DESC != value)
 				{
 					_APPLY_DESC = value;
-					_Modify_APPLY_DESC = true;
+					if (!_Deserializing) _Modify_APPLY_DESC = true;
 				}
 			}
 			get
@@ -590,7 +590,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_POWERAPPLY_ID != value)
 				{
 					_POWERAPPLY_ID = value;
-					_Modify_POWERAPPLY_ID = true;
+					if (!_Deserializing) _Modify_POWERAPPLY_ID = true;
 				}
 				// Dropped on every assignment, even of the same value, so the next read of
 				// POWERAPPLY_ID_Encrypt encrypts the current id instead of returning a stale one.
@@ -627,7 +627,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_POWERAPPLY_NAME != value)
 				{
 					_POWERAPPLY_NAME = value;
-					_Modify_POWERAPPLY_NAME = true;
+					if (!_Deserializing) _Modify_POWERAPPLY_NAME = true;
 				}
 			}
 			get
@@ -661,7 +661,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_AUTHORITYAPPLY_ID != value)
 				{
 					_AUTHORITYAPPLY_ID = value;
-					_Modify_AUTHORITYAPPLY_ID = true;
+					if (!_Deserializing) _Modify_AUTHORITYAPPLY_ID = true;
 				}
 			}
 			get
@@ -699,7 +699,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPLY_TYPE != value)
 				{
 					_APPLY_TYPE = value;
-					_Modify_APPLY_TYPE = true;
+					if (!_Deserializing) _Modify_APPLY_TYPE = true;
 				}
 			}
 			get
@@ -722,5 +722,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		}
 
 		#endregion Model
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	}
 }

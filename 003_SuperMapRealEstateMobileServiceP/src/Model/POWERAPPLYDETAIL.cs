@@ -54,7 +54,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_POWERAPPLYDETAIL_ID != value)
 				{
 					_POWERAPPLYDETAIL_ID = value;
-					_Modify_POWERAPPLYDETAIL_ID = true;
+					if (!_Deserializing) _Modify_POWERAPPLYDETAIL_ID = true;
 				}
 				// Cleared unconditionally so the encrypted form always follows the plain id, even
 				// when the same id is assigned again.
@@ -97,7 +97,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_POWERAPPLY_ID != value)
 				{
 					_POWERAPPLY_ID = value;
-					_Modify_POWERAPPLY_ID = true;
+					if (!_Deserializing) _Modify_POWERAPPLY_ID = true;
 				}
 			}
 			get
@@ -131,7 +131,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULEPOWER_ID != value)
 				{
 					_MODULEPOWER_ID = value;
-					_Modify_MODULEPOWER_ID = true;
+					if (!_Deserializing) _Modify_MODULEPOWER_ID = true;
 				}
 			}
 			get
@@ -168,7 +168,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_MODULEPOWER_TYPE != value)
 				{
 					_MODULEPOWER_TYPE = value;
-					_Modify_MODULEPOWER_TYPE = true;
+					if (!_Deserializing) _Modify_MODULEPOWER_TYPE = true;
 				}
 			}
 			get
@@ -202,7 +202,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPLY_NAME != value)
 				{
 					_APPLY_NAME = value;
-					_Modify_APPLY_NAME = true;
+					if (!_Deserializing) _Modify_APPLY_NAME = true;
 				}
 			}
 			get
@@ -236,7 +236,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_APPLY_ID != value)
 				{
 					_APPLY_ID = value;
-					_Modify_APPLY_ID = true;
+					if (!_Deserializing) _Modify_APPLY_ID = true;
 				}
 			}
 			get
@@ -270,7 +270,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_PROCESS_NAME != value)
 				{
 					_PROCESS_NAME = value;
-					_Modify_PROCESS_NAME = true;
+					if (!_Deserializing) _Modify_PROCESS_NAME = true;
 				}
 			}
 			get
@@ -302,7 +302,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if(_POWERAPPLY_REASON != value)
 				{
 					_POWERAPPLY_REASON = value;
-					_Modify_POWERAPPLY_REASON = true;
+					if (!_Deserializing) _Modify_POWERAPPLY_REASON = true;
 				}
 			}
 			get
@@ -326,7 +326,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 
 		#endregion Model
 
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
 
-		
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
 	}
 }

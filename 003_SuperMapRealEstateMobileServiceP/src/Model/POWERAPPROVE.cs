@@ -91,7 +91,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_POWERAPPROVE_ID != value)
                 {
                     _POWERAPPROVE_ID = value;
-                    _Modify_POWERAPPROVE_ID = true;
+                    if (!_Deserializing) _Modify_POWERAPPROVE_ID = true;
                 }
                 // The cache is cleared even when the value is unchanged, so the next read always
                 // re-encrypts from the current id.
@@ -123,7 +123,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MODULEPOWER_ID != value)
                 {
                     _MODULEPOWER_ID = value;
-                    _Modify_MODULEPOWER_ID = true;
+                    if (!_Deserializing) _Modify_MODULEPOWER_ID = true;
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVER_DEPARTMENT != value)
                 {
                     _APPROVER_DEPARTMENT = value;
-                    _Modify_APPROVER_DEPARTMENT = true;
+                    if (!_Deserializing) _Modify_APPROVER_DEPARTMENT = true;
                 }
             }
         }
@@ -180,7 +180,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVER_ID != value)
                 {
                     _APPROVER_ID = value;
-                    _Modify_APPROVER_ID = true;
+                    if (!_Deserializing) _Modify_APPROVER_ID = true;
                 }
             }
         }
@@ -202,7 +202,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVER_NAME != value)
                 {
                     _APPROVER_NAME = value;
-                    _Modify_APPROVER_NAME = true;
+                    if (!_Deserializing) _Modify_APPROVER_NAME = true;
                 }
             }
         }
@@ -227,7 +227,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPROVE_INDEX != value)
                 {
                     _APPROVE_INDEX = value;
-                    _Modify_APPROVE_INDEX = true;
+                    if (!_Deserializing) _Modify_APPROVE_INDEX = true;
                 }
             }
         }
@@ -251,7 +251,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -281,7 +281,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_USERID != value)
                 {
                     _OPERATE_USERID = value;
-                    _Modify_OPERATE_USERID = true;
+                    if (!_Deserializing) _Modify_OPERATE_USERID = true;
                 }
             }
         }
@@ -303,7 +303,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_USERNAME != value)
                 {
                     _OPERATE_USERNAME = value;
-                    _Modify_OPERATE_USERNAME = true;
+                    if (!_Deserializing) _Modify_OPERATE_USERNAME = true;
                 }
             }
         }
@@ -328,7 +328,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_POWERAPPROVE_DESC != value)
                 {
                     _POWERAPPROVE_DESC = value;
-                    _Modify_POWERAPPROVE_DESC = true;
+                    if (!_Deserializing) _Modify_POWERAPPROVE_DESC = true;
                 }
             }
         }
@@ -339,5 +339,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             set { _Modify_POWERAPPROVE_DESC = value; }
         }
         #endregion
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

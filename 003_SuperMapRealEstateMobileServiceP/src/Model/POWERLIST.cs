@@ -87,7 +87,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_POWERLIST_ID != value)
                 {
                     _POWERLIST_ID = value;
-                    _Modify_POWERLIST_ID = true;
+                    if (!_Deserializing) _Modify_POWERLIST_ID = true;
                 }
                 // This runs even when the value is the same, so the cached encrypted key always
                 // follows the current id.
@@ -119,7 +119,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MODULEPOWER_TYPE != value)
                 {
                     _MODULEPOWER_TYPE = value;
-                    _Modify_MODULEPOWER_TYPE = true;
+                    if (!_Deserializing) _Modify_MODULEPOWER_TYPE = true;
                 }
             }
         }
@@ -148,7 +148,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MODULEPOWER_ID != value)
                 {
                     _MODULEPOWER_ID = value;
-                    _Modify_MODULEPOWER_ID = true;
+                    if (!_Deserializing) _Modify_MODULEPOWER_ID = true;
                 }
             }
         }
@@ -173,7 +173,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROCESSDETAIL_ID != value)
                 {
                     _PROCESSDETAIL_ID = value;
-                    _Modify_PROCESSDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_PROCESSDETAIL_ID = true;
                 }
             }
         }
@@ -202,7 +202,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -230,7 +230,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OWNER_STATE != value)
                 {
                     _OWNER_STATE = value;
-                    _Modify_OWNER_STATE = true;
+                    if (!_Deserializing) _Modify_OWNER_STATE = true;
                 }
             }
         }
@@ -249,7 +249,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_USERNAME != value)
                 {
                     _OPERATE_USERNAME = value;
-                    _Modify_OPERATE_USERNAME = true;
+                    if (!_Deserializing) _Modify_OPERATE_USERNAME = true;
                 }
             }
         }
@@ -268,7 +268,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_USERID != value)
                 {
                     _OPERATE_USERID = value;
-                    _Modify_OPERATE_USERID = true;
+                    if (!_Deserializing) _Modify_OPERATE_USERID = true;
                 }
             }
         }
@@ -289,7 +289,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -314,7 +314,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_POWERLIST_DESC != value)
                 {
                     _POWERLIST_DESC = value;
-                    _Modify_POWERLIST_DESC = true;
+                    if (!_Deserializing) _Modify_POWERLIST_DESC = true;
                 }
             }
         }
@@ -325,5 +325,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             set { _Modify_POWERLIST_DESC = value; }
         }
         #endregion
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

@@ -93,7 +93,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROBLEM_ID != value)
                 {
                     _PROBLEM_ID = value;
-                    _Modify_PROBLEM_ID = true;
+                    if (!_Deserializing) _Modify_PROBLEM_ID = true;
                 }
                 // The cache is cleared on every assignment, even with no change, so the next read
                 // re-encrypts.
@@ -127,7 +127,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RTWECHATPUSH_ID != value)
                 {
                     _RTWECHATPUSH_ID = value;
-                    _Modify_RTWECHATPUSH_ID = true;
+                    if (!_Deserializing) _Modify_RTWECHATPUSH_ID = true;
                 }
             }
         }
@@ -151,7 +151,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROBLEM_NAME != value)
                 {
                     _PROBLEM_NAME = value;
-                    _Modify_PROBLEM_NAME = true;
+                    if (!_Deserializing) _Modify_PROBLEM_NAME = true;
                 }
             }
         }
@@ -173,7 +173,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROBLEM_UPPERSON != value)
                 {
                     _PROBLEM_UPPERSON = value;
-                    _Modify_PROBLEM_UPPERSON = true;
+                    if (!_Deserializing) _Modify_PROBLEM_UPPERSON = true;
                 }
             }
         }
@@ -197,7 +197,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROBLEM_UPDATE != value)
                 {
                     _PROBLEM_UPDATE = value;
-                    _Modify_PROBLEM_UPDATE = true;
+                    if (!_Deserializing) _Modify_PROBLEM_UPDATE = true;
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROBLEM_UPNUM != value)
                 {
                     _PROBLEM_UPNUM = value;
-                    _Modify_PROBLEM_UPNUM = true;
+                    if (!_Deserializing) _Modify_PROBLEM_UPNUM = true;
                 }
             }
         }
@@ -243,7 +243,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROBLEM_ANSWER != value)
                 {
                     _PROBLEM_ANSWER = value;
-                    _Modify_PROBLEM_ANSWER = true;
+                    if (!_Deserializing) _Modify_PROBLEM_ANSWER = true;
                 }
             }
         }
@@ -265,7 +265,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROBLEM_RESULT != value)
                 {
                     _PROBLEM_RESULT = value;
-                    _Modify_PROBLEM_RESULT = true;
+                    if (!_Deserializing) _Modify_PROBLEM_RESULT = true;
                 }
             }
         }
@@ -289,7 +289,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROBLEM_DATE != value)
                 {
                     _PROBLEM_DATE = value;
-                    _Modify_PROBLEM_DATE = true;
+                    if (!_Deserializing) _Modify_PROBLEM_DATE = true;
                 }
             }
         }
@@ -311,7 +311,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROBLEM_TITLE != value)
                 {
                     _PROBLEM_TITLE = value;
-                    _Modify_PROBLEM_TITLE = true;
+                    if (!_Deserializing) _Modify_PROBLEM_TITLE = true;
                 }
             }
         }
@@ -335,7 +335,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TREATMENT_STATE != value)
                 {
                     _TREATMENT_STATE = value;
-                    _Modify_TREATMENT_STATE = true;
+                    if (!_Deserializing) _Modify_TREATMENT_STATE = true;
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROBLEM_DESC != value)
                 {
                     _PROBLEM_DESC = value;
-                    _Modify_PROBLEM_DESC = true;
+                    if (!_Deserializing) _Modify_PROBLEM_DESC = true;
                 }
             }
         }
@@ -371,5 +371,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             set { _Modify_PROBLEM_DESC = value; }
         }
         #endregion
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

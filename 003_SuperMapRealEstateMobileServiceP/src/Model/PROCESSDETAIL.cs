@@ -94,7 +94,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROCESSDETAIL_ID != value)
                 {
                     _PROCESSDETAIL_ID = value;
-                    _Modify_PROCESSDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_PROCESSDETAIL_ID = true;
                 }
                 // The cache is cleared even when the value is unchanged. This forces the next read
                 // of PROCESSDETAIL_ID_Encrypt to re-encrypt from the current key.
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MODULEPOWER_ID != value)
                 {
                     _MODULEPOWER_ID = value;
-                    _Modify_MODULEPOWER_ID = true;
+                    if (!_Deserializing) _Modify_MODULEPOWER_ID = true;
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PRODEF_ID != value)
                 {
                     _PRODEF_ID = value;
-                    _Modify_PRODEF_ID = true;
+                    if (!_Deserializing) _Modify_PRODEF_ID = true;
                 }
             }
         }
@@ -221,7 +221,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PRODEF_NAME != value)
                 {
                     _PRODEF_NAME = value;
-                    _Modify_PRODEF_NAME = true;
+                    if (!_Deserializing) _Modify_PRODEF_NAME = true;
                 }
             }
         }
@@ -260,7 +260,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROCESS_NAME != value)
                 {
                     _PROCESS_NAME = value;
-                    _Modify_PROCESS_NAME = true;
+                    if (!_Deserializing) _Modify_PROCESS_NAME = true;
                 }
             }
         }
@@ -301,7 +301,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROCESS_INDEX != value)
                 {
                     _PROCESS_INDEX = value;
-                    _Modify_PROCESS_INDEX = true;
+                    if (!_Deserializing) _Modify_PROCESS_INDEX = true;
                 }
             }
         }
@@ -340,7 +340,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROCESS_DESC != value)
                 {
                     _PROCESS_DESC = value;
-                    _Modify_PROCESS_DESC = true;
+                    if (!_Deserializing) _Modify_PROCESS_DESC = true;
                 }
             }
         }
@@ -362,5 +362,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 
 
         #endregion Model
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

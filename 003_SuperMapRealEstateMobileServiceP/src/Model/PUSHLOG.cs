@@ -99,7 +99,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSHLOG_ID != value)
                 {
                     _PUSHLOG_ID = value;
-                    _Modify_PUSHLOG_ID = true;
+                    if (!_Deserializing) _Modify_PUSHLOG_ID = true;
                 }
                 // The cache is cleared on every assignment, even an unchanged one, so the
                 // encrypted form is always rebuilt from the current key.
@@ -145,7 +145,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSHLOG_CONTENT != value)
                 {
                     _PUSHLOG_CONTENT = value;
-                    _Modify_PUSHLOG_CONTENT = true;
+                    if (!_Deserializing) _Modify_PUSHLOG_CONTENT = true;
                 }
             }
         }
@@ -186,7 +186,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHAT_OPENID != value)
                 {
                     _WECHAT_OPENID = value;
-                    _Modify_WECHAT_OPENID = true;
+                    if (!_Deserializing) _Modify_WECHAT_OPENID = true;
                 }
             }
         }
@@ -225,7 +225,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSH_USERNAME != value)
                 {
                     _PUSH_USERNAME = value;
-                    _Modify_PUSH_USERNAME = true;
+                    if (!_Deserializing) _Modify_PUSH_USERNAME = true;
                 }
             }
         }
@@ -264,7 +264,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSH_MOBILE != value)
                 {
                     _PUSH_MOBILE = value;
-                    _Modify_PUSH_MOBILE = true;
+                    if (!_Deserializing) _Modify_PUSH_MOBILE = true;
                 }
             }
         }
@@ -305,7 +305,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSH_STATE != value)
                 {
                     _PUSH_STATE = value;
-                    _Modify_PUSH_STATE = true;
+                    if (!_Deserializing) _Modify_PUSH_STATE = true;
                 }
             }
         }
@@ -344,7 +344,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSH_DESC != value)
                 {
                     _PUSH_DESC = value;
-                    _Modify_PUSH_DESC = true;
+                    if (!_Deserializing) _Modify_PUSH_DESC = true;
                 }
             }
         }
@@ -383,7 +383,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHAT_APPID != value)
                 {
                     _WECHAT_APPID = value;
-                    _Modify_WECHAT_APPID = true;
+                    if (!_Deserializing) _Modify_WECHAT_APPID = true;
                 }
             }
         }
@@ -422,7 +422,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATAPP_APPID != value)
                 {
                     _WECHATAPP_APPID = value;
-                    _Modify_WECHATAPP_APPID = true;
+                    if (!_Deserializing) _Modify_WECHATAPP_APPID = true;
                 }
             }
         }
@@ -464,7 +464,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CREATE_DATE != value)
                 {
                     _CREATE_DATE = value;
-                    _Modify_CREATE_DATE = true;
+                    if (!_Deserializing) _Modify_CREATE_DATE = true;
                 }
             }
         }
@@ -488,5 +488,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 
 
         #endregion Model
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

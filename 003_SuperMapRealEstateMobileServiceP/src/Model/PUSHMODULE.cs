@@ -102,7 +102,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSHMODULE_ID != value)
                 {
                     _PUSHMODULE_ID = value;
-                    _Modify_PUSHMODULE_ID = true;
+                    if (!_Deserializing) _Modify_PUSHMODULE_ID = true;
                 }
                 // This runs on every assignment, not only on change, so the next read of
                 // PUSHMODULE_ID_Encrypt re-encrypts the current key.
@@ -148,7 +148,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATPUBLICSIGN_ID != value)
                 {
                     _WECHATPUBLICSIGN_ID = value;
-                    _Modify_WECHATPUBLICSIGN_ID = true;
+                    if (!_Deserializing) _Modify_WECHATPUBLICSIGN_ID = true;
                 }
             }
         }
@@ -187,7 +187,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSHMODULE_NAME != value)
                 {
                     _PUSHMODULE_NAME = value;
-                    _Modify_PUSHMODULE_NAME = true;
+                    if (!_Deserializing) _Modify_PUSHMODULE_NAME = true;
                 }
             }
         }
@@ -228,7 +228,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSHMODULE_CODE != value)
                 {
                     _PUSHMODULE_CODE = value;
-                    _Modify_PUSHMODULE_CODE = true;
+                    if (!_Deserializing) _Modify_PUSHMODULE_CODE = true;
                 }
             }
         }
@@ -267,7 +267,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSHMODULE_NUM != value)
                 {
                     _PUSHMODULE_NUM = value;
-                    _Modify_PUSHMODULE_NUM = true;
+                    if (!_Deserializing) _Modify_PUSHMODULE_NUM = true;
                 }
             }
         }
@@ -308,7 +308,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSHMODULE_INDEX != value)
                 {
                     _PUSHMODULE_INDEX = value;
-                    _Modify_PUSHMODULE_INDEX = true;
+                    if (!_Deserializing) _Modify_PUSHMODULE_INDEX = true;
                 }
             }
         }
@@ -349,7 +349,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSHMODULE_STATE != value)
                 {
                     _PUSHMODULE_STATE = value;
-                    _Modify_PUSHMODULE_STATE = true;
+                    if (!_Deserializing) _Modify_PUSHMODULE_STATE = true;
                 }
             }
         }
@@ -390,7 +390,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ADDTIME != value)
                 {
                     _ADDTIME = value;
-                    _Modify_ADDTIME = true;
+                    if (!_Deserializing) _Modify_ADDTIME = true;
                 }
             }
         }
@@ -429,7 +429,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -468,7 +468,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -509,7 +509,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -548,7 +548,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PUSHMODULE_DESC != value)
                 {
                     _PUSHMODULE_DESC = value;
-                    _Modify_PUSHMODULE_DESC = true;
+                    if (!_Deserializing) _Modify_PUSHMODULE_DESC = true;
                 }
             }
         }
@@ -571,5 +571,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 
 
         #endregion Model
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

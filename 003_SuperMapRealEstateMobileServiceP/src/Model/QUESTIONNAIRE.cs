@@ -74,7 +74,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_ID != value)
                 {
                     this._QUESTIONNAIRE_ID = value;
-                    this._Modify_QUESTIONNAIRE_ID = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_ID = true;
                 }
                 this._QUESTIONNAIRE_ID_Encrypt = null;
             }
@@ -96,7 +96,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_TITLE != value)
                 {
                     this._QUESTIONNAIRE_TITLE = value;
-                    this._Modify_QUESTIONNAIRE_TITLE = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_TITLE = true;
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_TYPE != value)
                 {
                     this._QUESTIONNAIRE_TYPE = value;
-                    this._Modify_QUESTIONNAIRE_TYPE = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_TYPE = true;
                 }
             }
         }
@@ -138,7 +138,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_CONTENT != value)
                 {
                     this._QUESTIONNAIRE_CONTENT = value;
-                    this._Modify_QUESTIONNAIRE_CONTENT = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_CONTENT = true;
                 }
             }
         }
@@ -159,7 +159,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_INDEX != value)
                 {
                     this._QUESTIONNAIRE_INDEX = value;
-                    this._Modify_QUESTIONNAIRE_INDEX = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_INDEX = true;
                 }
             }
         }
@@ -180,7 +180,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ENTRYINTOFORCETIME != value)
                 {
                     this._ENTRYINTOFORCETIME = value;
-                    this._Modify_ENTRYINTOFORCETIME = true;
+                    if (!_Deserializing) this._Modify_ENTRYINTOFORCETIME = true;
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._EXPIRATIONDATE != value)
                 {
                     this._EXPIRATIONDATE = value;
-                    this._Modify_EXPIRATIONDATE = true;
+                    if (!_Deserializing) this._Modify_EXPIRATIONDATE = true;
                 }
             }
         }
@@ -222,7 +222,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_MAXTIME != value)
                 {
                     this._QUESTIONNAIRE_MAXTIME = value;
-                    this._Modify_QUESTIONNAIRE_MAXTIME = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_MAXTIME = true;
                 }
             }
         }
@@ -243,7 +243,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._VEHICLEAPPLY_TYPE != value)
                 {
                     this._VEHICLEAPPLY_TYPE = value;
-                    this._Modify_VEHICLEAPPLY_TYPE = true;
+                    if (!_Deserializing) this._Modify_VEHICLEAPPLY_TYPE = true;
                 }
             }
         }
@@ -264,7 +264,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -285,7 +285,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -306,7 +306,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -327,7 +327,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_DESC != value)
                 {
                     this._QUESTIONNAIRE_DESC = value;
-                    this._Modify_QUESTIONNAIRE_DESC = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_DESC = true;
                 }
             }
         }
@@ -348,7 +348,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -358,6 +358,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_PROVINCE_CODE; }
             set { this._Modify_PROVINCE_CODE = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

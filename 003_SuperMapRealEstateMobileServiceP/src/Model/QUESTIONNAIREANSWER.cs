@@ -66,7 +66,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_TYPE != value)
                 {
                     this._QUESTIONNAIRE_TYPE = value;
-                    this._Modify_QUESTIONNAIRE_TYPE = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_TYPE = true;
                 }
             }
         }
@@ -87,7 +87,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIREANSWER_ID != value)
                 {
                     this._QUESTIONNAIREANSWER_ID = value;
-                    this._Modify_QUESTIONNAIREANSWER_ID = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIREANSWER_ID = true;
                 }
                 this._QUESTIONNAIREANSWER_ID_Encrypt = null;
             }
@@ -109,7 +109,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIREDETAIL_ID != value)
                 {
                     this._QUESTIONNAIREDETAIL_ID = value;
-                    this._Modify_QUESTIONNAIREDETAIL_ID = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIREDETAIL_ID = true;
                 }
             }
         }
@@ -130,7 +130,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_ANSWER != value)
                 {
                     this._QUESTIONNAIRE_ANSWER = value;
-                    this._Modify_QUESTIONNAIRE_ANSWER = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_ANSWER = true;
                 }
             }
         }
@@ -151,7 +151,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_SCORE != value)
                 {
                     this._QUESTIONNAIRE_SCORE = value;
-                    this._Modify_QUESTIONNAIRE_SCORE = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_SCORE = true;
                 }
             }
         }
@@ -172,7 +172,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_INDEX != value)
                 {
                     this._QUESTIONNAIRE_INDEX = value;
-                    this._Modify_QUESTIONNAIRE_INDEX = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_INDEX = true;
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -214,7 +214,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -235,7 +235,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -256,7 +256,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_DESC != value)
                 {
                     this._QUESTIONNAIRE_DESC = value;
-                    this._Modify_QUESTIONNAIRE_DESC = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_DESC = true;
                 }
             }
         }
@@ -266,6 +266,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_QUESTIONNAIRE_DESC; }
             set { this._Modify_QUESTIONNAIRE_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

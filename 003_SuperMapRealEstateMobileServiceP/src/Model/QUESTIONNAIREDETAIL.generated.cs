@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 问卷详情ID(32)
         /// </summary>
 		[DataMember]
-        public int? QUESTIONNAIREDETAIL_ID { get { return _QUESTIONNAIREDETAIL_ID; } set { if (_QUESTIONNAIREDETAIL_ID != value) { _QUESTIONNAIREDETAIL_ID = value; _Modify_QUESTIONNAIREDETAIL_ID = true; } _QUESTIONNAIREDETAIL_ID_Encrypt = null; } }
+        public int? QUESTIONNAIREDETAIL_ID { get { return _QUESTIONNAIREDETAIL_ID; } set { if (_QUESTIONNAIREDETAIL_ID != value) { _QUESTIONNAIREDETAIL_ID = value; if (!_Deserializing) _Modify_QUESTIONNAIREDETAIL_ID = true; } _QUESTIONNAIREDETAIL_ID_Encrypt = null; } }
         /// <summary>
         /// The change flag is a data member itself, so it travels with the record. A receiver can
         /// see which fields the sender changed, and the sender's value can also be overwritten
@@ -152,7 +152,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 问题类型(33)
         /// </summary>
 		[DataMember]
-        public int? QUESTION_TYPE { get { return _QUESTION_TYPE; } set { if (_QUESTION_TYPE != value) { _QUESTION_TYPE = value; _Modify_QUESTION_TYPE = true; } } }
+        public int? QUESTION_TYPE { get { return _QUESTION_TYPE; } set { if (_QUESTION_TYPE != value) { _QUESTION_TYPE = value; if (!_Deserializing) _Modify_QUESTION_TYPE = true; } } }
         /// <summary>
         /// Can be set directly to clear the flag after saving, or to force a field to count as
         /// changed without changing its value.
@@ -163,7 +163,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 问卷类型(34)
         /// </summary>
 		[DataMember]
-        public int? QUESTIONNAIRE_TYPE { get { return _QUESTIONNAIRE_TYPE; } set { if (_QUESTIONNAIRE_TYPE != value) { _QUESTIONNAIRE_TYPE = value; _Modify_QUESTIONNAIRE_TYPE = true; } } }
+        public int? QUESTIONNAIRE_TYPE { get { return _QUESTIONNAIRE_TYPE; } set { if (_QUESTIONNAIRE_TYPE != value) { _QUESTIONNAIRE_TYPE = value; if (!_Deserializing) _Modify_QUESTIONNAIRE_TYPE = true; } } }
         /// <summary>
         /// Written straight to the field. No check against the value is made.
         /// </summary>
@@ -173,7 +173,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 问卷标题(35)
         /// </summary>
 		[DataMember]
-        public string QUESTIONNAIRE_CONTENT { get { return _QUESTIONNAIRE_CONTENT; } set { if (_QUESTIONNAIRE_CONTENT != value) { _QUESTIONNAIRE_CONTENT = value; _Modify_QUESTIONNAIRE_CONTENT = true; } } }
+        public string QUESTIONNAIRE_CONTENT { get { return _QUESTIONNAIRE_CONTENT; } set { if (_QUESTIONNAIRE_CONTENT != value) { _QUESTIONNAIRE_CONTENT = value; if (!_Deserializing) _Modify_QUESTIONNAIRE_CONTENT = true; } } }
         /// <summary>
         /// Written straight to the field. No check against the value is made.
         /// </summary>
@@ -183,7 +183,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 问卷选项答案(36)
         /// </summary>
 		[DataMember]
-        public string QUESTIONNAIRE_ANSWER { get { return _QUESTIONNAIRE_ANSWER; } set { if (_QUESTIONNAIRE_ANSWER != value) { _QUESTIONNAIRE_ANSWER = value; _Modify_QUESTIONNAIRE_ANSWER = true; } } }
+        public string QUESTIONNAIRE_ANSWER { get { return _QUESTIONNAIRE_ANSWER; } set { if (_QUESTIONNAIRE_ANSWER != value) { _QUESTIONNAIRE_ANSWER = value; if (!_Deserializing) _Modify_QUESTIONNAIRE_ANSWER = true; } } }
         /// <summary>
         /// Written straight to the field.
         /// </summary>
@@ -193,7 +193,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 问卷标题在问卷中的位置(37)
         /// </summary>
 		[DataMember]
-        public int? QUESTIONNAIRE_INDEX { get { return _QUESTIONNAIRE_INDEX; } set { if (_QUESTIONNAIRE_INDEX != value) { _QUESTIONNAIRE_INDEX = value; _Modify_QUESTIONNAIRE_INDEX = true; } } }
+        public int? QUESTIONNAIRE_INDEX { get { return _QUESTIONNAIRE_INDEX; } set { if (_QUESTIONNAIRE_INDEX != value) { _QUESTIONNAIRE_INDEX = value; if (!_Deserializing) _Modify_QUESTIONNAIRE_INDEX = true; } } }
         /// <summary>
         /// Written straight to the field.
         /// </summary>
@@ -203,7 +203,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 多选的个数(38)
         /// </summary>
 		[DataMember]
-        public int? QUESTIONNAIRE_MA { get { return _QUESTIONNAIRE_MA; } set { if (_QUESTIONNAIRE_MA != value) { _QUESTIONNAIRE_MA = value; _Modify_QUESTIONNAIRE_MA = true; } } }
+        public int? QUESTIONNAIRE_MA { get { return _QUESTIONNAIRE_MA; } set { if (_QUESTIONNAIRE_MA != value) { _QUESTIONNAIRE_MA = value; if (!_Deserializing) _Modify_QUESTIONNAIRE_MA = true; } } }
         /// <summary>
         /// Written straight to the field.
         /// </summary>
@@ -213,7 +213,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 每个问题所得分数(39)
         /// </summary>
 		[DataMember]
-        public double? QUESTIONNAIRE_SCORE { get { return _QUESTIONNAIRE_SCORE; } set { if (_QUESTIONNAIRE_SCORE != value) { _QUESTIONNAIRE_SCORE = value; _Modify_QUESTIONNAIRE_SCORE = true; } } }
+        public double? QUESTIONNAIRE_SCORE { get { return _QUESTIONNAIRE_SCORE; } set { if (_QUESTIONNAIRE_SCORE != value) { _QUESTIONNAIRE_SCORE = value; if (!_Deserializing) _Modify_QUESTIONNAIRE_SCORE = true; } } }
         /// <summary>
         /// Written straight to the field.
         /// </summary>
@@ -223,7 +223,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 每个问题所得的分数(用于记录最终得分)(40)
         /// </summary>
 		[DataMember]
-        public string ITEM_SCORE { get { return _ITEM_SCORE; } set { if (_ITEM_SCORE != value) { _ITEM_SCORE = value; _Modify_ITEM_SCORE = true; } } }
+        public string ITEM_SCORE { get { return _ITEM_SCORE; } set { if (_ITEM_SCORE != value) { _ITEM_SCORE = value; if (!_Deserializing) _Modify_ITEM_SCORE = true; } } }
         /// <summary>
         /// Written straight to the field.
         /// </summary>
@@ -233,7 +233,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 附加内容(41)
         /// </summary>
 		[DataMember]
-        public int? EXTRA_CONTENT { get { return _EXTRA_CONTENT; } set { if (_EXTRA_CONTENT != value) { _EXTRA_CONTENT = value; _Modify_EXTRA_CONTENT = true; } } }
+        public int? EXTRA_CONTENT { get { return _EXTRA_CONTENT; } set { if (_EXTRA_CONTENT != value) { _EXTRA_CONTENT = value; if (!_Deserializing) _Modify_EXTRA_CONTENT = true; } } }
         /// <summary>
         /// Written straight to the field.
         /// </summary>
@@ -243,7 +243,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 创建问卷人Id(42)
         /// </summary>
 		[DataMember]
-        public int? STAFF_ID { get { return _STAFF_ID; } set { if (_STAFF_ID != value) { _STAFF_ID = value; _Modify_STAFF_ID = true; } } }
+        public int? STAFF_ID { get { return _STAFF_ID; } set { if (_STAFF_ID != value) { _STAFF_ID = value; if (!_Deserializing) _Modify_STAFF_ID = true; } } }
         /// <summary>
         /// Written straight to the field.
         /// </summary>
@@ -253,7 +253,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 创建问卷人名字(43)
         /// </summary>
 		[DataMember]
-        public string STAFF_NAME { get { return _STAFF_NAME; } set { if (_STAFF_NAME != value) { _STAFF_NAME = value; _Modify_STAFF_NAME = true; } } }
+        public string STAFF_NAME { get { return _STAFF_NAME; } set { if (_STAFF_NAME != value) { _STAFF_NAME = value; if (!_Deserializing) _Modify_STAFF_NAME = true; } } }
         /// <summary>
         /// Written straight to the field.
         /// </summary>
@@ -263,7 +263,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 操作时间(44)
         /// </summary>
 		[DataMember]
-        public DateTime? OPERATE_DATE { get { return _OPERATE_DATE; } set { if (_OPERATE_DATE != value) { _OPERATE_DATE = value; _Modify_OPERATE_DATE = true; } } }
+        public DateTime? OPERATE_DATE { get { return _OPERATE_DATE; } set { if (_OPERATE_DATE != value) { _OPERATE_DATE = value; if (!_Deserializing) _Modify_OPERATE_DATE = true; } } }
         /// <summary>
         /// Written straight to the field.
         /// </summary>
@@ -273,7 +273,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 备注(45)
         /// </summary>
 		[DataMember]
-        public string QUESTIONNAIREDETAIL_DESC { get { return _QUESTIONNAIREDETAIL_DESC; } set { if (_QUESTIONNAIREDETAIL_DESC != value) { _QUESTIONNAIREDETAIL_DESC = value; _Modify_QUESTIONNAIREDETAIL_DESC = true; } } }
+        public string QUESTIONNAIREDETAIL_DESC { get { return _QUESTIONNAIREDETAIL_DESC; } set { if (_QUESTIONNAIREDETAIL_DESC != value) { _QUESTIONNAIREDETAIL_DESC = value; if (!_Deserializing) _Modify_QUESTIONNAIREDETAIL_DESC = true; } } }
         /// <summary>
         /// Written straight to the field.
         /// </summary>
@@ -283,12 +283,28 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// 是针对问题还是最后总结(46)
         /// </summary>
 		[DataMember]
-        public int? QUESTIONNAIRE_TYPES { get { return _QUESTIONNAIRE_TYPES; } set { if (_QUESTIONNAIRE_TYPES != value) { _QUESTIONNAIRE_TYPES = value; _Modify_QUESTIONNAIRE_TYPES = true; } } }
+        public int? QUESTIONNAIRE_TYPES { get { return _QUESTIONNAIRE_TYPES; } set { if (_QUESTIONNAIRE_TYPES != value) { _QUESTIONNAIRE_TYPES = value; if (!_Deserializing) _Modify_QUESTIONNAIRE_TYPES = true; } } }
         /// <summary>
         /// Written straight to the field.
         /// </summary>
         [DataMember]
         public bool Modify_QUESTIONNAIRE_TYPES { get { return _Modify_QUESTIONNAIRE_TYPES; } set { _Modify_QUESTIONNAIRE_TYPES = value; } }
         #endregion
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

@@ -31,7 +31,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CARNUMBER != value)
                 { 
                     _CARNUMBER = value;
-                    _Modify_CARNUMBER = true;
+                    if (!_Deserializing) _Modify_CARNUMBER = true;
                 }
             }
         }
@@ -107,7 +107,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REQUESTIONNAIRE_ID != value)
                 { 
                     _REQUESTIONNAIRE_ID = value;
-                    _Modify_REQUESTIONNAIRE_ID = true;
+                    if (!_Deserializing) _Modify_REQUESTIONNAIRE_ID = true;
                 }
                 // The cache is cleared on every assignment, even an unchanged one. The next read
                 // of REQUESTIONNAIRE_ID_Encrypt then re-derives it from the current ID and never
@@ -144,7 +144,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_QUESTIONNAIREDETAIL_ID != value)
                 { 
                     _QUESTIONNAIREDETAIL_ID = value;
-                    _Modify_QUESTIONNAIREDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_QUESTIONNAIREDETAIL_ID = true;
                 }
             }
         }
@@ -169,7 +169,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_QUESTIONNAIRE_ID != value)
                 { 
                     _QUESTIONNAIRE_ID = value;
-                    _Modify_QUESTIONNAIRE_ID = true;
+                    if (!_Deserializing) _Modify_QUESTIONNAIRE_ID = true;
                 }
             }
         }
@@ -198,7 +198,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
                 { 
                     _MEMBERSHIP_ID = value;
-                    _Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -223,7 +223,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_NAME != value)
                 { 
                     _MEMBERSHIP_NAME = value;
-                    _Modify_MEMBERSHIP_NAME = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_NAME = true;
                 }
             }
         }
@@ -248,7 +248,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHAT_OPENID != value)
                 { 
                     _WECHAT_OPENID = value;
-                    _Modify_WECHAT_OPENID = true;
+                    if (!_Deserializing) _Modify_WECHAT_OPENID = true;
                 }
             }
         }
@@ -273,7 +273,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_NICK_NAME != value)
                 { 
                     _NICK_NAME = value;
-                    _Modify_NICK_NAME = true;
+                    if (!_Deserializing) _Modify_NICK_NAME = true;
                 }
             }
         }
@@ -298,7 +298,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MOBILEPHONE != value)
                 { 
                     _MOBILEPHONE = value;
-                    _Modify_MOBILEPHONE = true;
+                    if (!_Deserializing) _Modify_MOBILEPHONE = true;
                 }
             }
         }
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_EXPRESSWAY_NAME != value)
                 { 
                     _EXPRESSWAY_NAME = value;
-                    _Modify_EXPRESSWAY_NAME = true;
+                    if (!_Deserializing) _Modify_EXPRESSWAY_NAME = true;
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROVINCE_CODE != value)
                 { 
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -377,7 +377,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_ID != value)
                 { 
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -402,7 +402,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_CODE != value)
                 { 
                     _SERVERPART_CODE = value;
-                    _Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) _Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -427,7 +427,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_NAME != value)
                 { 
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -452,7 +452,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_VEHICLEAPPLY_TYPE != value)
                 { 
                     _VEHICLEAPPLY_TYPE = value;
-                    _Modify_VEHICLEAPPLY_TYPE = true;
+                    if (!_Deserializing) _Modify_VEHICLEAPPLY_TYPE = true;
                 }
             }
         }
@@ -477,7 +477,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REQUESTIONNAIRE_CONTENT != value)
                 { 
                     _REQUESTIONNAIRE_CONTENT = value;
-                    _Modify_REQUESTIONNAIRE_CONTENT = true;
+                    if (!_Deserializing) _Modify_REQUESTIONNAIRE_CONTENT = true;
                 }
             }
         }
@@ -508,7 +508,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TOTALTIME != value)
                 { 
                     _TOTALTIME = value;
-                    _Modify_TOTALTIME = true;
+                    if (!_Deserializing) _Modify_TOTALTIME = true;
                 }
             }
         }
@@ -537,7 +537,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TOTALSCORE != value)
                 { 
                     _TOTALSCORE = value;
-                    _Modify_TOTALSCORE = true;
+                    if (!_Deserializing) _Modify_TOTALSCORE = true;
                 }
             }
         }
@@ -562,7 +562,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REQUESTIONNAIRE_EXTRA != value)
                 { 
                     _REQUESTIONNAIRE_EXTRA = value;
-                    _Modify_REQUESTIONNAIRE_EXTRA = true;
+                    if (!_Deserializing) _Modify_REQUESTIONNAIRE_EXTRA = true;
                 }
             }
         }
@@ -591,7 +591,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 { 
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -616,7 +616,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REQUESTIONNAIRE_DESC != value)
                 { 
                     _REQUESTIONNAIRE_DESC = value;
-                    _Modify_REQUESTIONNAIRE_DESC = true;
+                    if (!_Deserializing) _Modify_REQUESTIONNAIRE_DESC = true;
                 }
             }
         }
@@ -627,6 +627,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             get { return _Modify_REQUESTIONNAIRE_DESC; }
             set {_Modify_REQUESTIONNAIRE_DESC = value; }
         }
-        
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

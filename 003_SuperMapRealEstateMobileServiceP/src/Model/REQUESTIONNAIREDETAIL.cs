@@ -63,7 +63,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REQUESTIONNAIREDETAIL_ID != value)
                 { 
                     _REQUESTIONNAIREDETAIL_ID = value;
-                    _Modify_REQUESTIONNAIREDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_REQUESTIONNAIREDETAIL_ID = true;
                 }
                 // The cache is cleared unconditionally so the encrypted form always tracks the
                 // latest assigned ID.
@@ -95,7 +95,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REQUESTIONNAIRE_ID != value)
                 { 
                     _REQUESTIONNAIRE_ID = value;
-                    _Modify_REQUESTIONNAIRE_ID = true;
+                    if (!_Deserializing) _Modify_REQUESTIONNAIRE_ID = true;
                 }
             }
         }
@@ -120,7 +120,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_QUESTIONNAIREDETAIL_ID != value)
                 { 
                     _QUESTIONNAIREDETAIL_ID = value;
-                    _Modify_QUESTIONNAIREDETAIL_ID = true;
+                    if (!_Deserializing) _Modify_QUESTIONNAIREDETAIL_ID = true;
                 }
             }
         }
@@ -145,7 +145,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_QUESTIONNAIRE_ID != value)
                 { 
                     _QUESTIONNAIRE_ID = value;
-                    _Modify_QUESTIONNAIRE_ID = true;
+                    if (!_Deserializing) _Modify_QUESTIONNAIRE_ID = true;
                 }
             }
         }
@@ -170,7 +170,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_QUESTIONNAIREANSWER_ID != value)
                 { 
                     _QUESTIONNAIREANSWER_ID = value;
-                    _Modify_QUESTIONNAIREANSWER_ID = true;
+                    if (!_Deserializing) _Modify_QUESTIONNAIREANSWER_ID = true;
                 }
             }
         }
@@ -195,7 +195,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REQUESTIONNAIRE_EXTRA != value)
                 { 
                     _REQUESTIONNAIRE_EXTRA = value;
-                    _Modify_REQUESTIONNAIRE_EXTRA = true;
+                    if (!_Deserializing) _Modify_REQUESTIONNAIRE_EXTRA = true;
                 }
             }
         }
@@ -225,7 +225,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REQUESTIONNAIRE_SCORE != value)
                 { 
                     _REQUESTIONNAIRE_SCORE = value;
-                    _Modify_REQUESTIONNAIRE_SCORE = true;
+                    if (!_Deserializing) _Modify_REQUESTIONNAIRE_SCORE = true;
                 }
             }
         }
@@ -250,7 +250,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_REQUESTIONNAIRE_DESC != value)
                 { 
                     _REQUESTIONNAIRE_DESC = value;
-                    _Modify_REQUESTIONNAIRE_DESC = true;
+                    if (!_Deserializing) _Modify_REQUESTIONNAIRE_DESC = true;
                 }
             }
         }
@@ -261,6 +261,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             get { return _Modify_REQUESTIONNAIRE_DESC; }
             set {_Modify_REQUESTIONNAIRE_DESC = value; }
         }
-        
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

@@ -72,7 +72,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTAUTOTYPE_ID != value)
                 {
                     this._RTAUTOTYPE_ID = value;
-                    this._Modify_RTAUTOTYPE_ID = true;
+                    if (!_Deserializing) this._Modify_RTAUTOTYPE_ID = true;
                 }
                 this._RTAUTOTYPE_ID_Encrypt = null;
             }
@@ -94,7 +94,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AUTOTYPE_ID != value)
                 {
                     this._AUTOTYPE_ID = value;
-                    this._Modify_AUTOTYPE_ID = true;
+                    if (!_Deserializing) this._Modify_AUTOTYPE_ID = true;
                 }
             }
         }
@@ -115,7 +115,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATPUSH_ID != value)
                 {
                     this._RTWECHATPUSH_ID = value;
-                    this._Modify_RTWECHATPUSH_ID = true;
+                    if (!_Deserializing) this._Modify_RTWECHATPUSH_ID = true;
                 }
             }
         }
@@ -136,7 +136,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_ID != value)
                 {
                     this._MEMBERSHIP_ID = value;
-                    this._Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -157,7 +157,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTAUTOTYPE_TYPE != value)
                 {
                     this._RTAUTOTYPE_TYPE = value;
-                    this._Modify_RTAUTOTYPE_TYPE = true;
+                    if (!_Deserializing) this._Modify_RTAUTOTYPE_TYPE = true;
                 }
             }
         }
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._TABLE_NAME != value)
                 {
                     this._TABLE_NAME = value;
-                    this._Modify_TABLE_NAME = true;
+                    if (!_Deserializing) this._Modify_TABLE_NAME = true;
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._FIELD_NAME != value)
                 {
                     this._FIELD_NAME = value;
-                    this._Modify_FIELD_NAME = true;
+                    if (!_Deserializing) this._Modify_FIELD_NAME = true;
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._FIELD_VALUE != value)
                 {
                     this._FIELD_VALUE = value;
-                    this._Modify_FIELD_VALUE = true;
+                    if (!_Deserializing) this._Modify_FIELD_VALUE = true;
                 }
             }
         }
@@ -241,7 +241,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -262,7 +262,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -304,7 +304,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTAUTOTYPE_DESC != value)
                 {
                     this._RTAUTOTYPE_DESC = value;
-                    this._Modify_RTAUTOTYPE_DESC = true;
+                    if (!_Deserializing) this._Modify_RTAUTOTYPE_DESC = true;
                 }
             }
         }
@@ -335,6 +335,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_RTAUTOTYPE_DESC; }
             set { this._Modify_RTAUTOTYPE_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -78,7 +78,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -99,7 +99,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_CODE != value)
                 {
                     this._SERVERPARTSHOP_CODE = value;
-                    this._Modify_SERVERPARTSHOP_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_CODE = true;
                 }
             }
         }
@@ -120,7 +120,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_NAME != value)
                 {
                     this._SERVERPARTSHOP_NAME = value;
-                    this._Modify_SERVERPARTSHOP_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_NAME = true;
                 }
             }
         }
@@ -141,7 +141,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -162,7 +162,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -183,7 +183,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -204,7 +204,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTMEMBERSHIP_DESC != value)
                 {
                     this._RTMEMBERSHIP_DESC = value;
-                    this._Modify_RTMEMBERSHIP_DESC = true;
+                    if (!_Deserializing) this._Modify_RTMEMBERSHIP_DESC = true;
                 }
             }
         }
@@ -225,7 +225,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTMEMBERSHIP_ID != value)
                 {
                     this._RTMEMBERSHIP_ID = value;
-                    this._Modify_RTMEMBERSHIP_ID = true;
+                    if (!_Deserializing) this._Modify_RTMEMBERSHIP_ID = true;
                 }
                 this._RTMEMBERSHIP_ID_Encrypt = null;
             }
@@ -247,7 +247,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_ID != value)
                 {
                     this._MEMBERSHIP_ID = value;
-                    this._Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -268,7 +268,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MERCHANTS_ID != value)
                 {
                     this._MERCHANTS_ID = value;
-                    this._Modify_MERCHANTS_ID = true;
+                    if (!_Deserializing) this._Modify_MERCHANTS_ID = true;
                 }
             }
         }
@@ -289,7 +289,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATPUSH_ID != value)
                 {
                     this._RTWECHATPUSH_ID = value;
-                    this._Modify_RTWECHATPUSH_ID = true;
+                    if (!_Deserializing) this._Modify_RTWECHATPUSH_ID = true;
                 }
             }
         }
@@ -310,7 +310,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATAPP_ID != value)
                 {
                     this._RTWECHATAPP_ID = value;
-                    this._Modify_RTWECHATAPP_ID = true;
+                    if (!_Deserializing) this._Modify_RTWECHATAPP_ID = true;
                 }
             }
         }
@@ -331,7 +331,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -373,7 +373,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_CODE != value)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -394,7 +394,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -404,6 +404,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_SERVERPART_NAME; }
             set { this._Modify_SERVERPART_NAME = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RTMESSAGE_ID != value)
                 {
                     _RTMESSAGE_ID = value;
-                    _Modify_RTMESSAGE_ID = true;
+                    if (!_Deserializing) _Modify_RTMESSAGE_ID = true;
                 }
                 // The cache is dropped even when the value is unchanged, so the encrypted form
                 // always follows the current key.
@@ -134,7 +134,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MESSAGE_ID != value)
                 {
                     _MESSAGE_ID = value;
-                    _Modify_MESSAGE_ID = true;
+                    if (!_Deserializing) _Modify_MESSAGE_ID = true;
                 }
             }
         }
@@ -170,7 +170,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
                 {
                     _MEMBERSHIP_ID = value;
-                    _Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -208,7 +208,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_READ_STATE != value)
                 {
                     _READ_STATE = value;
-                    _Modify_READ_STATE = true;
+                    if (!_Deserializing) _Modify_READ_STATE = true;
                 }
             }
         }
@@ -244,7 +244,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RTMESSAGE_STATE != value)
                 {
                     _RTMESSAGE_STATE = value;
-                    _Modify_RTMESSAGE_STATE = true;
+                    if (!_Deserializing) _Modify_RTMESSAGE_STATE = true;
                 }
             }
         }
@@ -282,7 +282,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ADDTIME != value)
                 {
                     _ADDTIME = value;
-                    _Modify_ADDTIME = true;
+                    if (!_Deserializing) _Modify_ADDTIME = true;
                 }
             }
         }
@@ -317,7 +317,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -355,7 +355,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -391,7 +391,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -410,6 +410,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             {
                 _Modify_OPERATE_DATE = value;
             }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -87,7 +87,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RTNOTICEINFO_ID != value)
                 {
                     _RTNOTICEINFO_ID = value;
-                    _Modify_RTNOTICEINFO_ID = true;
+                    if (!_Deserializing) _Modify_RTNOTICEINFO_ID = true;
                 }
                 // The cache is cleared on every assignment, even one that leaves the key
                 // unchanged, so the encrypted form cannot lag behind the key.
@@ -128,7 +128,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_NOTICEINFO_ID != value)
                 {
                     _NOTICEINFO_ID = value;
-                    _Modify_NOTICEINFO_ID = true;
+                    if (!_Deserializing) _Modify_NOTICEINFO_ID = true;
                 }
             }
         }
@@ -166,7 +166,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_APPGUID != value)
                 {
                     _APPGUID = value;
-                    _Modify_APPGUID = true;
+                    if (!_Deserializing) _Modify_APPGUID = true;
                 }
             }
         }
@@ -202,7 +202,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATAPP_APPID != value)
                 {
                     _WECHATAPP_APPID = value;
-                    _Modify_WECHATAPP_APPID = true;
+                    if (!_Deserializing) _Modify_WECHATAPP_APPID = true;
                 }
             }
         }
@@ -240,7 +240,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_TYPE != value)
                 {
                     _MEMBERSHIP_TYPE = value;
-                    _Modify_MEMBERSHIP_TYPE = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_TYPE = true;
                 }
             }
         }
@@ -278,7 +278,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
                 {
                     _MEMBERSHIP_ID = value;
-                    _Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -315,7 +315,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -351,7 +351,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_NAME != value)
                 {
                     _STAFF_NAME = value;
-                    _Modify_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -388,7 +388,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -407,6 +407,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             {
                 _Modify_OPERATE_DATE = value;
             }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -87,7 +87,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RTPASSPORTINFO_ID != value)
                 {
                     _RTPASSPORTINFO_ID = value;
-                    _Modify_RTPASSPORTINFO_ID = true;
+                    if (!_Deserializing) _Modify_RTPASSPORTINFO_ID = true;
                 }
                 // The cache is cleared unconditionally, so the next read re-encrypts from the key
                 // that was just assigned.
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_USER_ID != value)
                 {
                     _USER_ID = value;
-                    _Modify_USER_ID = true;
+                    if (!_Deserializing) _Modify_USER_ID = true;
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_USER_NAME != value)
                 {
                     _USER_NAME = value;
-                    _Modify_USER_NAME = true;
+                    if (!_Deserializing) _Modify_USER_NAME = true;
                 }
             }
         }
@@ -239,7 +239,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_USER_PASSPORT != value)
                 {
                     _USER_PASSPORT = value;
-                    _Modify_USER_PASSPORT = true;
+                    if (!_Deserializing) _Modify_USER_PASSPORT = true;
                 }
             }
         }
@@ -275,7 +275,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
                 {
                     _MEMBERSHIP_ID = value;
-                    _Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -313,7 +313,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RTWECHATPUSH_IDS != value)
                 {
                     _RTWECHATPUSH_IDS = value;
-                    _Modify_RTWECHATPUSH_IDS = true;
+                    if (!_Deserializing) _Modify_RTWECHATPUSH_IDS = true;
                 }
             }
         }
@@ -349,7 +349,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
-                    _Modify_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_STAFF_ID = true;
                 }
             }
         }
@@ -386,7 +386,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RTPASSPORTINFO_DESC != value)
                 {
                     _RTPASSPORTINFO_DESC = value;
-                    _Modify_RTPASSPORTINFO_DESC = true;
+                    if (!_Deserializing) _Modify_RTPASSPORTINFO_DESC = true;
                 }
             }
         }
@@ -405,6 +405,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             {
                 _Modify_RTPASSPORTINFO_DESC = value;
             }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -62,7 +62,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTQUESTIONNAIRE_ID != value)
                 {
                     this._RTQUESTIONNAIRE_ID = value;
-                    this._Modify_RTQUESTIONNAIRE_ID = true;
+                    if (!_Deserializing) this._Modify_RTQUESTIONNAIRE_ID = true;
                 }
                 this._RTQUESTIONNAIRE_ID_Encrypt = null;
             }
@@ -84,7 +84,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIRE_ID != value)
                 {
                     this._QUESTIONNAIRE_ID = value;
-                    this._Modify_QUESTIONNAIRE_ID = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIRE_ID = true;
                 }
             }
         }
@@ -105,7 +105,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._QUESTIONNAIREDETAIL_ID != value)
                 {
                     this._QUESTIONNAIREDETAIL_ID = value;
-                    this._Modify_QUESTIONNAIREDETAIL_ID = true;
+                    if (!_Deserializing) this._Modify_QUESTIONNAIREDETAIL_ID = true;
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTQUESTIONNAIRE_INDEX != value)
                 {
                     this._RTQUESTIONNAIRE_INDEX = value;
-                    this._Modify_RTQUESTIONNAIRE_INDEX = true;
+                    if (!_Deserializing) this._Modify_RTQUESTIONNAIRE_INDEX = true;
                 }
             }
         }
@@ -147,7 +147,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -168,7 +168,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -189,7 +189,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -210,7 +210,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTQUESTIONNAIRE_DESC != value)
                 {
                     this._RTQUESTIONNAIRE_DESC = value;
-                    this._Modify_RTQUESTIONNAIRE_DESC = true;
+                    if (!_Deserializing) this._Modify_RTQUESTIONNAIRE_DESC = true;
                 }
             }
         }
@@ -220,6 +220,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_RTQUESTIONNAIRE_DESC; }
             set { this._Modify_RTQUESTIONNAIRE_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -90,7 +90,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -111,7 +111,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_CODE != value)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -132,7 +132,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTSERVERPART_ID != value)
                 {
                     this._RTSERVERPART_ID = value;
-                    this._Modify_RTSERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_RTSERVERPART_ID = true;
                 }
                 this._RTSERVERPART_ID_Encrypt = null;
             }
@@ -154,7 +154,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -175,7 +175,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ADDRESS != value)
                 {
                     this._SERVERPART_ADDRESS = value;
-                    this._Modify_SERVERPART_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ADDRESS = true;
                 }
             }
         }
@@ -196,7 +196,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._EXPRESSWAY_NAME != value)
                 {
                     this._EXPRESSWAY_NAME = value;
-                    this._Modify_EXPRESSWAY_NAME = true;
+                    if (!_Deserializing) this._Modify_EXPRESSWAY_NAME = true;
                 }
             }
         }
@@ -217,7 +217,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SELLERCOUNT != value)
                 {
                     this._SELLERCOUNT = value;
-                    this._Modify_SELLERCOUNT = true;
+                    if (!_Deserializing) this._Modify_SELLERCOUNT = true;
                 }
             }
         }
@@ -238,7 +238,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_X != value)
                 {
                     this._SERVERPART_X = value;
-                    this._Modify_SERVERPART_X = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_X = true;
                 }
             }
         }
@@ -259,7 +259,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_Y != value)
                 {
                     this._SERVERPART_Y = value;
-                    this._Modify_SERVERPART_Y = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_Y = true;
                 }
             }
         }
@@ -280,7 +280,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_TEL != value)
                 {
                     this._SERVERPART_TEL = value;
-                    this._Modify_SERVERPART_TEL = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_TEL = true;
                 }
             }
         }
@@ -301,7 +301,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STARTDATE != value)
                 {
                     this._STARTDATE = value;
-                    this._Modify_STARTDATE = true;
+                    if (!_Deserializing) this._Modify_STARTDATE = true;
                 }
             }
         }
@@ -322,7 +322,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_AREA != value)
                 {
                     this._SERVERPART_AREA = value;
-                    this._Modify_SERVERPART_AREA = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_AREA = true;
                 }
             }
         }
@@ -343,7 +343,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._FLOORAREA != value)
                 {
                     this._FLOORAREA = value;
-                    this._Modify_FLOORAREA = true;
+                    if (!_Deserializing) this._Modify_FLOORAREA = true;
                 }
             }
         }
@@ -364,7 +364,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESSAREA != value)
                 {
                     this._BUSINESSAREA = value;
-                    this._Modify_BUSINESSAREA = true;
+                    if (!_Deserializing) this._Modify_BUSINESSAREA = true;
                 }
             }
         }
@@ -385,7 +385,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHAREAREA != value)
                 {
                     this._SHAREAREA = value;
-                    this._Modify_SHAREAREA = true;
+                    if (!_Deserializing) this._Modify_SHAREAREA = true;
                 }
             }
         }
@@ -406,7 +406,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._TOTALPARKING != value)
                 {
                     this._TOTALPARKING = value;
-                    this._Modify_TOTALPARKING = true;
+                    if (!_Deserializing) this._Modify_TOTALPARKING = true;
                 }
             }
         }
@@ -427,7 +427,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNEDCOMPANY != value)
                 {
                     this._OWNEDCOMPANY = value;
-                    this._Modify_OWNEDCOMPANY = true;
+                    if (!_Deserializing) this._Modify_OWNEDCOMPANY = true;
                 }
             }
         }
@@ -448,7 +448,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MANAGERCOMPANY != value)
                 {
                     this._MANAGERCOMPANY = value;
-                    this._Modify_MANAGERCOMPANY = true;
+                    if (!_Deserializing) this._Modify_MANAGERCOMPANY = true;
                 }
             }
         }
@@ -469,7 +469,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -490,7 +490,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -511,7 +511,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -532,7 +532,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_INFO != value)
                 {
                     this._SERVERPART_INFO = value;
-                    this._Modify_SERVERPART_INFO = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_INFO = true;
                 }
             }
         }
@@ -542,6 +542,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_SERVERPART_INFO; }
             set { this._Modify_SERVERPART_INFO = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECAHTPUSHDTAIL_ID != value)
                 {
                     this._RTWECAHTPUSHDTAIL_ID = value;
-                    this._Modify_RTWECAHTPUSHDTAIL_ID = true;
+                    if (!_Deserializing) this._Modify_RTWECAHTPUSHDTAIL_ID = true;
                 }
                 this._RTWECAHTPUSHDTAIL_ID_Encrypt = null;
             }
@@ -114,7 +114,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATPUSH_ID != value)
                 {
                     this._RTWECHATPUSH_ID = value;
-                    this._Modify_RTWECHATPUSH_ID = true;
+                    if (!_Deserializing) this._Modify_RTWECHATPUSH_ID = true;
                 }
             }
         }
@@ -135,7 +135,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHAT_OPENID != value)
                 {
                     this._WECHAT_OPENID = value;
-                    this._Modify_WECHAT_OPENID = true;
+                    if (!_Deserializing) this._Modify_WECHAT_OPENID = true;
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._GROUP_TYPE != value)
                 {
                     this._GROUP_TYPE = value;
-                    this._Modify_GROUP_TYPE = true;
+                    if (!_Deserializing) this._Modify_GROUP_TYPE = true;
                 }
             }
         }
@@ -177,7 +177,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESS_NAME != value)
                 {
                     this._BUSINESS_NAME = value;
-                    this._Modify_BUSINESS_NAME = true;
+                    if (!_Deserializing) this._Modify_BUSINESS_NAME = true;
                 }
             }
         }
@@ -198,7 +198,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STORES_COUNT != value)
                 {
                     this._STORES_COUNT = value;
-                    this._Modify_STORES_COUNT = true;
+                    if (!_Deserializing) this._Modify_STORES_COUNT = true;
                 }
             }
         }
@@ -219,7 +219,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -240,7 +240,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_IDS != value)
                 {
                     this._SERVERPART_IDS = value;
-                    this._Modify_SERVERPART_IDS = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_IDS = true;
                 }
             }
         }
@@ -261,7 +261,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_IDS != value)
                 {
                     this._SERVERPARTSHOP_IDS = value;
-                    this._Modify_SERVERPARTSHOP_IDS = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_IDS = true;
                 }
             }
         }
@@ -282,7 +282,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PUSH_MODULE != value)
                 {
                     this._PUSH_MODULE = value;
-                    this._Modify_PUSH_MODULE = true;
+                    if (!_Deserializing) this._Modify_PUSH_MODULE = true;
                 }
             }
         }
@@ -303,7 +303,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PUSH_TITLE != value)
                 {
                     this._PUSH_TITLE = value;
-                    this._Modify_PUSH_TITLE = true;
+                    if (!_Deserializing) this._Modify_PUSH_TITLE = true;
                 }
             }
         }
@@ -324,7 +324,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PUSH_FIRSTCONTENT != value)
                 {
                     this._PUSH_FIRSTCONTENT = value;
-                    this._Modify_PUSH_FIRSTCONTENT = true;
+                    if (!_Deserializing) this._Modify_PUSH_FIRSTCONTENT = true;
                 }
             }
         }
@@ -345,7 +345,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PUSH_SECONDCONTENT != value)
                 {
                     this._PUSH_SECONDCONTENT = value;
-                    this._Modify_PUSH_SECONDCONTENT = true;
+                    if (!_Deserializing) this._Modify_PUSH_SECONDCONTENT = true;
                 }
             }
         }
@@ -366,7 +366,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PUSH_THIRDCONTENT != value)
                 {
                     this._PUSH_THIRDCONTENT = value;
-                    this._Modify_PUSH_THIRDCONTENT = true;
+                    if (!_Deserializing) this._Modify_PUSH_THIRDCONTENT = true;
                 }
             }
         }
@@ -387,7 +387,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PUSH_FOURTHCONTENT != value)
                 {
                     this._PUSH_FOURTHCONTENT = value;
-                    this._Modify_PUSH_FOURTHCONTENT = true;
+                    if (!_Deserializing) this._Modify_PUSH_FOURTHCONTENT = true;
                 }
             }
         }
@@ -408,7 +408,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PUSH_FIFTHCONTENT != value)
                 {
                     this._PUSH_FIFTHCONTENT = value;
-                    this._Modify_PUSH_FIFTHCONTENT = true;
+                    if (!_Deserializing) this._Modify_PUSH_FIFTHCONTENT = true;
                 }
             }
         }
@@ -429,7 +429,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PUSH_LASTCONTENT != value)
                 {
                     this._PUSH_LASTCONTENT = value;
-                    this._Modify_PUSH_LASTCONTENT = true;
+                    if (!_Deserializing) this._Modify_PUSH_LASTCONTENT = true;
                 }
             }
         }
@@ -450,7 +450,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECAHTPUSHDTAIL_STATE != value)
                 {
                     this._RTWECAHTPUSHDTAIL_STATE = value;
-                    this._Modify_RTWECAHTPUSHDTAIL_STATE = true;
+                    if (!_Deserializing) this._Modify_RTWECAHTPUSHDTAIL_STATE = true;
                 }
             }
         }
@@ -471,7 +471,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -492,7 +492,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -513,7 +513,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -534,7 +534,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -555,7 +555,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECAHTPUSHDTAIL_DESC != value)
                 {
                     this._RTWECAHTPUSHDTAIL_DESC = value;
-                    this._Modify_RTWECAHTPUSHDTAIL_DESC = true;
+                    if (!_Deserializing) this._Modify_RTWECAHTPUSHDTAIL_DESC = true;
                 }
             }
         }
@@ -565,6 +565,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_RTWECAHTPUSHDTAIL_DESC; }
             set { this._Modify_RTWECAHTPUSHDTAIL_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

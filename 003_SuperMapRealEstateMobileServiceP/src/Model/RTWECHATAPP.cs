@@ -88,7 +88,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATAPP_ID != value)
                 {
                     this._RTWECHATAPP_ID = value;
-                    this._Modify_RTWECHATAPP_ID = true;
+                    if (!_Deserializing) this._Modify_RTWECHATAPP_ID = true;
                 }
                 this._RTWECHATAPP_ID_Encrypt = null;
             }
@@ -110,7 +110,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_ID != value)
                 {
                     this._WECHATAPPSIGN_ID = value;
-                    this._Modify_WECHATAPPSIGN_ID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_ID = true;
                 }
             }
         }
@@ -131,7 +131,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATPUBLICSIGN_ID != value)
                 {
                     this._WECHATPUBLICSIGN_ID = value;
-                    this._Modify_WECHATPUBLICSIGN_ID = true;
+                    if (!_Deserializing) this._Modify_WECHATPUBLICSIGN_ID = true;
                 }
             }
         }
@@ -152,7 +152,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPP_OPENID != value)
                 {
                     this._WECHATAPP_OPENID = value;
-                    this._Modify_WECHATAPP_OPENID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPP_OPENID = true;
                 }
             }
         }
@@ -173,7 +173,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MEMBERSHIP_ID != value)
                 {
                     this._MEMBERSHIP_ID = value;
-                    this._Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) this._Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -194,7 +194,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._GROUP_TYPE != value)
                 {
                     this._GROUP_TYPE = value;
-                    this._Modify_GROUP_TYPE = true;
+                    if (!_Deserializing) this._Modify_GROUP_TYPE = true;
                 }
             }
         }
@@ -215,7 +215,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._NICK_NAME != value)
                 {
                     this._NICK_NAME = value;
-                    this._Modify_NICK_NAME = true;
+                    if (!_Deserializing) this._Modify_NICK_NAME = true;
                 }
             }
         }
@@ -236,7 +236,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_GENDER != value)
                 {
                     this._USER_GENDER = value;
-                    this._Modify_USER_GENDER = true;
+                    if (!_Deserializing) this._Modify_USER_GENDER = true;
                 }
             }
         }
@@ -257,7 +257,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PHONE_NUMBER != value)
                 {
                     this._PHONE_NUMBER = value;
-                    this._Modify_PHONE_NUMBER = true;
+                    if (!_Deserializing) this._Modify_PHONE_NUMBER = true;
                 }
             }
         }
@@ -278,7 +278,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_CITY != value)
                 {
                     this._USER_CITY = value;
-                    this._Modify_USER_CITY = true;
+                    if (!_Deserializing) this._Modify_USER_CITY = true;
                 }
             }
         }
@@ -299,7 +299,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_PROVINCE != value)
                 {
                     this._USER_PROVINCE = value;
-                    this._Modify_USER_PROVINCE = true;
+                    if (!_Deserializing) this._Modify_USER_PROVINCE = true;
                 }
             }
         }
@@ -320,7 +320,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_COUNTRY != value)
                 {
                     this._USER_COUNTRY = value;
-                    this._Modify_USER_COUNTRY = true;
+                    if (!_Deserializing) this._Modify_USER_COUNTRY = true;
                 }
             }
         }
@@ -341,7 +341,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_AVATARURL != value)
                 {
                     this._USER_AVATARURL = value;
-                    this._Modify_USER_AVATARURL = true;
+                    if (!_Deserializing) this._Modify_USER_AVATARURL = true;
                 }
             }
         }
@@ -362,7 +362,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_LANGUAGE != value)
                 {
                     this._USER_LANGUAGE = value;
-                    this._Modify_USER_LANGUAGE = true;
+                    if (!_Deserializing) this._Modify_USER_LANGUAGE = true;
                 }
             }
         }
@@ -383,7 +383,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_UNIONID != value)
                 {
                     this._USER_UNIONID = value;
-                    this._Modify_USER_UNIONID = true;
+                    if (!_Deserializing) this._Modify_USER_UNIONID = true;
                 }
             }
         }
@@ -404,7 +404,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATAPP_STATE != value)
                 {
                     this._RTWECHATAPP_STATE = value;
-                    this._Modify_RTWECHATAPP_STATE = true;
+                    if (!_Deserializing) this._Modify_RTWECHATAPP_STATE = true;
                 }
             }
         }
@@ -425,7 +425,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -446,7 +446,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -467,7 +467,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -488,7 +488,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -509,7 +509,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATAPP_DESC != value)
                 {
                     this._RTWECHATAPP_DESC = value;
-                    this._Modify_RTWECHATAPP_DESC = true;
+                    if (!_Deserializing) this._Modify_RTWECHATAPP_DESC = true;
                 }
             }
         }
@@ -519,6 +519,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_RTWECHATAPP_DESC; }
             set { this._Modify_RTWECHATAPP_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -94,7 +94,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATPUSH_ID != value)
                 {
                     this._RTWECHATPUSH_ID = value;
-                    this._Modify_RTWECHATPUSH_ID = true;
+                    if (!_Deserializing) this._Modify_RTWECHATPUSH_ID = true;
                 }
                 this._RTWECHATPUSH_ID_Encrypt = null;
             }
@@ -116,7 +116,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATPUBLICSIGN_ID != value)
                 {
                     this._WECHATPUBLICSIGN_ID = value;
-                    this._Modify_WECHATPUBLICSIGN_ID = true;
+                    if (!_Deserializing) this._Modify_WECHATPUBLICSIGN_ID = true;
                 }
             }
         }
@@ -137,7 +137,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHAT_OPENID != value)
                 {
                     this._WECHAT_OPENID = value;
-                    this._Modify_WECHAT_OPENID = true;
+                    if (!_Deserializing) this._Modify_WECHAT_OPENID = true;
                 }
             }
         }
@@ -158,7 +158,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._NICK_NAME != value)
                 {
                     this._NICK_NAME = value;
-                    this._Modify_NICK_NAME = true;
+                    if (!_Deserializing) this._Modify_NICK_NAME = true;
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._GROUP_TYPE != value)
                 {
                     this._GROUP_TYPE = value;
-                    this._Modify_GROUP_TYPE = true;
+                    if (!_Deserializing) this._Modify_GROUP_TYPE = true;
                 }
             }
         }
@@ -200,7 +200,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_NAME != value)
                 {
                     this._USER_NAME = value;
-                    this._Modify_USER_NAME = true;
+                    if (!_Deserializing) this._Modify_USER_NAME = true;
                 }
             }
         }
@@ -221,7 +221,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MOBILEPHONE_NUMBER != value)
                 {
                     this._MOBILEPHONE_NUMBER = value;
-                    this._Modify_MOBILEPHONE_NUMBER = true;
+                    if (!_Deserializing) this._Modify_MOBILEPHONE_NUMBER = true;
                 }
             }
         }
@@ -242,7 +242,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESS_NAME != value)
                 {
                     this._BUSINESS_NAME = value;
-                    this._Modify_BUSINESS_NAME = true;
+                    if (!_Deserializing) this._Modify_BUSINESS_NAME = true;
                 }
             }
         }
@@ -263,7 +263,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STORES_COUNT != value)
                 {
                     this._STORES_COUNT = value;
-                    this._Modify_STORES_COUNT = true;
+                    if (!_Deserializing) this._Modify_STORES_COUNT = true;
                 }
             }
         }
@@ -284,7 +284,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODES != value)
                 {
                     this._PROVINCE_CODES = value;
-                    this._Modify_PROVINCE_CODES = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODES = true;
                 }
             }
         }
@@ -305,7 +305,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_IDS != value)
                 {
                     this._SERVERPART_IDS = value;
-                    this._Modify_SERVERPART_IDS = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_IDS = true;
                 }
             }
         }
@@ -326,7 +326,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_IDS != value)
                 {
                     this._SERVERPARTSHOP_IDS = value;
-                    this._Modify_SERVERPARTSHOP_IDS = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_IDS = true;
                 }
             }
         }
@@ -347,7 +347,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._VERIFICATION_CODE != value)
                 {
                     this._VERIFICATION_CODE = value;
-                    this._Modify_VERIFICATION_CODE = true;
+                    if (!_Deserializing) this._Modify_VERIFICATION_CODE = true;
                 }
             }
         }
@@ -368,7 +368,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PUSH_MODULE != value)
                 {
                     this._PUSH_MODULE = value;
-                    this._Modify_PUSH_MODULE = true;
+                    if (!_Deserializing) this._Modify_PUSH_MODULE = true;
                 }
             }
         }
@@ -389,7 +389,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PUSH_TIME != value)
                 {
                     this._PUSH_TIME = value;
-                    this._Modify_PUSH_TIME = true;
+                    if (!_Deserializing) this._Modify_PUSH_TIME = true;
                 }
             }
         }
@@ -410,7 +410,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PUSH_TITLE != value)
                 {
                     this._PUSH_TITLE = value;
-                    this._Modify_PUSH_TITLE = true;
+                    if (!_Deserializing) this._Modify_PUSH_TITLE = true;
                 }
             }
         }
@@ -431,7 +431,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PUSH_LASTCONTENT != value)
                 {
                     this._PUSH_LASTCONTENT = value;
-                    this._Modify_PUSH_LASTCONTENT = true;
+                    if (!_Deserializing) this._Modify_PUSH_LASTCONTENT = true;
                 }
             }
         }
@@ -452,7 +452,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._HEADIMAGEURL != value)
                 {
                     this._HEADIMAGEURL = value;
-                    this._Modify_HEADIMAGEURL = true;
+                    if (!_Deserializing) this._Modify_HEADIMAGEURL = true;
                 }
             }
         }
@@ -473,7 +473,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATPUSH_STATE != value)
                 {
                     this._RTWECHATPUSH_STATE = value;
-                    this._Modify_RTWECHATPUSH_STATE = true;
+                    if (!_Deserializing) this._Modify_RTWECHATPUSH_STATE = true;
                 }
             }
         }
@@ -494,7 +494,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -515,7 +515,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -536,7 +536,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -557,7 +557,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -578,7 +578,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RTWECHATPUSH_DESC != value)
                 {
                     this._RTWECHATPUSH_DESC = value;
-                    this._Modify_RTWECHATPUSH_DESC = true;
+                    if (!_Deserializing) this._Modify_RTWECHATPUSH_DESC = true;
                 }
             }
         }
@@ -588,6 +588,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_RTWECHATPUSH_DESC; }
             set { this._Modify_RTWECHATPUSH_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -76,7 +76,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SALEADDRESS_ID != value)
                 {
                     this._SALEADDRESS_ID = value;
-                    this._Modify_SALEADDRESS_ID = true;
+                    if (!_Deserializing) this._Modify_SALEADDRESS_ID = true;
                 }
                 this._SALEADDRESS_ID_Encrypt = null;
             }
@@ -98,7 +98,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SALEBILL_ID != value)
                 {
                     this._SALEBILL_ID = value;
-                    this._Modify_SALEBILL_ID = true;
+                    if (!_Deserializing) this._Modify_SALEBILL_ID = true;
                 }
             }
         }
@@ -119,7 +119,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_NAME != value)
                 {
                     this._USER_NAME = value;
-                    this._Modify_USER_NAME = true;
+                    if (!_Deserializing) this._Modify_USER_NAME = true;
                 }
             }
         }
@@ -140,7 +140,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_SEX != value)
                 {
                     this._USER_SEX = value;
-                    this._Modify_USER_SEX = true;
+                    if (!_Deserializing) this._Modify_USER_SEX = true;
                 }
             }
         }
@@ -161,7 +161,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MOBILEPHONE != value)
                 {
                     this._MOBILEPHONE = value;
-                    this._Modify_MOBILEPHONE = true;
+                    if (!_Deserializing) this._Modify_MOBILEPHONE = true;
                 }
             }
         }
@@ -182,7 +182,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDRESS != value)
                 {
                     this._ADDRESS = value;
-                    this._Modify_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_ADDRESS = true;
                 }
             }
         }
@@ -203,7 +203,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._DOORPLATE != value)
                 {
                     this._DOORPLATE = value;
-                    this._Modify_DOORPLATE = true;
+                    if (!_Deserializing) this._Modify_DOORPLATE = true;
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ISVALID != value)
                 {
                     this._ISVALID = value;
-                    this._Modify_ISVALID = true;
+                    if (!_Deserializing) this._Modify_ISVALID = true;
                 }
             }
         }
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_STAFF_ID != value)
                 {
                     this._CREATE_STAFF_ID = value;
-                    this._Modify_CREATE_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_CREATE_STAFF_ID = true;
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_STAFF_NAME != value)
                 {
                     this._CREATE_STAFF_NAME = value;
-                    this._Modify_CREATE_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_CREATE_STAFF_NAME = true;
                 }
             }
         }
@@ -287,7 +287,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_DATE != value)
                 {
                     this._CREATE_DATE = value;
-                    this._Modify_CREATE_DATE = true;
+                    if (!_Deserializing) this._Modify_CREATE_DATE = true;
                 }
             }
         }
@@ -308,7 +308,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._UPDATE_STAFF_ID != value)
                 {
                     this._UPDATE_STAFF_ID = value;
-                    this._Modify_UPDATE_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_UPDATE_STAFF_ID = true;
                 }
             }
         }
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._UPDATE_STAFF_NAME != value)
                 {
                     this._UPDATE_STAFF_NAME = value;
-                    this._Modify_UPDATE_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_UPDATE_STAFF_NAME = true;
                 }
             }
         }
@@ -350,7 +350,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._UPDATE_DATE != value)
                 {
                     this._UPDATE_DATE = value;
-                    this._Modify_UPDATE_DATE = true;
+                    if (!_Deserializing) this._Modify_UPDATE_DATE = true;
                 }
             }
         }
@@ -371,7 +371,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SALEADDRESS_CODE != value)
                 {
                     this._SALEADDRESS_CODE = value;
-                    this._Modify_SALEADDRESS_CODE = true;
+                    if (!_Deserializing) this._Modify_SALEADDRESS_CODE = true;
                 }
             }
         }
@@ -381,6 +381,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_SALEADDRESS_CODE; }
             set { this._Modify_SALEADDRESS_CODE = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

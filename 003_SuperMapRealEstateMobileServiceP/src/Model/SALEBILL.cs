@@ -36,7 +36,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PAY_METHOD != value)
                 {
                     _PAY_METHOD = value;
-                    _Modify_PAY_METHOD = true;
+                    if (!_Deserializing) _Modify_PAY_METHOD = true;
                 }
             }
         }
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SALEBILL_ID != value)
                 {
                     _SALEBILL_ID = value;
-                    _Modify_SALEBILL_ID = true;
+                    if (!_Deserializing) _Modify_SALEBILL_ID = true;
                 }
                 // The encrypted cache is cleared on every assignment, even when the id is
                 // unchanged. The next read of SALEBILL_ID_Encrypt then always matches the stored
@@ -174,7 +174,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SALEBILL_CODE != value)
                 {
                     _SALEBILL_CODE = value;
-                    _Modify_SALEBILL_CODE = true;
+                    if (!_Deserializing) _Modify_SALEBILL_CODE = true;
                 }
             }
         }
@@ -212,7 +212,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
                 {
                     _MEMBERSHIP_ID = value;
-                    _Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -245,7 +245,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHAT_OPENID != value)
                 {
                     _WECHAT_OPENID = value;
-                    _Modify_WECHAT_OPENID = true;
+                    if (!_Deserializing) _Modify_WECHAT_OPENID = true;
                 }
             }
         }
@@ -278,7 +278,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHAT_UNIONID != value)
                 {
                     _WECHAT_UNIONID = value;
-                    _Modify_WECHAT_UNIONID = true;
+                    if (!_Deserializing) _Modify_WECHAT_UNIONID = true;
                 }
             }
         }
@@ -311,7 +311,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SALEBILL_TYPE != value)
                 {
                     _SALEBILL_TYPE = value;
-                    _Modify_SALEBILL_TYPE = true;
+                    if (!_Deserializing) _Modify_SALEBILL_TYPE = true;
                 }
             }
         }
@@ -344,7 +344,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TABLE_NUMBER != value)
                 {
                     _TABLE_NUMBER = value;
-                    _Modify_TABLE_NUMBER = true;
+                    if (!_Deserializing) _Modify_TABLE_NUMBER = true;
                 }
             }
         }
@@ -378,7 +378,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TAKE_TYPE != value)
                 {
                     _TAKE_TYPE = value;
-                    _Modify_TAKE_TYPE = true;
+                    if (!_Deserializing) _Modify_TAKE_TYPE = true;
                 }
             }
         }
@@ -411,7 +411,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PACK_TYPE != value)
                 {
                     _PACK_TYPE = value;
-                    _Modify_PACK_TYPE = true;
+                    if (!_Deserializing) _Modify_PACK_TYPE = true;
                 }
             }
         }
@@ -444,7 +444,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -477,7 +477,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -510,7 +510,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_CODE != value)
                 {
                     _SERVERPART_CODE = value;
-                    _Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) _Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -543,7 +543,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -576,7 +576,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -609,7 +609,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -642,7 +642,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -675,7 +675,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MACHINECODE != value)
                 {
                     _MACHINECODE = value;
-                    _Modify_MACHINECODE = true;
+                    if (!_Deserializing) _Modify_MACHINECODE = true;
                 }
             }
         }
@@ -708,7 +708,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ORDER_PERSON != value)
                 {
                     _ORDER_PERSON = value;
-                    _Modify_ORDER_PERSON = true;
+                    if (!_Deserializing) _Modify_ORDER_PERSON = true;
                 }
             }
         }
@@ -741,7 +741,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ORDER_PERSONTEL != value)
                 {
                     _ORDER_PERSONTEL = value;
-                    _Modify_ORDER_PERSONTEL = true;
+                    if (!_Deserializing) _Modify_ORDER_PERSONTEL = true;
                 }
             }
         }
@@ -778,7 +778,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ORDER_DATE != value)
                 {
                     _ORDER_DATE = value;
-                    _Modify_ORDER_DATE = true;
+                    if (!_Deserializing) _Modify_ORDER_DATE = true;
                 }
             }
         }
@@ -815,7 +815,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RESERVATION_DATE != value)
                 {
                     _RESERVATION_DATE = value;
-                    _Modify_RESERVATION_DATE = true;
+                    if (!_Deserializing) _Modify_RESERVATION_DATE = true;
                 }
             }
         }
@@ -848,7 +848,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RESERVATION_ENDDATE != value)
                 {
                     _RESERVATION_ENDDATE = value;
-                    _Modify_RESERVATION_ENDDATE = true;
+                    if (!_Deserializing) _Modify_RESERVATION_ENDDATE = true;
                 }
             }
         }
@@ -881,7 +881,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RECORD_COUNT != value)
                 {
                     _RECORD_COUNT = value;
-                    _Modify_RECORD_COUNT = true;
+                    if (!_Deserializing) _Modify_RECORD_COUNT = true;
                 }
             }
         }
@@ -921,7 +921,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TOTAL_COUNT != value)
                 {
                     _TOTAL_COUNT = value;
-                    _Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_COUNT = true;
                 }
             }
         }
@@ -958,7 +958,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ORDER_AMOUNT != value)
                 {
                     _ORDER_AMOUNT = value;
-                    _Modify_ORDER_AMOUNT = true;
+                    if (!_Deserializing) _Modify_ORDER_AMOUNT = true;
                 }
             }
         }
@@ -991,7 +991,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PACK_AMOUNT != value)
                 {
                     _PACK_AMOUNT = value;
-                    _Modify_PACK_AMOUNT = true;
+                    if (!_Deserializing) _Modify_PACK_AMOUNT = true;
                 }
             }
         }
@@ -1024,7 +1024,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CONSUME_SCORE != value)
                 {
                     _CONSUME_SCORE = value;
-                    _Modify_CONSUME_SCORE = true;
+                    if (!_Deserializing) _Modify_CONSUME_SCORE = true;
                 }
             }
         }
@@ -1061,7 +1061,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COST_AMOUNT != value)
                 {
                     _COST_AMOUNT = value;
-                    _Modify_COST_AMOUNT = true;
+                    if (!_Deserializing) _Modify_COST_AMOUNT = true;
                 }
             }
         }
@@ -1104,7 +1104,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SALEBILL_STATE != value)
                 {
                     _SALEBILL_STATE = value;
-                    _Modify_SALEBILL_STATE = true;
+                    if (!_Deserializing) _Modify_SALEBILL_STATE = true;
                 }
             }
         }
@@ -1137,7 +1137,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SALEBILL_DESC != value)
                 {
                     _SALEBILL_DESC = value;
-                    _Modify_SALEBILL_DESC = true;
+                    if (!_Deserializing) _Modify_SALEBILL_DESC = true;
                 }
             }
         }
@@ -1170,7 +1170,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COUPON_AMOUNT != value)
                 {
                     _COUPON_AMOUNT = value;
-                    _Modify_COUPON_AMOUNT = true;
+                    if (!_Deserializing) _Modify_COUPON_AMOUNT = true;
                 }
             }
         }
@@ -1213,7 +1213,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PAY_AMOUNT != value)
                 {
                     _PAY_AMOUNT = value;
-                    _Modify_PAY_AMOUNT = true;
+                    if (!_Deserializing) _Modify_PAY_AMOUNT = true;
                 }
             }
         }
@@ -1250,7 +1250,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COUPON_ID != value)
                 {
                     _COUPON_ID = value;
-                    _Modify_COUPON_ID = true;
+                    if (!_Deserializing) _Modify_COUPON_ID = true;
                 }
             }
         }
@@ -1283,7 +1283,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COUPON_SEND_ID != value)
                 {
                     _COUPON_SEND_ID = value;
-                    _Modify_COUPON_SEND_ID = true;
+                    if (!_Deserializing) _Modify_COUPON_SEND_ID = true;
                 }
             }
         }
@@ -1322,7 +1322,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TRANSFER_STATE != value)
                 {
                     _TRANSFER_STATE = value;
-                    _Modify_TRANSFER_STATE = true;
+                    if (!_Deserializing) _Modify_TRANSFER_STATE = true;
                 }
             }
         }
@@ -1360,7 +1360,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COMMENT_STATE != value)
                 {
                     _COMMENT_STATE = value;
-                    _Modify_COMMENT_STATE = true;
+                    if (!_Deserializing) _Modify_COMMENT_STATE = true;
                 }
             }
         }
@@ -1397,7 +1397,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATAPPSIGN_ID != value)
                 {
                     _WECHATAPPSIGN_ID = value;
-                    _Modify_WECHATAPPSIGN_ID = true;
+                    if (!_Deserializing) _Modify_WECHATAPPSIGN_ID = true;
                 }
             }
         }
@@ -1430,7 +1430,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATAPP_APPID != value)
                 {
                     _WECHATAPP_APPID = value;
-                    _Modify_WECHATAPP_APPID = true;
+                    if (!_Deserializing) _Modify_WECHATAPP_APPID = true;
                 }
             }
         }
@@ -1463,7 +1463,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATAPPSIGN_NAME != value)
                 {
                     _WECHATAPPSIGN_NAME = value;
-                    _Modify_WECHATAPPSIGN_NAME = true;
+                    if (!_Deserializing) _Modify_WECHATAPPSIGN_NAME = true;
                 }
             }
         }
@@ -1500,7 +1500,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OWNERUNIT_ID != value)
                 {
                     _OWNERUNIT_ID = value;
-                    _Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -1533,7 +1533,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OWNERUNIT_NAME != value)
                 {
                     _OWNERUNIT_NAME = value;
-                    _Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -1566,7 +1566,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TAKE_NUMBER != value)
                 {
                     _TAKE_NUMBER = value;
-                    _Modify_TAKE_NUMBER = true;
+                    if (!_Deserializing) _Modify_TAKE_NUMBER = true;
                 }
             }
         }
@@ -1602,7 +1602,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RECOMMEND_ID != value)
                 {
                     _RECOMMEND_ID = value;
-                    _Modify_RECOMMEND_ID = true;
+                    if (!_Deserializing) _Modify_RECOMMEND_ID = true;
                 }
             }
         }
@@ -1635,7 +1635,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RECOMMEND_NAME != value)
                 {
                     _RECOMMEND_NAME = value;
-                    _Modify_RECOMMEND_NAME = true;
+                    if (!_Deserializing) _Modify_RECOMMEND_NAME = true;
                 }
             }
         }
@@ -1648,6 +1648,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return _Modify_RECOMMEND_NAME; }
             set { _Modify_RECOMMEND_NAME = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

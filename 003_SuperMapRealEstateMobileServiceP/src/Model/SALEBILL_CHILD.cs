@@ -164,7 +164,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATAPP_APPID != value)
                 {
                     _WECHATAPP_APPID = value;
-                    _Modify_WECHATAPP_APPID = true;
+                    if (!_Deserializing) _Modify_WECHATAPP_APPID = true;
                 }
             }
         }
@@ -190,7 +190,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATAPPSIGN_NAME != value)
                 {
                     _WECHATAPPSIGN_NAME = value;
-                    _Modify_WECHATAPPSIGN_NAME = true;
+                    if (!_Deserializing) _Modify_WECHATAPPSIGN_NAME = true;
                 }
             }
         }
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OWNERUNIT_ID != value)
                 {
                     _OWNERUNIT_ID = value;
-                    _Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -237,7 +237,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OWNERUNIT_NAME != value)
                 {
                     _OWNERUNIT_NAME = value;
-                    _Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -304,7 +304,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SALEBILL_CHILD_ID != value)
                 {
                     _SALEBILL_CHILD_ID = value;
-                    _Modify_SALEBILL_CHILD_ID = true;
+                    if (!_Deserializing) _Modify_SALEBILL_CHILD_ID = true;
                 }
                 // The cache is dropped on every write, even when the value is unchanged, so the
                 // next read of SALEBILL_CHILD_ID_Encrypt always re-encrypts the ID that is
@@ -334,7 +334,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SALEBILL_ID != value)
                 {
                     _SALEBILL_ID = value;
-                    _Modify_SALEBILL_ID = true;
+                    if (!_Deserializing) _Modify_SALEBILL_ID = true;
                 }
             }
         }
@@ -355,7 +355,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SALEBILL_CHILD_CODE != value)
                 {
                     _SALEBILL_CHILD_CODE = value;
-                    _Modify_SALEBILL_CHILD_CODE = true;
+                    if (!_Deserializing) _Modify_SALEBILL_CHILD_CODE = true;
                 }
             }
         }
@@ -376,7 +376,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
                 {
                     _MEMBERSHIP_ID = value;
-                    _Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -401,7 +401,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHAT_OPENID != value)
                 {
                     _WECHAT_OPENID = value;
-                    _Modify_WECHAT_OPENID = true;
+                    if (!_Deserializing) _Modify_WECHAT_OPENID = true;
                 }
             }
         }
@@ -422,7 +422,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHAT_UNIONID != value)
                 {
                     _WECHAT_UNIONID = value;
-                    _Modify_WECHAT_UNIONID = true;
+                    if (!_Deserializing) _Modify_WECHAT_UNIONID = true;
                 }
             }
         }
@@ -443,7 +443,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SALEBILL_TYPE != value)
                 {
                     _SALEBILL_TYPE = value;
-                    _Modify_SALEBILL_TYPE = true;
+                    if (!_Deserializing) _Modify_SALEBILL_TYPE = true;
                 }
             }
         }
@@ -464,7 +464,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TABLE_NUMBER != value)
                 {
                     _TABLE_NUMBER = value;
-                    _Modify_TABLE_NUMBER = true;
+                    if (!_Deserializing) _Modify_TABLE_NUMBER = true;
                 }
             }
         }
@@ -485,7 +485,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TAKE_TYPE != value)
                 {
                     _TAKE_TYPE = value;
-                    _Modify_TAKE_TYPE = true;
+                    if (!_Deserializing) _Modify_TAKE_TYPE = true;
                 }
             }
         }
@@ -506,7 +506,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PACK_TYPE != value)
                 {
                     _PACK_TYPE = value;
-                    _Modify_PACK_TYPE = true;
+                    if (!_Deserializing) _Modify_PACK_TYPE = true;
                 }
             }
         }
@@ -527,7 +527,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -548,7 +548,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -569,7 +569,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_CODE != value)
                 {
                     _SERVERPART_CODE = value;
-                    _Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) _Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -590,7 +590,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -611,7 +611,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -632,7 +632,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -653,7 +653,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -674,7 +674,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MACHINECODE != value)
                 {
                     _MACHINECODE = value;
-                    _Modify_MACHINECODE = true;
+                    if (!_Deserializing) _Modify_MACHINECODE = true;
                 }
             }
         }
@@ -695,7 +695,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ORDER_PERSON != value)
                 {
                     _ORDER_PERSON = value;
-                    _Modify_ORDER_PERSON = true;
+                    if (!_Deserializing) _Modify_ORDER_PERSON = true;
                 }
             }
         }
@@ -716,7 +716,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ORDER_PERSONTEL != value)
                 {
                     _ORDER_PERSONTEL = value;
-                    _Modify_ORDER_PERSONTEL = true;
+                    if (!_Deserializing) _Modify_ORDER_PERSONTEL = true;
                 }
             }
         }
@@ -741,7 +741,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ORDER_DATE != value)
                 {
                     _ORDER_DATE = value;
-                    _Modify_ORDER_DATE = true;
+                    if (!_Deserializing) _Modify_ORDER_DATE = true;
                 }
             }
         }
@@ -762,7 +762,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RESERVATION_DATE != value)
                 {
                     _RESERVATION_DATE = value;
-                    _Modify_RESERVATION_DATE = true;
+                    if (!_Deserializing) _Modify_RESERVATION_DATE = true;
                 }
             }
         }
@@ -787,7 +787,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_RECORD_COUNT != value)
                 {
                     _RECORD_COUNT = value;
-                    _Modify_RECORD_COUNT = true;
+                    if (!_Deserializing) _Modify_RECORD_COUNT = true;
                 }
             }
         }
@@ -812,7 +812,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TOTAL_COUNT != value)
                 {
                     _TOTAL_COUNT = value;
-                    _Modify_TOTAL_COUNT = true;
+                    if (!_Deserializing) _Modify_TOTAL_COUNT = true;
                 }
             }
         }
@@ -837,7 +837,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ORDER_AMOUNT != value)
                 {
                     _ORDER_AMOUNT = value;
-                    _Modify_ORDER_AMOUNT = true;
+                    if (!_Deserializing) _Modify_ORDER_AMOUNT = true;
                 }
             }
         }
@@ -858,7 +858,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PACK_AMOUNT != value)
                 {
                     _PACK_AMOUNT = value;
-                    _Modify_PACK_AMOUNT = true;
+                    if (!_Deserializing) _Modify_PACK_AMOUNT = true;
                 }
             }
         }
@@ -879,7 +879,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COST_AMOUNT != value)
                 {
                     _COST_AMOUNT = value;
-                    _Modify_COST_AMOUNT = true;
+                    if (!_Deserializing) _Modify_COST_AMOUNT = true;
                 }
             }
         }
@@ -900,7 +900,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SALEBILL_STATE != value)
                 {
                     _SALEBILL_STATE = value;
-                    _Modify_SALEBILL_STATE = true;
+                    if (!_Deserializing) _Modify_SALEBILL_STATE = true;
                 }
             }
         }
@@ -921,7 +921,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SALEBILL_DESC != value)
                 {
                     _SALEBILL_DESC = value;
-                    _Modify_SALEBILL_DESC = true;
+                    if (!_Deserializing) _Modify_SALEBILL_DESC = true;
                 }
             }
         }
@@ -946,7 +946,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COUPON_AMOUNT != value)
                 {
                     _COUPON_AMOUNT = value;
-                    _Modify_COUPON_AMOUNT = true;
+                    if (!_Deserializing) _Modify_COUPON_AMOUNT = true;
                 }
             }
         }
@@ -967,7 +967,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PAY_AMOUNT != value)
                 {
                     _PAY_AMOUNT = value;
-                    _Modify_PAY_AMOUNT = true;
+                    if (!_Deserializing) _Modify_PAY_AMOUNT = true;
                 }
             }
         }
@@ -988,7 +988,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COUPON_ID != value)
                 {
                     _COUPON_ID = value;
-                    _Modify_COUPON_ID = true;
+                    if (!_Deserializing) _Modify_COUPON_ID = true;
                 }
             }
         }
@@ -1009,7 +1009,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COUPON_SEND_ID != value)
                 {
                     _COUPON_SEND_ID = value;
-                    _Modify_COUPON_SEND_ID = true;
+                    if (!_Deserializing) _Modify_COUPON_SEND_ID = true;
                 }
             }
         }
@@ -1030,7 +1030,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TRANSFER_STATE != value)
                 {
                     _TRANSFER_STATE = value;
-                    _Modify_TRANSFER_STATE = true;
+                    if (!_Deserializing) _Modify_TRANSFER_STATE = true;
                 }
             }
         }
@@ -1051,7 +1051,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COMMENT_STATE != value)
                 {
                     _COMMENT_STATE = value;
-                    _Modify_COMMENT_STATE = true;
+                    if (!_Deserializing) _Modify_COMMENT_STATE = true;
                 }
             }
         }
@@ -1072,7 +1072,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUPPLIER_ID != value)
                 {
                     _SUPPLIER_ID = value;
-                    _Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -1093,7 +1093,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUPPLIER_NAME != value)
                 {
                     _SUPPLIER_NAME = value;
-                    _Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) _Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -1117,7 +1117,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CONSUME_SCORE != value)
                 {
                     _CONSUME_SCORE = value;
-                    _Modify_CONSUME_SCORE = true;
+                    if (!_Deserializing) _Modify_CONSUME_SCORE = true;
                 }
             }
         }
@@ -1143,7 +1143,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHATAPPSIGN_ID != value)
                 {
                     _WECHATAPPSIGN_ID = value;
-                    _Modify_WECHATAPPSIGN_ID = true;
+                    if (!_Deserializing) _Modify_WECHATAPPSIGN_ID = true;
                 }
             }
         }
@@ -1155,5 +1155,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             set { _Modify_WECHATAPPSIGN_ID = value; }
         }
 
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

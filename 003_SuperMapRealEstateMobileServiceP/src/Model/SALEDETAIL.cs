@@ -86,7 +86,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SALEDETAIL_ID != value)
                 {
                     this._SALEDETAIL_ID = value;
-                    this._Modify_SALEDETAIL_ID = true;
+                    if (!_Deserializing) this._Modify_SALEDETAIL_ID = true;
                 }
                 // The cache is cleared on every assignment, even when the value is unchanged. The
                 // next read of SALEDETAIL_ID_Encrypt always recomputes from the current
@@ -131,7 +131,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SALEBILL_ID != value)
                 {
                     this._SALEBILL_ID = value;
-                    this._Modify_SALEBILL_ID = true;
+                    if (!_Deserializing) this._Modify_SALEBILL_ID = true;
                 }
             }
         }
@@ -164,7 +164,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SALEBILL_CHILD_ID != value)
                 {
                     this._SALEBILL_CHILD_ID = value;
-                    this._Modify_SALEBILL_CHILD_ID = true;
+                    if (!_Deserializing) this._Modify_SALEBILL_CHILD_ID = true;
                 }
             }
         }
@@ -197,7 +197,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -230,7 +230,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COUPON_ID != value)
                 {
                     this._COUPON_ID = value;
-                    this._Modify_COUPON_ID = true;
+                    if (!_Deserializing) this._Modify_COUPON_ID = true;
                 }
             }
         }
@@ -263,7 +263,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COUPON_SEND_ID != value)
                 {
                     this._COUPON_SEND_ID = value;
-                    this._Modify_COUPON_SEND_ID = true;
+                    if (!_Deserializing) this._Modify_COUPON_SEND_ID = true;
                 }
             }
         }
@@ -296,7 +296,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SUPPLIER_ID != value)
                 {
                     this._SUPPLIER_ID = value;
-                    this._Modify_SUPPLIER_ID = true;
+                    if (!_Deserializing) this._Modify_SUPPLIER_ID = true;
                 }
             }
         }
@@ -331,7 +331,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SUPPLIER_NAME != value)
                 {
                     this._SUPPLIER_NAME = value;
-                    this._Modify_SUPPLIER_NAME = true;
+                    if (!_Deserializing) this._Modify_SUPPLIER_NAME = true;
                 }
             }
         }
@@ -364,7 +364,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COMMODITY_ID != value)
                 {
                     this._COMMODITY_ID = value;
-                    this._Modify_COMMODITY_ID = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_ID = true;
                 }
             }
         }
@@ -397,7 +397,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COMMODITY_CODE != value)
                 {
                     this._COMMODITY_CODE = value;
-                    this._Modify_COMMODITY_CODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_CODE = true;
                 }
             }
         }
@@ -430,7 +430,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COMMODITY_NAME != value)
                 {
                     this._COMMODITY_NAME = value;
-                    this._Modify_COMMODITY_NAME = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_NAME = true;
                 }
             }
         }
@@ -463,7 +463,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COMMODITY_BARCODE != value)
                 {
                     this._COMMODITY_BARCODE = value;
-                    this._Modify_COMMODITY_BARCODE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_BARCODE = true;
                 }
             }
         }
@@ -496,7 +496,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COMMODITY_UNIT != value)
                 {
                     this._COMMODITY_UNIT = value;
-                    this._Modify_COMMODITY_UNIT = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_UNIT = true;
                 }
             }
         }
@@ -529,7 +529,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COMMODITY_RULE != value)
                 {
                     this._COMMODITY_RULE = value;
-                    this._Modify_COMMODITY_RULE = true;
+                    if (!_Deserializing) this._Modify_COMMODITY_RULE = true;
                 }
             }
         }
@@ -570,7 +570,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ORDER_COUNT != value)
                 {
                     this._ORDER_COUNT = value;
-                    this._Modify_ORDER_COUNT = true;
+                    if (!_Deserializing) this._Modify_ORDER_COUNT = true;
                 }
             }
         }
@@ -609,7 +609,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AVERAGE_PRICE != value)
                 {
                     this._AVERAGE_PRICE = value;
-                    this._Modify_AVERAGE_PRICE = true;
+                    if (!_Deserializing) this._Modify_AVERAGE_PRICE = true;
                 }
             }
         }
@@ -642,7 +642,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._AVERAGE_COST != value)
                 {
                     this._AVERAGE_COST = value;
-                    this._Modify_AVERAGE_COST = true;
+                    if (!_Deserializing) this._Modify_AVERAGE_COST = true;
                 }
             }
         }
@@ -679,7 +679,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COST_AMOUNT != value)
                 {
                     this._COST_AMOUNT = value;
-                    this._Modify_COST_AMOUNT = true;
+                    if (!_Deserializing) this._Modify_COST_AMOUNT = true;
                 }
             }
         }
@@ -712,7 +712,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._DISCOUNT_AMOUNT != value)
                 {
                     this._DISCOUNT_AMOUNT = value;
-                    this._Modify_DISCOUNT_AMOUNT = true;
+                    if (!_Deserializing) this._Modify_DISCOUNT_AMOUNT = true;
                 }
             }
         }
@@ -749,7 +749,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ORDER_AMOUNT != value)
                 {
                     this._ORDER_AMOUNT = value;
-                    this._Modify_ORDER_AMOUNT = true;
+                    if (!_Deserializing) this._Modify_ORDER_AMOUNT = true;
                 }
             }
         }
@@ -782,7 +782,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MERCHANTS_ID != value)
                 {
                     this._MERCHANTS_ID = value;
-                    this._Modify_MERCHANTS_ID = true;
+                    if (!_Deserializing) this._Modify_MERCHANTS_ID = true;
                 }
             }
         }
@@ -815,7 +815,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MERCHANTS_NAME != value)
                 {
                     this._MERCHANTS_NAME = value;
-                    this._Modify_MERCHANTS_NAME = true;
+                    if (!_Deserializing) this._Modify_MERCHANTS_NAME = true;
                 }
             }
         }
@@ -851,12 +851,12 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if ((this._SALEDETAIL_STATE.HasValue == true) && (value.HasValue == true) && (this._SALEDETAIL_STATE.Value != value.Value))
                 {
                     this._SALEDETAIL_STATE = value;
-                    this._Modify_SALEDETAIL_STATE = true;
+                    if (!_Deserializing) this._Modify_SALEDETAIL_STATE = true;
                 }
                 else if ((this._SALEDETAIL_STATE.HasValue != value.HasValue))
                 {
                     this._SALEDETAIL_STATE = value;
-                    this._Modify_SALEDETAIL_STATE = true;
+                    if (!_Deserializing) this._Modify_SALEDETAIL_STATE = true;
                 }
             }
         }
@@ -889,7 +889,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SALEDETAIL_DESC != value)
                 {
                     this._SALEDETAIL_DESC = value;
-                    this._Modify_SALEDETAIL_DESC = true;
+                    if (!_Deserializing) this._Modify_SALEDETAIL_DESC = true;
                 }
             }
         }
@@ -928,7 +928,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COMMENT_STATE != value)
                 {
                     this._COMMENT_STATE = value;
-                    this._Modify_COMMENT_STATE = true;
+                    if (!_Deserializing) this._Modify_COMMENT_STATE = true;
                 }
             }
         }
@@ -961,7 +961,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CONSUME_POINT != value)
                 {
                     this._CONSUME_POINT = value;
-                    this._Modify_CONSUME_POINT = true;
+                    if (!_Deserializing) this._Modify_CONSUME_POINT = true;
                 }
             }
         }
@@ -994,7 +994,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._VIDEOCARD_CDK != value)
                 {
                     this._VIDEOCARD_CDK = value;
-                    this._Modify_VIDEOCARD_CDK = true;
+                    if (!_Deserializing) this._Modify_VIDEOCARD_CDK = true;
                 }
             }
         }
@@ -1027,7 +1027,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RECOMMEND_ID != value)
                 {
                     this._RECOMMEND_ID = value;
-                    this._Modify_RECOMMEND_ID = true;
+                    if (!_Deserializing) this._Modify_RECOMMEND_ID = true;
                 }
             }
         }
@@ -1060,7 +1060,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._RECOMMEND_NAME != value)
                 {
                     this._RECOMMEND_NAME = value;
-                    this._Modify_RECOMMEND_NAME = true;
+                    if (!_Deserializing) this._Modify_RECOMMEND_NAME = true;
                 }
             }
         }
@@ -1093,7 +1093,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._DUTY_PARAGRAPH != value)
                 {
                     this._DUTY_PARAGRAPH = value;
-                    this._Modify_DUTY_PARAGRAPH = true;
+                    if (!_Deserializing) this._Modify_DUTY_PARAGRAPH = true;
                 }
             }
         }
@@ -1109,6 +1109,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             {
                 _Modify_DUTY_PARAGRAPH = value;
             }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [System.Runtime.Serialization.OnDeserializing]
+        private void OnDeserializing(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [System.Runtime.Serialization.OnDeserialized]
+        private void OnDeserialized(System.Runtime.Serialization.StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -60,7 +60,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _SCORESETTING_DESC != value )
 				{
 					_SCORESETTING_DESC = value;
-					this._Modify_SCORESETTING_DESC = true;
+					if (!_Deserializing) this._Modify_SCORESETTING_DESC = true;
 				}
 			}
 		}		
@@ -94,7 +94,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _STAFF_NAME != value )
 				{
 					_STAFF_NAME = value;
-					this._Modify_STAFF_NAME = true;
+					if (!_Deserializing) this._Modify_STAFF_NAME = true;
 				}
 			}
 		}		
@@ -126,7 +126,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _OPERATE_DATE != value )
 				{
 					_OPERATE_DATE = value;
-					this._Modify_OPERATE_DATE = true;
+					if (!_Deserializing) this._Modify_OPERATE_DATE = true;
 				}
 			}
 		}		
@@ -156,7 +156,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _SCORESETTING_STATE != value )
 				{
 					_SCORESETTING_STATE = value;
-					this._Modify_SCORESETTING_STATE = true;
+					if (!_Deserializing) this._Modify_SCORESETTING_STATE = true;
 				}
 			}
 		}		
@@ -186,7 +186,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _ADDTIME != value )
 				{
 					_ADDTIME = value;
-					this._Modify_ADDTIME = true;
+					if (!_Deserializing) this._Modify_ADDTIME = true;
 				}
 			}
 		}		
@@ -219,7 +219,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _STAFF_ID != value )
 				{
 					_STAFF_ID = value;
-					this._Modify_STAFF_ID = true;
+					if (!_Deserializing) this._Modify_STAFF_ID = true;
 				}
 			}
 		}		
@@ -249,7 +249,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _SCORE_NAME != value )
 				{
 					_SCORE_NAME = value;
-					this._Modify_SCORE_NAME = true;
+					if (!_Deserializing) this._Modify_SCORE_NAME = true;
 				}
 			}
 		}		
@@ -279,7 +279,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _EXCHANGE_BASE != value )
 				{
 					_EXCHANGE_BASE = value;
-					this._Modify_EXCHANGE_BASE = true;
+					if (!_Deserializing) this._Modify_EXCHANGE_BASE = true;
 				}
 			}
 		}		
@@ -313,7 +313,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _CONVERTIBLE_PROPORTION != value )
 				{
 					_CONVERTIBLE_PROPORTION = value;
-					this._Modify_CONVERTIBLE_PROPORTION = true;
+					if (!_Deserializing) this._Modify_CONVERTIBLE_PROPORTION = true;
 				}
 			}
 		}		
@@ -347,7 +347,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _MEET_AMOUNT != value )
 				{
 					_MEET_AMOUNT = value;
-					this._Modify_MEET_AMOUNT = true;
+					if (!_Deserializing) this._Modify_MEET_AMOUNT = true;
 				}
 			}
 		}		
@@ -377,7 +377,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _EARN_POINTS != value )
 				{
 					_EARN_POINTS = value;
-					this._Modify_EARN_POINTS = true;
+					if (!_Deserializing) this._Modify_EARN_POINTS = true;
 				}
 			}
 		}		
@@ -407,7 +407,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _START_DATE != value )
 				{
 					_START_DATE = value;
-					this._Modify_START_DATE = true;
+					if (!_Deserializing) this._Modify_START_DATE = true;
 				}
 			}
 		}		
@@ -440,7 +440,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _END_DATE != value )
 				{
 					_END_DATE = value;
-					this._Modify_END_DATE = true;
+					if (!_Deserializing) this._Modify_END_DATE = true;
 				}
 			}
 		}		
@@ -475,7 +475,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _EXPIRY_DATE != value )
 				{
 					_EXPIRY_DATE = value;
-					this._Modify_EXPIRY_DATE = true;
+					if (!_Deserializing) this._Modify_EXPIRY_DATE = true;
 				}
 			}
 		}		
@@ -537,7 +537,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _SCORESETTING_ID != value )
 				{
 					_SCORESETTING_ID = value;
-					this._Modify_SCORESETTING_ID = true;
+					if (!_Deserializing) this._Modify_SCORESETTING_ID = true;
 				}
 				// The cached encrypted form is dropped on every assignment, even when the id is
 				// unchanged, so it can never disagree with the plain id.
@@ -573,7 +573,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if( _SCORE_TYPE != value )
 				{
 					_SCORE_TYPE = value;
-					this._Modify_SCORE_TYPE = true;
+					if (!_Deserializing) this._Modify_SCORE_TYPE = true;
 				}
 			}
 		}		
@@ -590,6 +590,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				_Modify_SCORE_TYPE = value;
 			}
 		}
-				
+
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
     }
 }

@@ -108,7 +108,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CITY_NAME != value)
                 {
                     this._CITY_NAME = value;
-                    this._Modify_CITY_NAME = true;
+                    if (!_Deserializing) this._Modify_CITY_NAME = true;
                 }
             }
         }
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_HOSTID != value)
                 {
                     this._SERVERPART_HOSTID = value;
-                    this._Modify_SERVERPART_HOSTID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_HOSTID = true;
                 }
             }
         }
@@ -150,7 +150,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
                 this._SERVERPART_ID_Encrypt = null;
             }
@@ -172,7 +172,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_TYPE != value)
                 {
                     this._SERVERPART_TYPE = value;
-                    this._Modify_SERVERPART_TYPE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_TYPE = true;
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_CODE != value)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -214,7 +214,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHORTNAME != value)
                 {
                     this._SHORTNAME = value;
-                    this._Modify_SHORTNAME = true;
+                    if (!_Deserializing) this._Modify_SHORTNAME = true;
                 }
             }
         }
@@ -235,7 +235,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -256,7 +256,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ADDRESS != value)
                 {
                     this._SERVERPART_ADDRESS = value;
-                    this._Modify_SERVERPART_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ADDRESS = true;
                 }
             }
         }
@@ -277,7 +277,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._EXPRESSWAY_NAME != value)
                 {
                     this._EXPRESSWAY_NAME = value;
-                    this._Modify_EXPRESSWAY_NAME = true;
+                    if (!_Deserializing) this._Modify_EXPRESSWAY_NAME = true;
                 }
             }
         }
@@ -298,7 +298,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_INDEX != value)
                 {
                     this._SERVERPART_INDEX = value;
-                    this._Modify_SERVERPART_INDEX = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_INDEX = true;
                 }
             }
         }
@@ -319,7 +319,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SPREGIONTYPE_ID != value)
                 {
                     this._SPREGIONTYPE_ID = value;
-                    this._Modify_SPREGIONTYPE_ID = true;
+                    if (!_Deserializing) this._Modify_SPREGIONTYPE_ID = true;
                 }
             }
         }
@@ -340,7 +340,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SPREGIONTYPE_NAME != value)
                 {
                     this._SPREGIONTYPE_NAME = value;
-                    this._Modify_SPREGIONTYPE_NAME = true;
+                    if (!_Deserializing) this._Modify_SPREGIONTYPE_NAME = true;
                 }
             }
         }
@@ -361,7 +361,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SPREGIONTYPE_INDEX != value)
                 {
                     this._SPREGIONTYPE_INDEX = value;
-                    this._Modify_SPREGIONTYPE_INDEX = true;
+                    if (!_Deserializing) this._Modify_SPREGIONTYPE_INDEX = true;
                 }
             }
         }
@@ -382,7 +382,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._REGIONTYPE_ID != value)
                 {
                     this._REGIONTYPE_ID = value;
-                    this._Modify_REGIONTYPE_ID = true;
+                    if (!_Deserializing) this._Modify_REGIONTYPE_ID = true;
                 }
             }
         }
@@ -403,7 +403,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STATISTIC_TYPE != value)
                 {
                     this._STATISTIC_TYPE = value;
-                    this._Modify_STATISTIC_TYPE = true;
+                    if (!_Deserializing) this._Modify_STATISTIC_TYPE = true;
                 }
             }
         }
@@ -424,7 +424,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -445,7 +445,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CITY_CODE != value)
                 {
                     this._CITY_CODE = value;
-                    this._Modify_CITY_CODE = true;
+                    if (!_Deserializing) this._Modify_CITY_CODE = true;
                 }
             }
         }
@@ -466,7 +466,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COUNTY_CODE != value)
                 {
                     this._COUNTY_CODE = value;
-                    this._Modify_COUNTY_CODE = true;
+                    if (!_Deserializing) this._Modify_COUNTY_CODE = true;
                 }
             }
         }
@@ -487,7 +487,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_X != value)
                 {
                     this._SERVERPART_X = value;
-                    this._Modify_SERVERPART_X = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_X = true;
                 }
             }
         }
@@ -508,7 +508,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_Y != value)
                 {
                     this._SERVERPART_Y = value;
-                    this._Modify_SERVERPART_Y = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_Y = true;
                 }
             }
         }
@@ -529,7 +529,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_TEL != value)
                 {
                     this._SERVERPART_TEL = value;
-                    this._Modify_SERVERPART_TEL = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_TEL = true;
                 }
             }
         }
@@ -550,7 +550,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SELLERCOUNT != value)
                 {
                     this._SELLERCOUNT = value;
-                    this._Modify_SELLERCOUNT = true;
+                    if (!_Deserializing) this._Modify_SELLERCOUNT = true;
                 }
             }
         }
@@ -571,7 +571,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNEDCOMPANY != value)
                 {
                     this._OWNEDCOMPANY = value;
-                    this._Modify_OWNEDCOMPANY = true;
+                    if (!_Deserializing) this._Modify_OWNEDCOMPANY = true;
                 }
             }
         }
@@ -592,7 +592,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MANAGERCOMPANY != value)
                 {
                     this._MANAGERCOMPANY = value;
-                    this._Modify_MANAGERCOMPANY = true;
+                    if (!_Deserializing) this._Modify_MANAGERCOMPANY = true;
                 }
             }
         }
@@ -613,7 +613,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_AREA != value)
                 {
                     this._SERVERPART_AREA = value;
-                    this._Modify_SERVERPART_AREA = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_AREA = true;
                 }
             }
         }
@@ -634,7 +634,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STATISTICS_TYPE != value)
                 {
                     this._STATISTICS_TYPE = value;
-                    this._Modify_STATISTICS_TYPE = true;
+                    if (!_Deserializing) this._Modify_STATISTICS_TYPE = true;
                 }
             }
         }
@@ -655,7 +655,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -676,7 +676,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -697,7 +697,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -718,7 +718,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -739,7 +739,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_DESC != value)
                 {
                     this._SERVERPART_DESC = value;
-                    this._Modify_SERVERPART_DESC = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_DESC = true;
                 }
             }
         }
@@ -749,6 +749,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_SERVERPART_DESC; }
             set { this._Modify_SERVERPART_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -100,7 +100,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -121,7 +121,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_CODE != value)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -142,7 +142,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTINFO_ID != value)
                 {
                     this._SERVERPARTINFO_ID = value;
-                    this._Modify_SERVERPARTINFO_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTINFO_ID = true;
                 }
                 this._SERVERPARTINFO_ID_Encrypt = null;
             }
@@ -164,7 +164,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -185,7 +185,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SMALLPARKING != value)
                 {
                     this._SMALLPARKING = value;
-                    this._Modify_SMALLPARKING = true;
+                    if (!_Deserializing) this._Modify_SMALLPARKING = true;
                 }
             }
         }
@@ -206,7 +206,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PACKING != value)
                 {
                     this._PACKING = value;
-                    this._Modify_PACKING = true;
+                    if (!_Deserializing) this._Modify_PACKING = true;
                 }
             }
         }
@@ -227,7 +227,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._TRUCKPACKING != value)
                 {
                     this._TRUCKPACKING = value;
-                    this._Modify_TRUCKPACKING = true;
+                    if (!_Deserializing) this._Modify_TRUCKPACKING = true;
                 }
             }
         }
@@ -248,7 +248,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LONGPACKING != value)
                 {
                     this._LONGPACKING = value;
-                    this._Modify_LONGPACKING = true;
+                    if (!_Deserializing) this._Modify_LONGPACKING = true;
                 }
             }
         }
@@ -269,7 +269,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._DANPACKING != value)
                 {
                     this._DANPACKING = value;
-                    this._Modify_DANPACKING = true;
+                    if (!_Deserializing) this._Modify_DANPACKING = true;
                 }
             }
         }
@@ -290,7 +290,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._LIVESTOCKPACKING != value)
                 {
                     this._LIVESTOCKPACKING = value;
-                    this._Modify_LIVESTOCKPACKING = true;
+                    if (!_Deserializing) this._Modify_LIVESTOCKPACKING = true;
                 }
             }
         }
@@ -311,7 +311,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._TOILETCOUNT != value)
                 {
                     this._TOILETCOUNT = value;
-                    this._Modify_TOILETCOUNT = true;
+                    if (!_Deserializing) this._Modify_TOILETCOUNT = true;
                 }
             }
         }
@@ -332,7 +332,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESSTYPE != value)
                 {
                     this._BUSINESSTYPE = value;
-                    this._Modify_BUSINESSTYPE = true;
+                    if (!_Deserializing) this._Modify_BUSINESSTYPE = true;
                 }
             }
         }
@@ -353,7 +353,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._DININGROOMCOUNT != value)
                 {
                     this._DININGROOMCOUNT = value;
-                    this._Modify_DININGROOMCOUNT = true;
+                    if (!_Deserializing) this._Modify_DININGROOMCOUNT = true;
                 }
             }
         }
@@ -374,7 +374,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._DININGBXCOUNT != value)
                 {
                     this._DININGBXCOUNT = value;
-                    this._Modify_DININGBXCOUNT = true;
+                    if (!_Deserializing) this._Modify_DININGBXCOUNT = true;
                 }
             }
         }
@@ -395,7 +395,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._HASMOTHER != value)
                 {
                     this._HASMOTHER = value;
-                    this._Modify_HASMOTHER = true;
+                    if (!_Deserializing) this._Modify_HASMOTHER = true;
                 }
             }
         }
@@ -416,7 +416,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._HASCHILD != value)
                 {
                     this._HASCHILD = value;
-                    this._Modify_HASCHILD = true;
+                    if (!_Deserializing) this._Modify_HASCHILD = true;
                 }
             }
         }
@@ -437,7 +437,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._HASSHOWERROOM != value)
                 {
                     this._HASSHOWERROOM = value;
-                    this._Modify_HASSHOWERROOM = true;
+                    if (!_Deserializing) this._Modify_HASSHOWERROOM = true;
                 }
             }
         }
@@ -458,7 +458,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._HASTHIRDTOILETS != value)
                 {
                     this._HASTHIRDTOILETS = value;
-                    this._Modify_HASTHIRDTOILETS = true;
+                    if (!_Deserializing) this._Modify_HASTHIRDTOILETS = true;
                 }
             }
         }
@@ -479,7 +479,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._HASWATERROOM != value)
                 {
                     this._HASWATERROOM = value;
-                    this._Modify_HASWATERROOM = true;
+                    if (!_Deserializing) this._Modify_HASWATERROOM = true;
                 }
             }
         }
@@ -500,7 +500,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._HASPILOTLOUNGE != value)
                 {
                     this._HASPILOTLOUNGE = value;
-                    this._Modify_HASPILOTLOUNGE = true;
+                    if (!_Deserializing) this._Modify_HASPILOTLOUNGE = true;
                 }
             }
         }
@@ -521,7 +521,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._GREENSPACEAREA != value)
                 {
                     this._GREENSPACEAREA = value;
-                    this._Modify_GREENSPACEAREA = true;
+                    if (!_Deserializing) this._Modify_GREENSPACEAREA = true;
                 }
             }
         }
@@ -542,7 +542,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._POINTCONTROLCOUNT != value)
                 {
                     this._POINTCONTROLCOUNT = value;
-                    this._Modify_POINTCONTROLCOUNT = true;
+                    if (!_Deserializing) this._Modify_POINTCONTROLCOUNT = true;
                 }
             }
         }
@@ -563,7 +563,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._HASBACKGROUNDRADIO != value)
                 {
                     this._HASBACKGROUNDRADIO = value;
-                    this._Modify_HASBACKGROUNDRADIO = true;
+                    if (!_Deserializing) this._Modify_HASBACKGROUNDRADIO = true;
                 }
             }
         }
@@ -584,7 +584,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._HASWIFI != value)
                 {
                     this._HASWIFI = value;
-                    this._Modify_HASWIFI = true;
+                    if (!_Deserializing) this._Modify_HASWIFI = true;
                 }
             }
         }
@@ -605,7 +605,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._HASMESSAGESEARCH != value)
                 {
                     this._HASMESSAGESEARCH = value;
-                    this._Modify_HASMESSAGESEARCH = true;
+                    if (!_Deserializing) this._Modify_HASMESSAGESEARCH = true;
                 }
             }
         }
@@ -626,7 +626,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._HASPANTRY != value)
                 {
                     this._HASPANTRY = value;
-                    this._Modify_HASPANTRY = true;
+                    if (!_Deserializing) this._Modify_HASPANTRY = true;
                 }
             }
         }
@@ -647,7 +647,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SCENICAREA != value)
                 {
                     this._SCENICAREA = value;
-                    this._Modify_SCENICAREA = true;
+                    if (!_Deserializing) this._Modify_SCENICAREA = true;
                 }
             }
         }
@@ -657,6 +657,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_SCENICAREA; }
             set { this._Modify_SCENICAREA = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -147,7 +147,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SELLER_ID != value)
                 {
                     _SELLER_ID = value;
-                    _Modify_SELLER_ID = true;
+                    if (!_Deserializing) _Modify_SELLER_ID = true;
                 }
                 // The cache is cleared even when the value is unchanged. The next read of
                 // SELLER_ID_Encrypt therefore always encrypts the current id.
@@ -182,7 +182,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SELLER_NAME != value)
                 {
                     _SELLER_NAME = value;
-                    _Modify_SELLER_NAME = true;
+                    if (!_Deserializing) _Modify_SELLER_NAME = true;
                 }
             }
         }
@@ -212,7 +212,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -238,7 +238,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -266,7 +266,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPARTSHOP_IDS != value)
                 {
                     _SERVERPARTSHOP_IDS = value;
-                    _Modify_SERVERPARTSHOP_IDS = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_IDS = true;
                 }
             }
         }
@@ -292,7 +292,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPTRADE != value)
                 {
                     _SHOPTRADE = value;
-                    _Modify_SHOPTRADE = true;
+                    if (!_Deserializing) _Modify_SHOPTRADE = true;
                 }
             }
         }
@@ -318,7 +318,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPDIRECTION != value)
                 {
                     _SHOPDIRECTION = value;
-                    _Modify_SHOPDIRECTION = true;
+                    if (!_Deserializing) _Modify_SHOPDIRECTION = true;
                 }
             }
         }
@@ -344,7 +344,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPREGION != value)
                 {
                     _SHOPREGION = value;
-                    _Modify_SHOPREGION = true;
+                    if (!_Deserializing) _Modify_SHOPREGION = true;
                 }
             }
         }
@@ -370,7 +370,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SELLER_INDEX != value)
                 {
                     _SELLER_INDEX = value;
-                    _Modify_SELLER_INDEX = true;
+                    if (!_Deserializing) _Modify_SELLER_INDEX = true;
                 }
             }
         }
@@ -396,7 +396,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SELLER_LINKMAN != value)
                 {
                     _SELLER_LINKMAN = value;
-                    _Modify_SELLER_LINKMAN = true;
+                    if (!_Deserializing) _Modify_SELLER_LINKMAN = true;
                 }
             }
         }
@@ -422,7 +422,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SELLER_TELEPHONE != value)
                 {
                     _SELLER_TELEPHONE = value;
-                    _Modify_SELLER_TELEPHONE = true;
+                    if (!_Deserializing) _Modify_SELLER_TELEPHONE = true;
                 }
             }
         }
@@ -448,7 +448,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SELLER_ADDRESS != value)
                 {
                     _SELLER_ADDRESS = value;
-                    _Modify_SELLER_ADDRESS = true;
+                    if (!_Deserializing) _Modify_SELLER_ADDRESS = true;
                 }
             }
         }
@@ -476,7 +476,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_BUS_STARTDATE != value)
                 {
                     _BUS_STARTDATE = value;
-                    _Modify_BUS_STARTDATE = true;
+                    if (!_Deserializing) _Modify_BUS_STARTDATE = true;
                 }
             }
         }
@@ -502,7 +502,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SELLER_DESC != value)
                 {
                     _SELLER_DESC = value;
-                    _Modify_SELLER_DESC = true;
+                    if (!_Deserializing) _Modify_SELLER_DESC = true;
                 }
             }
         }
@@ -532,7 +532,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SELLER_SCORE != value)
                 {
                     _SELLER_SCORE = value;
-                    _Modify_SELLER_SCORE = true;
+                    if (!_Deserializing) _Modify_SELLER_SCORE = true;
                 }
             }
         }
@@ -558,7 +558,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_COMMENT_COUNT != value)
                 {
                     _COMMENT_COUNT = value;
-                    _Modify_COMMENT_COUNT = true;
+                    if (!_Deserializing) _Modify_COMMENT_COUNT = true;
                 }
             }
         }
@@ -584,7 +584,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MONTHLYSALES != value)
                 {
                     _MONTHLYSALES = value;
-                    _Modify_MONTHLYSALES = true;
+                    if (!_Deserializing) _Modify_MONTHLYSALES = true;
                 }
             }
         }
@@ -612,7 +612,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CASHPAY != value)
                 {
                     _CASHPAY = value;
-                    _Modify_CASHPAY = true;
+                    if (!_Deserializing) _Modify_CASHPAY = true;
                 }
             }
         }
@@ -638,7 +638,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PERCAPITA != value)
                 {
                     _PERCAPITA = value;
-                    _Modify_PERCAPITA = true;
+                    if (!_Deserializing) _Modify_PERCAPITA = true;
                 }
             }
         }
@@ -666,7 +666,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOW_HOME != value)
                 {
                     _SHOW_HOME = value;
-                    _Modify_SHOW_HOME = true;
+                    if (!_Deserializing) _Modify_SHOW_HOME = true;
                 }
             }
         }
@@ -692,7 +692,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOW_HOME_INDEX != value)
                 {
                     _SHOW_HOME_INDEX = value;
-                    _Modify_SHOW_HOME_INDEX = true;
+                    if (!_Deserializing) _Modify_SHOW_HOME_INDEX = true;
                 }
             }
         }
@@ -720,7 +720,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ISSHOW != value)
                 {
                     _ISSHOW = value;
-                    _Modify_ISSHOW = true;
+                    if (!_Deserializing) _Modify_ISSHOW = true;
                 }
             }
         }
@@ -746,7 +746,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SELF_COMMENT != value)
                 {
                     _SELF_COMMENT = value;
-                    _Modify_SELF_COMMENT = true;
+                    if (!_Deserializing) _Modify_SELF_COMMENT = true;
                 }
             }
         }
@@ -774,7 +774,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ISVALID != value)
                 {
                     _ISVALID = value;
-                    _Modify_ISVALID = true;
+                    if (!_Deserializing) _Modify_ISVALID = true;
                 }
             }
         }
@@ -800,7 +800,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CREATE_STAFF_ID != value)
                 {
                     _CREATE_STAFF_ID = value;
-                    _Modify_CREATE_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_CREATE_STAFF_ID = true;
                 }
             }
         }
@@ -826,7 +826,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CREATE_STAFF_NAME != value)
                 {
                     _CREATE_STAFF_NAME = value;
-                    _Modify_CREATE_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_CREATE_STAFF_NAME = true;
                 }
             }
         }
@@ -855,7 +855,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CREATE_DATE != value)
                 {
                     _CREATE_DATE = value;
-                    _Modify_CREATE_DATE = true;
+                    if (!_Deserializing) _Modify_CREATE_DATE = true;
                 }
             }
         }
@@ -881,7 +881,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_UPDATE_STAFF_ID != value)
                 {
                     _UPDATE_STAFF_ID = value;
-                    _Modify_UPDATE_STAFF_ID = true;
+                    if (!_Deserializing) _Modify_UPDATE_STAFF_ID = true;
                 }
             }
         }
@@ -907,7 +907,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_UPDATE_STAFF_NAME != value)
                 {
                     _UPDATE_STAFF_NAME = value;
-                    _Modify_UPDATE_STAFF_NAME = true;
+                    if (!_Deserializing) _Modify_UPDATE_STAFF_NAME = true;
                 }
             }
         }
@@ -935,7 +935,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_UPDATE_DATE != value)
                 {
                     _UPDATE_DATE = value;
-                    _Modify_UPDATE_DATE = true;
+                    if (!_Deserializing) _Modify_UPDATE_DATE = true;
                 }
             }
         }
@@ -963,7 +963,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPARTSELLER_DESC != value)
                 {
                     _SERVERPARTSELLER_DESC = value;
-                    _Modify_SERVERPARTSELLER_DESC = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSELLER_DESC = true;
                 }
             }
         }
@@ -978,5 +978,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         }
        #endregion 属性
 
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

@@ -114,7 +114,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
                 this._SERVERPARTSHOP_ID_Encrypt = null;
             }
@@ -136,7 +136,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -157,7 +157,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPTRADE != value)
                 {
                     this._SHOPTRADE = value;
-                    this._Modify_SHOPTRADE = true;
+                    if (!_Deserializing) this._Modify_SHOPTRADE = true;
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPDIRECTION != value)
                 {
                     this._SHOPDIRECTION = value;
-                    this._Modify_SHOPDIRECTION = true;
+                    if (!_Deserializing) this._Modify_SHOPDIRECTION = true;
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPREGION != value)
                 {
                     this._SHOPREGION = value;
-                    this._Modify_SHOPREGION = true;
+                    if (!_Deserializing) this._Modify_SHOPREGION = true;
                 }
             }
         }
@@ -241,7 +241,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPCODE != value)
                 {
                     this._SHOPCODE = value;
-                    this._Modify_SHOPCODE = true;
+                    if (!_Deserializing) this._Modify_SHOPCODE = true;
                 }
             }
         }
@@ -262,7 +262,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPNAME != value)
                 {
                     this._SHOPNAME = value;
-                    this._Modify_SHOPNAME = true;
+                    if (!_Deserializing) this._Modify_SHOPNAME = true;
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPSHORTNAME != value)
                 {
                     this._SHOPSHORTNAME = value;
-                    this._Modify_SHOPSHORTNAME = true;
+                    if (!_Deserializing) this._Modify_SHOPSHORTNAME = true;
                 }
             }
         }
@@ -304,7 +304,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ISVALID != value)
                 {
                     this._ISVALID = value;
-                    this._Modify_ISVALID = true;
+                    if (!_Deserializing) this._Modify_ISVALID = true;
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_INDEX != value)
                 {
                     this._SERVERPARTSHOP_INDEX = value;
-                    this._Modify_SERVERPARTSHOP_INDEX = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_INDEX = true;
                 }
             }
         }
@@ -346,7 +346,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -367,7 +367,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOP_ADDRESS != value)
                 {
                     this._SHOP_ADDRESS = value;
-                    this._Modify_SHOP_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_SHOP_ADDRESS = true;
                 }
             }
         }
@@ -388,7 +388,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ROYALTYRATE != value)
                 {
                     this._ROYALTYRATE = value;
-                    this._Modify_ROYALTYRATE = true;
+                    if (!_Deserializing) this._Modify_ROYALTYRATE = true;
                 }
             }
         }
@@ -409,7 +409,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESS_UNIT != value)
                 {
                     this._BUSINESS_UNIT = value;
-                    this._Modify_BUSINESS_UNIT = true;
+                    if (!_Deserializing) this._Modify_BUSINESS_UNIT = true;
                 }
             }
         }
@@ -430,7 +430,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESS_STARTDATE != value)
                 {
                     this._BUSINESS_STARTDATE = value;
-                    this._Modify_BUSINESS_STARTDATE = true;
+                    if (!_Deserializing) this._Modify_BUSINESS_STARTDATE = true;
                 }
             }
         }
@@ -451,7 +451,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESS_ENDDATE != value)
                 {
                     this._BUSINESS_ENDDATE = value;
-                    this._Modify_BUSINESS_ENDDATE = true;
+                    if (!_Deserializing) this._Modify_BUSINESS_ENDDATE = true;
                 }
             }
         }
@@ -472,7 +472,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESS_TYPE != value)
                 {
                     this._BUSINESS_TYPE = value;
-                    this._Modify_BUSINESS_TYPE = true;
+                    if (!_Deserializing) this._Modify_BUSINESS_TYPE = true;
                 }
             }
         }
@@ -493,7 +493,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESS_STATE != value)
                 {
                     this._BUSINESS_STATE = value;
-                    this._Modify_BUSINESS_STATE = true;
+                    if (!_Deserializing) this._Modify_BUSINESS_STATE = true;
                 }
             }
         }
@@ -514,7 +514,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESS_REGION != value)
                 {
                     this._BUSINESS_REGION = value;
-                    this._Modify_BUSINESS_REGION = true;
+                    if (!_Deserializing) this._Modify_BUSINESS_REGION = true;
                 }
             }
         }
@@ -535,7 +535,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESS_NATURE != value)
                 {
                     this._BUSINESS_NATURE = value;
-                    this._Modify_BUSINESS_NATURE = true;
+                    if (!_Deserializing) this._Modify_BUSINESS_NATURE = true;
                 }
             }
         }
@@ -556,7 +556,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUSINESS_TRADE != value)
                 {
                     this._BUSINESS_TRADE = value;
-                    this._Modify_BUSINESS_TRADE = true;
+                    if (!_Deserializing) this._Modify_BUSINESS_TRADE = true;
                 }
             }
         }
@@ -577,7 +577,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._BUS_STARTDATE != value)
                 {
                     this._BUS_STARTDATE = value;
-                    this._Modify_BUS_STARTDATE = true;
+                    if (!_Deserializing) this._Modify_BUS_STARTDATE = true;
                 }
             }
         }
@@ -598,7 +598,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STATISTIC_TYPE != value)
                 {
                     this._STATISTIC_TYPE = value;
-                    this._Modify_STATISTIC_TYPE = true;
+                    if (!_Deserializing) this._Modify_STATISTIC_TYPE = true;
                 }
             }
         }
@@ -619,7 +619,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STATISTICS_TYPE != value)
                 {
                     this._STATISTICS_TYPE = value;
-                    this._Modify_STATISTICS_TYPE = true;
+                    if (!_Deserializing) this._Modify_STATISTICS_TYPE = true;
                 }
             }
         }
@@ -640,7 +640,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOP_LINKMAN != value)
                 {
                     this._SHOP_LINKMAN = value;
-                    this._Modify_SHOP_LINKMAN = true;
+                    if (!_Deserializing) this._Modify_SHOP_LINKMAN = true;
                 }
             }
         }
@@ -661,7 +661,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOP_TELEPHONE != value)
                 {
                     this._SHOP_TELEPHONE = value;
-                    this._Modify_SHOP_TELEPHONE = true;
+                    if (!_Deserializing) this._Modify_SHOP_TELEPHONE = true;
                 }
             }
         }
@@ -682,7 +682,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SELLER_ID != value)
                 {
                     this._SELLER_ID = value;
-                    this._Modify_SELLER_ID = true;
+                    if (!_Deserializing) this._Modify_SELLER_ID = true;
                 }
             }
         }
@@ -703,7 +703,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SCANCODE_ORDER != value)
                 {
                     this._SCANCODE_ORDER = value;
-                    this._Modify_SCANCODE_ORDER = true;
+                    if (!_Deserializing) this._Modify_SCANCODE_ORDER = true;
                 }
             }
         }
@@ -724,7 +724,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -745,7 +745,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -766,7 +766,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -787,7 +787,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -808,7 +808,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_DESC != value)
                 {
                     this._SERVERPARTSHOP_DESC = value;
-                    this._Modify_SERVERPARTSHOP_DESC = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_DESC = true;
                 }
             }
         }
@@ -818,6 +818,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_SERVERPARTSHOP_DESC; }
             set { this._Modify_SERVERPARTSHOP_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

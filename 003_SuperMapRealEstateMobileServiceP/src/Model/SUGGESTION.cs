@@ -65,7 +65,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUGGESTION_ID != value)
                 {
                     _SUGGESTION_ID = value;
-                    _Modify_SUGGESTION_ID = true;
+                    if (!_Deserializing) _Modify_SUGGESTION_ID = true;
                 }
             _SUGGESTION_ID_Encrypt = null;
             }
@@ -92,7 +92,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUGGESTION_TYPE != value)
                 {
                     _SUGGESTION_TYPE = value;
-                    _Modify_SUGGESTION_TYPE = true;
+                    if (!_Deserializing) _Modify_SUGGESTION_TYPE = true;
                 }
             }
         }
@@ -117,7 +117,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_WECHAT_OPENID != value)
                 {
                     _WECHAT_OPENID = value;
-                    _Modify_WECHAT_OPENID = true;
+                    if (!_Deserializing) _Modify_WECHAT_OPENID = true;
                 }
             }
         }
@@ -139,7 +139,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -157,7 +157,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_CODE != value)
                 {
                     _SERVERPART_CODE = value;
-                    _Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) _Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -175,7 +175,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -197,7 +197,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPARTSHOP_ID != value)
                 {
                     _SERVERPARTSHOP_ID = value;
-                    _Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -215,7 +215,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPCODE != value)
                 {
                     _SHOPCODE = value;
-                    _Modify_SHOPCODE = true;
+                    if (!_Deserializing) _Modify_SHOPCODE = true;
                 }
             }
         }
@@ -233,7 +233,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SHOPNAME != value)
                 {
                     _SHOPNAME = value;
-                    _Modify_SHOPNAME = true;
+                    if (!_Deserializing) _Modify_SHOPNAME = true;
                 }
             }
         }
@@ -251,7 +251,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -269,7 +269,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
                 {
                     _MEMBERSHIP_ID = value;
-                    _Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -287,7 +287,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUGGESTION_NAME != value)
                 {
                     _SUGGESTION_NAME = value;
-                    _Modify_SUGGESTION_NAME = true;
+                    if (!_Deserializing) _Modify_SUGGESTION_NAME = true;
                 }
             }
         }
@@ -305,7 +305,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PHONE_NUMBER != value)
                 {
                     _PHONE_NUMBER = value;
-                    _Modify_PHONE_NUMBER = true;
+                    if (!_Deserializing) _Modify_PHONE_NUMBER = true;
                 }
             }
         }
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUGGESTION_TITLE != value)
                 {
                     _SUGGESTION_TITLE = value;
-                    _Modify_SUGGESTION_TITLE = true;
+                    if (!_Deserializing) _Modify_SUGGESTION_TITLE = true;
                 }
             }
         }
@@ -341,7 +341,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUGGESTION_REASON != value)
                 {
                     _SUGGESTION_REASON = value;
-                    _Modify_SUGGESTION_REASON = true;
+                    if (!_Deserializing) _Modify_SUGGESTION_REASON = true;
                 }
             }
         }
@@ -364,7 +364,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUGGESTION_CREATEDATE != value)
                 {
                     _SUGGESTION_CREATEDATE = value;
-                    _Modify_SUGGESTION_CREATEDATE = true;
+                    if (!_Deserializing) _Modify_SUGGESTION_CREATEDATE = true;
                 }
             }
         }
@@ -382,7 +382,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUGGESTION_INFO != value)
                 {
                     _SUGGESTION_INFO = value;
-                    _Modify_SUGGESTION_INFO = true;
+                    if (!_Deserializing) _Modify_SUGGESTION_INFO = true;
                 }
             }
         }
@@ -404,7 +404,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUGGESTION_STATE != value)
                 {
                     _SUGGESTION_STATE = value;
-                    _Modify_SUGGESTION_STATE = true;
+                    if (!_Deserializing) _Modify_SUGGESTION_STATE = true;
                 }
             }
         }
@@ -422,7 +422,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DISPOSITION_PERSON != value)
                 {
                     _DISPOSITION_PERSON = value;
-                    _Modify_DISPOSITION_PERSON = true;
+                    if (!_Deserializing) _Modify_DISPOSITION_PERSON = true;
                 }
             }
         }
@@ -440,7 +440,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -458,7 +458,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_FEEDBACK_INFO != value)
                 {
                     _FEEDBACK_INFO = value;
-                    _Modify_FEEDBACK_INFO = true;
+                    if (!_Deserializing) _Modify_FEEDBACK_INFO = true;
                 }
             }
         }
@@ -479,7 +479,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_FEEDBACK_SCORE != value)
                 {
                     _FEEDBACK_SCORE = value;
-                    _Modify_FEEDBACK_SCORE = true;
+                    if (!_Deserializing) _Modify_FEEDBACK_SCORE = true;
                 }
             }
         }
@@ -497,7 +497,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_FEEDBACK_DATE != value)
                 {
                     _FEEDBACK_DATE = value;
-                    _Modify_FEEDBACK_DATE = true;
+                    if (!_Deserializing) _Modify_FEEDBACK_DATE = true;
                 }
             }
         }
@@ -515,7 +515,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SUGGESTION_DESC != value)
                 {
                     _SUGGESTION_DESC = value;
-                    _Modify_SUGGESTION_DESC = true;
+                    if (!_Deserializing) _Modify_SUGGESTION_DESC = true;
                 }
             }
         }
@@ -537,7 +537,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DISPOSITION_ID != value)
                 {
                     _DISPOSITION_ID = value;
-                    _Modify_DISPOSITION_ID = true;
+                    if (!_Deserializing) _Modify_DISPOSITION_ID = true;
                 }
             }
         }
@@ -559,7 +559,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MANAGER_STAFFID != value)
                 {
                     _MANAGER_STAFFID = value;
-                    _Modify_MANAGER_STAFFID = true;
+                    if (!_Deserializing) _Modify_MANAGER_STAFFID = true;
                 }
             }
         }
@@ -577,7 +577,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MANAGER_ID != value)
                 {
                     _MANAGER_ID = value;
-                    _Modify_MANAGER_ID = true;
+                    if (!_Deserializing) _Modify_MANAGER_ID = true;
                 }
             }
         }
@@ -595,7 +595,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MANAGER_NAME != value)
                 {
                     _MANAGER_NAME = value;
-                    _Modify_MANAGER_NAME = true;
+                    if (!_Deserializing) _Modify_MANAGER_NAME = true;
                 }
             }
         }
@@ -613,7 +613,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_DISPOSITION_STAFFID != value)
                 {
                     _DISPOSITION_STAFFID = value;
-                    _Modify_DISPOSITION_STAFFID = true;
+                    if (!_Deserializing) _Modify_DISPOSITION_STAFFID = true;
                 }
             }
         }
@@ -635,7 +635,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_ENUM_LABEL != value)
                 {
                     _ENUM_LABEL = value;
-                    _Modify_ENUM_LABEL = true;
+                    if (!_Deserializing) _Modify_ENUM_LABEL = true;
                 }
             }
         }
@@ -657,7 +657,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_LEADERSHIP_STAFFID != value)
                 {
                     _LEADERSHIP_STAFFID = value;
-                    _Modify_LEADERSHIP_STAFFID = true;
+                    if (!_Deserializing) _Modify_LEADERSHIP_STAFFID = true;
                 }
             }
         }
@@ -675,7 +675,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_LEADERSHIP_ID != value)
                 {
                     _LEADERSHIP_ID = value;
-                    _Modify_LEADERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_LEADERSHIP_ID = true;
                 }
             }
         }
@@ -693,7 +693,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_LEADERSHIP_NAME != value)
                 {
                     _LEADERSHIP_NAME = value;
-                    _Modify_LEADERSHIP_NAME = true;
+                    if (!_Deserializing) _Modify_LEADERSHIP_NAME = true;
                 }
             }
         }
@@ -711,7 +711,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_LEADERSHIP_INFO != value)
                 {
                     _LEADERSHIP_INFO = value;
-                    _Modify_LEADERSHIP_INFO = true;
+                    if (!_Deserializing) _Modify_LEADERSHIP_INFO = true;
                 }
             }
         }
@@ -729,7 +729,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_LEADERSHIP_DATE != value)
                 {
                     _LEADERSHIP_DATE = value;
-                    _Modify_LEADERSHIP_DATE = true;
+                    if (!_Deserializing) _Modify_LEADERSHIP_DATE = true;
                 }
             }
         }
@@ -751,7 +751,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CHAIRMAN_ID != value)
                 {
                     _CHAIRMAN_ID = value;
-                    _Modify_CHAIRMAN_ID = true;
+                    if (!_Deserializing) _Modify_CHAIRMAN_ID = true;
                 }
             }
         }
@@ -769,7 +769,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CHAIRMAN_STAFFID != value)
                 {
                     _CHAIRMAN_STAFFID = value;
-                    _Modify_CHAIRMAN_STAFFID = true;
+                    if (!_Deserializing) _Modify_CHAIRMAN_STAFFID = true;
                 }
             }
         }
@@ -787,7 +787,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CHAIRMAN_NAME != value)
                 {
                     _CHAIRMAN_NAME = value;
-                    _Modify_CHAIRMAN_NAME = true;
+                    if (!_Deserializing) _Modify_CHAIRMAN_NAME = true;
                 }
             }
         }
@@ -805,7 +805,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CHAIRMAN_INFO != value)
                 {
                     _CHAIRMAN_INFO = value;
-                    _Modify_CHAIRMAN_INFO = true;
+                    if (!_Deserializing) _Modify_CHAIRMAN_INFO = true;
                 }
             }
         }
@@ -823,7 +823,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_CHAIRMAN_DATE != value)
                 {
                     _CHAIRMAN_DATE = value;
-                    _Modify_CHAIRMAN_DATE = true;
+                    if (!_Deserializing) _Modify_CHAIRMAN_DATE = true;
                 }
             }
         }
@@ -831,5 +831,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         [DataMember]
         public bool Modify_CHAIRMAN_DATE { get { return _Modify_CHAIRMAN_DATE; } set { _Modify_CHAIRMAN_DATE = value; } }
 
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

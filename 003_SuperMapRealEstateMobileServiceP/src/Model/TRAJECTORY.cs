@@ -63,7 +63,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TRAJECTORY_ID != value)
                 {
                     _TRAJECTORY_ID = value;
-                    _Modify_TRAJECTORY_ID = true;
+                    if (!_Deserializing) _Modify_TRAJECTORY_ID = true;
                 }
                 // Cleared on every assignment, changed or not, so the encrypted id can never lag
                 // behind the id.
@@ -98,7 +98,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_ID != value)
                 {
                     _MEMBERSHIP_ID = value;
-                    _Modify_MEMBERSHIP_ID = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_ID = true;
                 }
             }
         }
@@ -126,7 +126,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MEMBERSHIP_NAME != value)
                 {
                     _MEMBERSHIP_NAME = value;
-                    _Modify_MEMBERSHIP_NAME = true;
+                    if (!_Deserializing) _Modify_MEMBERSHIP_NAME = true;
                 }
             }
         }
@@ -157,7 +157,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MAPPOSX != value)
                 {
                     _MAPPOSX = value;
-                    _Modify_MAPPOSX = true;
+                    if (!_Deserializing) _Modify_MAPPOSX = true;
                 }
             }
         }
@@ -187,7 +187,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_MAPPOSY != value)
                 {
                     _MAPPOSY = value;
-                    _Modify_MAPPOSY = true;
+                    if (!_Deserializing) _Modify_MAPPOSY = true;
                 }
             }
         }
@@ -215,7 +215,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_PROVINCE_CODE != value)
                 {
                     _PROVINCE_CODE = value;
-                    _Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) _Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -243,7 +243,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_ID != value)
                 {
                     _SERVERPART_ID = value;
-                    _Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) _Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -271,7 +271,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_NAME != value)
                 {
                     _SERVERPART_NAME = value;
-                    _Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) _Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -299,7 +299,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_LOCATION_ADDRESS != value)
                 {
                     _LOCATION_ADDRESS = value;
-                    _Modify_LOCATION_ADDRESS = true;
+                    if (!_Deserializing) _Modify_LOCATION_ADDRESS = true;
                 }
             }
         }
@@ -329,7 +329,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_SERVERPART_DISTANCE != value)
                 {
                     _SERVERPART_DISTANCE = value;
-                    _Modify_SERVERPART_DISTANCE = true;
+                    if (!_Deserializing) _Modify_SERVERPART_DISTANCE = true;
                 }
             }
         }
@@ -359,7 +359,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_OPERATE_DATE != value)
                 {
                     _OPERATE_DATE = value;
-                    _Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) _Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -389,7 +389,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (_TRAJECTORY_DESC != value)
                 {
                     _TRAJECTORY_DESC = value;
-                    _Modify_TRAJECTORY_DESC = true;
+                    if (!_Deserializing) _Modify_TRAJECTORY_DESC = true;
                 }
             }
         }
@@ -401,5 +401,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             set { _Modify_TRAJECTORY_DESC = value; }
         }
         #endregion
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }

@@ -86,7 +86,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_ID != value)
                 {
                     this._USER_ID = value;
-                    this._Modify_USER_ID = true;
+                    if (!_Deserializing) this._Modify_USER_ID = true;
                 }
                 this._USER_ID_Encrypt = null;
             }
@@ -108,7 +108,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USERTYPE_ID != value)
                 {
                     this._USERTYPE_ID = value;
-                    this._Modify_USERTYPE_ID = true;
+                    if (!_Deserializing) this._Modify_USERTYPE_ID = true;
                 }
             }
         }
@@ -150,7 +150,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_NAME != value)
                 {
                     this._USER_NAME = value;
-                    this._Modify_USER_NAME = true;
+                    if (!_Deserializing) this._Modify_USER_NAME = true;
                 }
             }
         }
@@ -171,7 +171,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_PASSPORT != value)
                 {
                     this._USER_PASSPORT = value;
-                    this._Modify_USER_PASSPORT = true;
+                    if (!_Deserializing) this._Modify_USER_PASSPORT = true;
                 }
             }
         }
@@ -192,7 +192,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_PASSWORD != value)
                 {
                     this._USER_PASSWORD = value;
-                    this._Modify_USER_PASSWORD = true;
+                    if (!_Deserializing) this._Modify_USER_PASSWORD = true;
                 }
             }
         }
@@ -213,7 +213,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_TIMEOUT != value)
                 {
                     this._USER_TIMEOUT = value;
-                    this._Modify_USER_TIMEOUT = true;
+                    if (!_Deserializing) this._Modify_USER_TIMEOUT = true;
                 }
             }
         }
@@ -234,7 +234,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_INDEX != value)
                 {
                     this._USER_INDEX = value;
-                    this._Modify_USER_INDEX = true;
+                    if (!_Deserializing) this._Modify_USER_INDEX = true;
                 }
             }
         }
@@ -255,7 +255,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_INDEFINIT != value)
                 {
                     this._USER_INDEFINIT = value;
-                    this._Modify_USER_INDEFINIT = true;
+                    if (!_Deserializing) this._Modify_USER_INDEFINIT = true;
                 }
             }
         }
@@ -276,7 +276,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_EXPIRY != value)
                 {
                     this._USER_EXPIRY = value;
-                    this._Modify_USER_EXPIRY = true;
+                    if (!_Deserializing) this._Modify_USER_EXPIRY = true;
                 }
             }
         }
@@ -297,7 +297,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_STATUS != value)
                 {
                     this._USER_STATUS = value;
-                    this._Modify_USER_STATUS = true;
+                    if (!_Deserializing) this._Modify_USER_STATUS = true;
                 }
             }
         }
@@ -318,7 +318,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_DESC != value)
                 {
                     this._USER_DESC = value;
-                    this._Modify_USER_DESC = true;
+                    if (!_Deserializing) this._Modify_USER_DESC = true;
                 }
             }
         }
@@ -339,7 +339,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_ENABLEDLICENSE != value)
                 {
                     this._USER_ENABLEDLICENSE = value;
-                    this._Modify_USER_ENABLEDLICENSE = true;
+                    if (!_Deserializing) this._Modify_USER_ENABLEDLICENSE = true;
                 }
             }
         }
@@ -360,7 +360,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_LICENSE != value)
                 {
                     this._USER_LICENSE = value;
-                    this._Modify_USER_LICENSE = true;
+                    if (!_Deserializing) this._Modify_USER_LICENSE = true;
                 }
             }
         }
@@ -381,7 +381,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_ENABLEDCITYAUTHORITY != value)
                 {
                     this._USER_ENABLEDCITYAUTHORITY = value;
-                    this._Modify_USER_ENABLEDCITYAUTHORITY = true;
+                    if (!_Deserializing) this._Modify_USER_ENABLEDCITYAUTHORITY = true;
                 }
             }
         }
@@ -402,7 +402,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_CITYAUTHORITY != value)
                 {
                     this._USER_CITYAUTHORITY = value;
-                    this._Modify_USER_CITYAUTHORITY = true;
+                    if (!_Deserializing) this._Modify_USER_CITYAUTHORITY = true;
                 }
             }
         }
@@ -423,7 +423,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_REPEATLOGON != value)
                 {
                     this._USER_REPEATLOGON = value;
-                    this._Modify_USER_REPEATLOGON = true;
+                    if (!_Deserializing) this._Modify_USER_REPEATLOGON = true;
                 }
             }
         }
@@ -444,7 +444,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -465,7 +465,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USER_MOBILEPHONE != value)
                 {
                     this._USER_MOBILEPHONE = value;
-                    this._Modify_USER_MOBILEPHONE = true;
+                    if (!_Deserializing) this._Modify_USER_MOBILEPHONE = true;
                 }
             }
         }
@@ -486,7 +486,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_UNIT != value)
                 {
                     this._PROVINCE_UNIT = value;
-                    this._Modify_PROVINCE_UNIT = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_UNIT = true;
                 }
             }
         }
@@ -496,6 +496,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_PROVINCE_UNIT; }
             set { this._Modify_PROVINCE_UNIT = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -60,7 +60,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USERTYPE_ID != value)
                 {
                     this._USERTYPE_ID = value;
-                    this._Modify_USERTYPE_ID = true;
+                    if (!_Deserializing) this._Modify_USERTYPE_ID = true;
                 }
                 this._USERTYPE_ID_Encrypt = null;
             }
@@ -82,7 +82,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -103,7 +103,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USERTYPE_NAME != value)
                 {
                     this._USERTYPE_NAME = value;
-                    this._Modify_USERTYPE_NAME = true;
+                    if (!_Deserializing) this._Modify_USERTYPE_NAME = true;
                 }
             }
         }
@@ -124,7 +124,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USERTYPE_PID != value)
                 {
                     this._USERTYPE_PID = value;
-                    this._Modify_USERTYPE_PID = true;
+                    if (!_Deserializing) this._Modify_USERTYPE_PID = true;
                 }
             }
         }
@@ -145,7 +145,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USERTYPE_INDEX != value)
                 {
                     this._USERTYPE_INDEX = value;
-                    this._Modify_USERTYPE_INDEX = true;
+                    if (!_Deserializing) this._Modify_USERTYPE_INDEX = true;
                 }
             }
         }
@@ -166,7 +166,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USERTYPE_DESC != value)
                 {
                     this._USERTYPE_DESC = value;
-                    this._Modify_USERTYPE_DESC = true;
+                    if (!_Deserializing) this._Modify_USERTYPE_DESC = true;
                 }
             }
         }
@@ -187,7 +187,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._USERTYPE_GUID != value)
                 {
                     this._USERTYPE_GUID = value;
-                    this._Modify_USERTYPE_GUID = true;
+                    if (!_Deserializing) this._Modify_USERTYPE_GUID = true;
                 }
             }
         }
@@ -197,6 +197,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_USERTYPE_GUID; }
             set { this._Modify_USERTYPE_GUID = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -72,7 +72,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPBURYPOINT_ID != value)
                 {
                     this._WECHATAPPBURYPOINT_ID = value;
-                    this._Modify_WECHATAPPBURYPOINT_ID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPBURYPOINT_ID = true;
                 }
                 this._WECHATAPPBURYPOINT_ID_Encrypt = null;
             }
@@ -94,7 +94,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ISSHOW != value)
                 {
                     this._ISSHOW = value;
-                    this._Modify_ISSHOW = true;
+                    if (!_Deserializing) this._Modify_ISSHOW = true;
                 }
             }
         }
@@ -115,7 +115,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPP_ROUTE != value)
                 {
                     this._WECHATAPP_ROUTE = value;
-                    this._Modify_WECHATAPP_ROUTE = true;
+                    if (!_Deserializing) this._Modify_WECHATAPP_ROUTE = true;
                 }
             }
         }
@@ -136,7 +136,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPP_MOULD != value)
                 {
                     this._WECHATAPP_MOULD = value;
-                    this._Modify_WECHATAPP_MOULD = true;
+                    if (!_Deserializing) this._Modify_WECHATAPP_MOULD = true;
                 }
             }
         }
@@ -157,7 +157,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_ID != value)
                 {
                     this._WECHATAPPSIGN_ID = value;
-                    this._Modify_WECHATAPPSIGN_ID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_ID = true;
                 }
             }
         }
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPP_APPID != value)
                 {
                     this._WECHATAPP_APPID = value;
-                    this._Modify_WECHATAPP_APPID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPP_APPID = true;
                 }
             }
         }
@@ -199,7 +199,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_NAME != value)
                 {
                     this._WECHATAPPSIGN_NAME = value;
-                    this._Modify_WECHATAPPSIGN_NAME = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_NAME = true;
                 }
             }
         }
@@ -220,7 +220,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_STAFF_ID != value)
                 {
                     this._CREATE_STAFF_ID = value;
-                    this._Modify_CREATE_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_CREATE_STAFF_ID = true;
                 }
             }
         }
@@ -241,7 +241,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_STAFF_NAME != value)
                 {
                     this._CREATE_STAFF_NAME = value;
-                    this._Modify_CREATE_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_CREATE_STAFF_NAME = true;
                 }
             }
         }
@@ -262,7 +262,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._CREATE_DATE != value)
                 {
                     this._CREATE_DATE = value;
-                    this._Modify_CREATE_DATE = true;
+                    if (!_Deserializing) this._Modify_CREATE_DATE = true;
                 }
             }
         }
@@ -283,7 +283,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._UPDATE_STAFF_ID != value)
                 {
                     this._UPDATE_STAFF_ID = value;
-                    this._Modify_UPDATE_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_UPDATE_STAFF_ID = true;
                 }
             }
         }
@@ -304,7 +304,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._UPDATE_STAFF_NAME != value)
                 {
                     this._UPDATE_STAFF_NAME = value;
-                    this._Modify_UPDATE_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_UPDATE_STAFF_NAME = true;
                 }
             }
         }
@@ -325,7 +325,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._UPDATE_DATE != value)
                 {
                     this._UPDATE_DATE = value;
-                    this._Modify_UPDATE_DATE = true;
+                    if (!_Deserializing) this._Modify_UPDATE_DATE = true;
                 }
             }
         }
@@ -335,6 +335,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_UPDATE_DATE; }
             set { this._Modify_UPDATE_DATE = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

@@ -80,7 +80,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPGUID != value)
                 {
                     this._APPGUID = value;
-                    this._Modify_APPGUID = true;
+                    if (!_Deserializing) this._Modify_APPGUID = true;
                 }
             }
         }
@@ -101,7 +101,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._APPNAME != value)
                 {
                     this._APPNAME = value;
-                    this._Modify_APPNAME = true;
+                    if (!_Deserializing) this._Modify_APPNAME = true;
                 }
             }
         }
@@ -122,7 +122,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_ID != value)
                 {
                     this._WECHATAPPSIGN_ID = value;
-                    this._Modify_WECHATAPPSIGN_ID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_ID = true;
                 }
                 this._WECHATAPPSIGN_ID_Encrypt = null;
             }
@@ -144,7 +144,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_CODE != value)
                 {
                     this._WECHATAPPSIGN_CODE = value;
-                    this._Modify_WECHATAPPSIGN_CODE = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_CODE = true;
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_NAME != value)
                 {
                     this._WECHATAPPSIGN_NAME = value;
-                    this._Modify_WECHATAPPSIGN_NAME = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_NAME = true;
                 }
             }
         }
@@ -186,7 +186,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATPUBLICSIGN_ID != value)
                 {
                     this._WECHATPUBLICSIGN_ID = value;
-                    this._Modify_WECHATPUBLICSIGN_ID = true;
+                    if (!_Deserializing) this._Modify_WECHATPUBLICSIGN_ID = true;
                 }
             }
         }
@@ -207,7 +207,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPP_APPID != value)
                 {
                     this._WECHATAPP_APPID = value;
-                    this._Modify_WECHATAPP_APPID = true;
+                    if (!_Deserializing) this._Modify_WECHATAPP_APPID = true;
                 }
             }
         }
@@ -228,7 +228,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPP_APPSECRET != value)
                 {
                     this._WECHATAPP_APPSECRET = value;
-                    this._Modify_WECHATAPP_APPSECRET = true;
+                    if (!_Deserializing) this._Modify_WECHATAPP_APPSECRET = true;
                 }
             }
         }
@@ -249,7 +249,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._INTERFACE_ADDRESS != value)
                 {
                     this._INTERFACE_ADDRESS = value;
-                    this._Modify_INTERFACE_ADDRESS = true;
+                    if (!_Deserializing) this._Modify_INTERFACE_ADDRESS = true;
                 }
             }
         }
@@ -270,7 +270,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -291,7 +291,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_ID != value)
                 {
                     this._OWNERUNIT_ID = value;
-                    this._Modify_OWNERUNIT_ID = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_ID = true;
                 }
             }
         }
@@ -312,7 +312,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OWNERUNIT_NAME != value)
                 {
                     this._OWNERUNIT_NAME = value;
-                    this._Modify_OWNERUNIT_NAME = true;
+                    if (!_Deserializing) this._Modify_OWNERUNIT_NAME = true;
                 }
             }
         }
@@ -333,7 +333,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._ADDTIME != value)
                 {
                     this._ADDTIME = value;
-                    this._Modify_ADDTIME = true;
+                    if (!_Deserializing) this._Modify_ADDTIME = true;
                 }
             }
         }
@@ -354,7 +354,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_ID != value)
                 {
                     this._STAFF_ID = value;
-                    this._Modify_STAFF_ID = true;
+                    if (!_Deserializing) this._Modify_STAFF_ID = true;
                 }
             }
         }
@@ -375,7 +375,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._STAFF_NAME != value)
                 {
                     this._STAFF_NAME = value;
-                    this._Modify_STAFF_NAME = true;
+                    if (!_Deserializing) this._Modify_STAFF_NAME = true;
                 }
             }
         }
@@ -396,7 +396,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._OPERATE_DATE != value)
                 {
                     this._OPERATE_DATE = value;
-                    this._Modify_OPERATE_DATE = true;
+                    if (!_Deserializing) this._Modify_OPERATE_DATE = true;
                 }
             }
         }
@@ -417,7 +417,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._WECHATAPPSIGN_DESC != value)
                 {
                     this._WECHATAPPSIGN_DESC = value;
-                    this._Modify_WECHATAPPSIGN_DESC = true;
+                    if (!_Deserializing) this._Modify_WECHATAPPSIGN_DESC = true;
                 }
             }
         }
@@ -427,6 +427,22 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         {
             get { return this._Modify_WECHATAPPSIGN_DESC; }
             set { this._Modify_WECHATAPPSIGN_DESC = value; }
+        }
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
         }
     }
 }

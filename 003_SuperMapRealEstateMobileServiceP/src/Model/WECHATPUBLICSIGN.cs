@@ -82,7 +82,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATPUBLICSIGN_ID != value)
 				{
 					_WECHATPUBLICSIGN_ID = value;
-					_Modify_WECHATPUBLICSIGN_ID = true;
+					if (!_Deserializing) _Modify_WECHATPUBLICSIGN_ID = true;
 				}
 				// Runs even when the value is unchanged, so the next read of
 				// WECHATPUBLICSIGN_ID_Encrypt always encrypts the current id again.
@@ -109,7 +109,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATPUBLICSIGN_CODE != value)
 				{
 					_WECHATPUBLICSIGN_CODE = value;
-					_Modify_WECHATPUBLICSIGN_CODE = true;
+					if (!_Deserializing) _Modify_WECHATPUBLICSIGN_CODE = true;
 				}
 		    }
 		}
@@ -129,7 +129,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATPUBLICSIGN_NAME != value)
 				{
 					_WECHATPUBLICSIGN_NAME = value;
-					_Modify_WECHATPUBLICSIGN_NAME = true;
+					if (!_Deserializing) _Modify_WECHATPUBLICSIGN_NAME = true;
 				}
 		    }
 		}
@@ -149,7 +149,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHAT_APPID != value)
 				{
 					_WECHAT_APPID = value;
-					_Modify_WECHAT_APPID = true;
+					if (!_Deserializing) _Modify_WECHAT_APPID = true;
 				}
 		    }
 		}
@@ -169,7 +169,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHAT_APPSECRET != value)
 				{
 					_WECHAT_APPSECRET = value;
-					_Modify_WECHAT_APPSECRET = true;
+					if (!_Deserializing) _Modify_WECHAT_APPSECRET = true;
 				}
 		    }
 		}
@@ -189,7 +189,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_INTERFACE_ADDRESS != value)
 				{
 					_INTERFACE_ADDRESS = value;
-					_Modify_INTERFACE_ADDRESS = true;
+					if (!_Deserializing) _Modify_INTERFACE_ADDRESS = true;
 				}
 		    }
 		}
@@ -209,7 +209,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OWNERUNIT_ID != value)
 				{
 					_OWNERUNIT_ID = value;
-					_Modify_OWNERUNIT_ID = true;
+					if (!_Deserializing) _Modify_OWNERUNIT_ID = true;
 				}
 		    }
 		}
@@ -229,7 +229,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OWNERUNIT_NAME != value)
 				{
 					_OWNERUNIT_NAME = value;
-					_Modify_OWNERUNIT_NAME = true;
+					if (!_Deserializing) _Modify_OWNERUNIT_NAME = true;
 				}
 		    }
 		}
@@ -251,7 +251,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_ADDTIME != value)
 				{
 					_ADDTIME = value;
-					_Modify_ADDTIME = true;
+					if (!_Deserializing) _Modify_ADDTIME = true;
 				}
 		    }
 		}
@@ -271,7 +271,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 		    }
 		}
@@ -291,7 +291,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 		    }
 		}
@@ -311,7 +311,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 		    }
 		}
@@ -331,7 +331,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATPUBLICSIGN_DESC != value)
 				{
 					_WECHATPUBLICSIGN_DESC = value;
-					_Modify_WECHATPUBLICSIGN_DESC = true;
+					if (!_Deserializing) _Modify_WECHATPUBLICSIGN_DESC = true;
 				}
 		    }
 		}
@@ -342,5 +342,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		    set{_Modify_WECHATPUBLICSIGN_DESC=value;}
 		}
 
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
     }
 }

@@ -68,7 +68,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATPUBLICSIGNDETAIL_ID != value)
 				{
 					_WECHATPUBLICSIGNDETAIL_ID = value;
-					_Modify_WECHATPUBLICSIGNDETAIL_ID = true;
+					if (!_Deserializing) _Modify_WECHATPUBLICSIGNDETAIL_ID = true;
 				}
 				// Clearing the cache on every assignment keeps the encrypted and plain ids in
 				// step.
@@ -94,7 +94,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATPUBLICSIGN_ID != value)
 				{
 					_WECHATPUBLICSIGN_ID = value;
-					_Modify_WECHATPUBLICSIGN_ID = true;
+					if (!_Deserializing) _Modify_WECHATPUBLICSIGN_ID = true;
 				}
 		    }
 		}
@@ -116,7 +116,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_PROVINCE_CODE != value)
 				{
 					_PROVINCE_CODE = value;
-					_Modify_PROVINCE_CODE = true;
+					if (!_Deserializing) _Modify_PROVINCE_CODE = true;
 				}
 		    }
 		}
@@ -136,7 +136,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_INTERFACE_ADDRESS != value)
 				{
 					_INTERFACE_ADDRESS = value;
-					_Modify_INTERFACE_ADDRESS = true;
+					if (!_Deserializing) _Modify_INTERFACE_ADDRESS = true;
 				}
 		    }
 		}
@@ -156,7 +156,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_ADDTIME != value)
 				{
 					_ADDTIME = value;
-					_Modify_ADDTIME = true;
+					if (!_Deserializing) _Modify_ADDTIME = true;
 				}
 		    }
 		}
@@ -176,7 +176,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 		    }
 		}
@@ -196,7 +196,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 		    }
 		}
@@ -216,7 +216,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 		    }
 		}
@@ -236,7 +236,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATPUBLICSIGNDETAIL_DESC != value)
 				{
 					_WECHATPUBLICSIGNDETAIL_DESC = value;
-					_Modify_WECHATPUBLICSIGNDETAIL_DESC = true;
+					if (!_Deserializing) _Modify_WECHATPUBLICSIGNDETAIL_DESC = true;
 				}
 		    }
 		}
@@ -247,5 +247,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		    set{_Modify_WECHATPUBLICSIGNDETAIL_DESC=value;}
 		}
 
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
     }
 }

@@ -72,7 +72,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATPUBLICSIGNPAY_ID != value)
 				{
 					_WECHATPUBLICSIGNPAY_ID = value;
-					_Modify_WECHATPUBLICSIGNPAY_ID = true;
+					if (!_Deserializing) _Modify_WECHATPUBLICSIGNPAY_ID = true;
 				}
 				// Cleared even when the id did not change, forcing a fresh encryption on the next
 				// read.
@@ -95,7 +95,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATPUBLICSIGN_ID != value)
 				{
 					_WECHATPUBLICSIGN_ID = value;
-					_Modify_WECHATPUBLICSIGN_ID = true;
+					if (!_Deserializing) _Modify_WECHATPUBLICSIGN_ID = true;
 				}
 		    }
 		}
@@ -115,7 +115,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MERCHANT_CODE != value)
 				{
 					_MERCHANT_CODE = value;
-					_Modify_MERCHANT_CODE = true;
+					if (!_Deserializing) _Modify_MERCHANT_CODE = true;
 				}
 		    }
 		}
@@ -137,7 +137,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_MERCHANT_KEY != value)
 				{
 					_MERCHANT_KEY = value;
-					_Modify_MERCHANT_KEY = true;
+					if (!_Deserializing) _Modify_MERCHANT_KEY = true;
 				}
 		    }
 		}
@@ -158,7 +158,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_NOTIFY_URL != value)
 				{
 					_NOTIFY_URL = value;
-					_Modify_NOTIFY_URL = true;
+					if (!_Deserializing) _Modify_NOTIFY_URL = true;
 				}
 		    }
 		}
@@ -178,7 +178,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_ADDTIME != value)
 				{
 					_ADDTIME = value;
-					_Modify_ADDTIME = true;
+					if (!_Deserializing) _Modify_ADDTIME = true;
 				}
 		    }
 		}
@@ -198,7 +198,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_STAFF_ID != value)
 				{
 					_STAFF_ID = value;
-					_Modify_STAFF_ID = true;
+					if (!_Deserializing) _Modify_STAFF_ID = true;
 				}
 		    }
 		}
@@ -218,7 +218,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_STAFF_NAME != value)
 				{
 					_STAFF_NAME = value;
-					_Modify_STAFF_NAME = true;
+					if (!_Deserializing) _Modify_STAFF_NAME = true;
 				}
 		    }
 		}
@@ -238,7 +238,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_OPERATE_DATE != value)
 				{
 					_OPERATE_DATE = value;
-					_Modify_OPERATE_DATE = true;
+					if (!_Deserializing) _Modify_OPERATE_DATE = true;
 				}
 		    }
 		}
@@ -258,7 +258,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 				if (_WECHATPUBLICSIGNPAY_DESC != value)
 				{
 					_WECHATPUBLICSIGNPAY_DESC = value;
-					_Modify_WECHATPUBLICSIGNPAY_DESC = true;
+					if (!_Deserializing) _Modify_WECHATPUBLICSIGNPAY_DESC = true;
 				}
 		    }
 		}
@@ -269,5 +269,20 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		    set{_Modify_WECHATPUBLICSIGNPAY_DESC=value;}
 		}
 
+		// The serializer may set a flag before its value. A value set while deserializing
+		// keeps the flag that came with it.
+		private bool _Deserializing;
+
+		[OnDeserializing]
+		private void OnDeserializing(StreamingContext context)
+		{
+			_Deserializing = true;
+		}
+
+		[OnDeserialized]
+		private void OnDeserialized(StreamingContext context)
+		{
+			_Deserializing = false;
+		}
     }
 }

@@ -79,7 +79,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._YSCOUPONANALYSIS_ID != value)
                 {
                     this._YSCOUPONANALYSIS_ID = value;
-                    this._Modify_YSCOUPONANALYSIS_ID = true;
+                    if (!_Deserializing) this._Modify_YSCOUPONANALYSIS_ID = true;
                 }
                 // This line sits outside the if on purpose. If it moved inside, a repeated
                 // assignment of the same id would keep a stale cached string that had been set
@@ -122,7 +122,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COUPONANALYSIS_CODE != value)
                 {
                     this._COUPONANALYSIS_CODE = value;
-                    this._Modify_COUPONANALYSIS_CODE = true;
+                    if (!_Deserializing) this._Modify_COUPONANALYSIS_CODE = true;
                 }
             }
         }
@@ -158,7 +158,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COUPONANALYSIS_TYPE != value)
                 {
                     this._COUPONANALYSIS_TYPE = value;
-                    this._Modify_COUPONANALYSIS_TYPE = true;
+                    if (!_Deserializing) this._Modify_COUPONANALYSIS_TYPE = true;
                 }
             }
         }
@@ -191,7 +191,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._PROVINCE_CODE != value)
                 {
                     this._PROVINCE_CODE = value;
-                    this._Modify_PROVINCE_CODE = true;
+                    if (!_Deserializing) this._Modify_PROVINCE_CODE = true;
                 }
             }
         }
@@ -224,7 +224,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_ID != value)
                 {
                     this._SERVERPART_ID = value;
-                    this._Modify_SERVERPART_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_ID = true;
                 }
             }
         }
@@ -257,7 +257,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_CODE != value)
                 {
                     this._SERVERPART_CODE = value;
-                    this._Modify_SERVERPART_CODE = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_CODE = true;
                 }
             }
         }
@@ -290,7 +290,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPART_NAME != value)
                 {
                     this._SERVERPART_NAME = value;
-                    this._Modify_SERVERPART_NAME = true;
+                    if (!_Deserializing) this._Modify_SERVERPART_NAME = true;
                 }
             }
         }
@@ -323,7 +323,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SERVERPARTSHOP_ID != value)
                 {
                     this._SERVERPARTSHOP_ID = value;
-                    this._Modify_SERVERPARTSHOP_ID = true;
+                    if (!_Deserializing) this._Modify_SERVERPARTSHOP_ID = true;
                 }
             }
         }
@@ -356,7 +356,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPCODE != value)
                 {
                     this._SHOPCODE = value;
-                    this._Modify_SHOPCODE = true;
+                    if (!_Deserializing) this._Modify_SHOPCODE = true;
                 }
             }
         }
@@ -389,7 +389,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._SHOPNAME != value)
                 {
                     this._SHOPNAME = value;
-                    this._Modify_SHOPNAME = true;
+                    if (!_Deserializing) this._Modify_SHOPNAME = true;
                 }
             }
         }
@@ -422,7 +422,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._MACHINECODE != value)
                 {
                     this._MACHINECODE = value;
-                    this._Modify_MACHINECODE = true;
+                    if (!_Deserializing) this._Modify_MACHINECODE = true;
                 }
             }
         }
@@ -458,7 +458,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COUPONANALYSIS_DATE != value)
                 {
                     this._COUPONANALYSIS_DATE = value;
-                    this._Modify_COUPONANALYSIS_DATE = true;
+                    if (!_Deserializing) this._Modify_COUPONANALYSIS_DATE = true;
                 }
             }
         }
@@ -491,7 +491,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._TICKETCOUNT != value)
                 {
                     this._TICKETCOUNT = value;
-                    this._Modify_TICKETCOUNT = true;
+                    if (!_Deserializing) this._Modify_TICKETCOUNT = true;
                 }
             }
         }
@@ -526,7 +526,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._TOTALAMOUNT != value)
                 {
                     this._TOTALAMOUNT = value;
-                    this._Modify_TOTALAMOUNT = true;
+                    if (!_Deserializing) this._Modify_TOTALAMOUNT = true;
                 }
             }
         }
@@ -559,7 +559,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COUPONCOUNT != value)
                 {
                     this._COUPONCOUNT = value;
-                    this._Modify_COUPONCOUNT = true;
+                    if (!_Deserializing) this._Modify_COUPONCOUNT = true;
                 }
             }
         }
@@ -592,7 +592,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COUPONAMOUNT != value)
                 {
                     this._COUPONAMOUNT = value;
-                    this._Modify_COUPONAMOUNT = true;
+                    if (!_Deserializing) this._Modify_COUPONAMOUNT = true;
                 }
             }
         }
@@ -625,7 +625,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COUPONTOTALAMOUNT != value)
                 {
                     this._COUPONTOTALAMOUNT = value;
-                    this._Modify_COUPONTOTALAMOUNT = true;
+                    if (!_Deserializing) this._Modify_COUPONTOTALAMOUNT = true;
                 }
             }
         }
@@ -658,7 +658,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COUPONNAME != value)
                 {
                     this._COUPONNAME = value;
-                    this._Modify_COUPONNAME = true;
+                    if (!_Deserializing) this._Modify_COUPONNAME = true;
                 }
             }
         }
@@ -694,7 +694,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._DOWNLOAD_DATE != value)
                 {
                     this._DOWNLOAD_DATE = value;
-                    this._Modify_DOWNLOAD_DATE = true;
+                    if (!_Deserializing) this._Modify_DOWNLOAD_DATE = true;
                 }
             }
         }
@@ -727,7 +727,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
                 if (this._COUPONANALYSIS_DESC != value)
                 {
                     this._COUPONANALYSIS_DESC = value;
-                    this._Modify_COUPONANALYSIS_DESC = true;
+                    if (!_Deserializing) this._Modify_COUPONANALYSIS_DESC = true;
                 }
             }
         }
@@ -744,5 +744,21 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             get { return this._Modify_COUPONANALYSIS_DESC; }
             set { this._Modify_COUPONANALYSIS_DESC = value; }
         }     
+
+        // The serializer may set a flag before its value. A value set while deserializing
+        // keeps the flag that came with it.
+        private bool _Deserializing;
+
+        [OnDeserializing]
+        private void OnDeserializing(StreamingContext context)
+        {
+            _Deserializing = true;
+        }
+
+        [OnDeserialized]
+        private void OnDeserialized(StreamingContext context)
+        {
+            _Deserializing = false;
+        }
     }
 }
