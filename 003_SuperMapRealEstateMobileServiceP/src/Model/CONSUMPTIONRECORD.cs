@@ -84,9 +84,6 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             // again does not raise the flag, but null to "" does, because the two are not equal.
             set
             {
-                // On deserialization these setters run as well, starting from null fields. So any
-                // non-null value received raises its flag, unless the flag member is read after it
-                // and overwrites it with the value that was sent.
                 if (_PLATFORM_CODE != value)
 	            {
                         _PLATFORM_CODE = value;

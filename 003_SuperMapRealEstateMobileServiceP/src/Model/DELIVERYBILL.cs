@@ -126,8 +126,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
         /// Change flags are data members, so they travel with the record across service calls.
         /// Members named "Modify_..." sort after every "D..." and "MALLORDER_..." member but before
         /// "ORDER_...", "OWNERUNIT_...", "RECEIVER_...", "SUPPLIER_..." and "TRACKING_...". On
-        /// deserialization, the received flag overwrites whatever the earlier setters set. For the
-        /// later-sorted fields, any non-null received value sets its flag to true again.
+        /// deserialization, each field keeps the flag it was sent with.
         /// </summary>
         [DataMember]
         public bool Modify_DELIVERYBILL_ID {

@@ -137,9 +137,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		public bool Modify_PAYRECORD_ID
 		{
 			get { return _Modify_PAYRECORD_ID; }
-			// The flags are data members, so they travel with the object. By alphabetical order a
-			// Modify_ member is read before its value. A value that differs from the field's
-			// default then raises the flag again whatever was sent.
+			// The flags are data members, so they travel with the object.
 			set { _Modify_PAYRECORD_ID = value; }
 		}
         /// <summary>

@@ -100,8 +100,6 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
 		public bool Modify_PICCTOKEN_ID
 		{
 			get { return _Modify_PICCTOKEN_ID; }
-			// Read before PICCTOKEN_ID when deserializing. A non-null incoming ID raises the flag
-			// regardless of the value sent here.
 			set { _Modify_PICCTOKEN_ID = value; }
 		}
         /// <summary>

@@ -276,8 +276,6 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             get { return _OPERATE_USERID; }
             set
             {
-                // OPERATE_* names sort after "Modify_". When these are deserialized, any non-null
-                // value raises the flag after the sent flag has been applied.
                 if (_OPERATE_USERID != value)
                 {
                     _OPERATE_USERID = value;

@@ -197,8 +197,6 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             get { return _STAFF_ID; }
             set
             {
-                // "STAFF_ID" sorts after "Modify_STAFF_ID". A non-null staff id read during
-                // deserialization raises the flag regardless of the flag that was sent.
                 if (_STAFF_ID != value)
                 {
                     _STAFF_ID = value;
@@ -225,8 +223,6 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             get { return _OWNER_STATE; }
             set
             {
-                // OWNER_STATE sorts after its "Modify_" partner, so a non-null value arriving in
-                // serialized data leaves the flag true.
                 if (_OWNER_STATE != value)
                 {
                     _OWNER_STATE = value;

@@ -122,8 +122,6 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             get { return _RTWECHATPUSH_ID; }
             set
             {
-                // RTWECHATPUSH_ID sorts after "Modify_RTWECHATPUSH_ID", so a non-null value read
-                // during deserialization raises the flag last.
                 if (_RTWECHATPUSH_ID != value)
                 {
                     _RTWECHATPUSH_ID = value;
@@ -146,8 +144,6 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             get { return _PROBLEM_NAME; }
             set
             {
-                // Every PROBLEM_* name sorts after "Modify_". For non-null values in serialized
-                // data, the matching flag ends up true.
                 if (_PROBLEM_NAME != value)
                 {
                     _PROBLEM_NAME = value;

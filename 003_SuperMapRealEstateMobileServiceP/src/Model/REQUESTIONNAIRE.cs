@@ -116,9 +116,8 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Model
             }
         }
         /// <summary>
-        /// "Modify_REQUESTIONNAIRE_ID" sorts before "REQUESTIONNAIRE_ID". During deserialization
-        /// the flag is therefore read first, and the ID setter can then turn it true when the
-        /// incoming ID differs from the default null.
+        /// "Modify_REQUESTIONNAIRE_ID" sorts before "REQUESTIONNAIRE_ID", and the ID setter keeps
+        /// the flag that was sent.
         /// </summary>
         private bool _Modify_REQUESTIONNAIRE_ID;
         [DataMember]
