@@ -204,7 +204,7 @@ namespace SuperMap.RealEstate.ServiceModel
 
         public virtual bool Update()
         {
-            bool updated = (bool)Run(session => session.Call(Operation("_Update"), ChangesOnly(_PropertyObject), NewLoggingInfo()));
+            bool updated = (bool)Run(session => session.Call(Operation("_Update"), _PropertyObject, NewLoggingInfo()));
             ClearFlags(_PropertyObject);
             return updated;
         }
@@ -303,26 +303,6 @@ namespace SuperMap.RealEstate.ServiceModel
                     property.SetValue(model, false, null);
             }
             return model;
-        }
-
-        /// <summary>
-        /// The key and only the flagged fields, with their flags: the service's serializer sets the
-        /// members in name order, so a field named after its Modify_ flag raises the flag again.
-        /// </summary>
-        private static TModel ChangesOnly(TModel model)
-        {
-            TModel changes = new TModel();
-            PropertyInfo key = typeof(TModel).GetProperty(KeyFieldName, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
-            key.SetValue(changes, key.GetValue(model, null), null);
-            foreach (PropertyInfo flag in typeof(TModel).GetProperties())
-            {
-                if (flag.PropertyType != typeof(bool) || !flag.Name.StartsWith("Modify_") || !flag.CanWrite || !(bool)flag.GetValue(model, null)) continue;
-                PropertyInfo field = typeof(TModel).GetProperty(flag.Name.Substring("Modify_".Length));
-                if (field == null || !field.CanWrite) continue;
-                field.SetValue(changes, field.GetValue(model, null), null);
-                flag.SetValue(changes, true, null);
-            }
-            return changes;
         }
 
         private static void FillFromRow(TModel model, DataRow dataRow)
