@@ -74,6 +74,11 @@ namespace Tests
                 CommonHelper.UpdateModule(3, "", role.ToString(), 1);
 
                 Assert.DoesNotContain(NewHouseCheck, GrantedGuids(member));
+
+                // Granted again by user id alone: the user's roles count.
+                CommonHelper.UpdateModule(1, user.ToString(), "", 1);
+
+                Assert.Contains(NewHouseCheck, GrantedGuids(member));
             }
             finally
             {

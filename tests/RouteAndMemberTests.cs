@@ -86,6 +86,12 @@ namespace Tests
                     tabBar: { color: '#7A7E83', list: [ { pagePath: 'pages/index/index', text: 'Home' }, { pagePath: 'pages/mine/mine' } ] } }");
                 JToken built = JObject.Parse(text);
                 Assert.True(JToken.DeepEquals(expected, built), built.ToString());
+
+                // Without a tabBar, globalStyle is the last section and ends without a comma.
+                Db.Execute("UPDATE T_APPLETROUTE SET APPLETROUTE_STATE = 0 WHERE APPLET_ID = @p0 AND APPLETROUTE_TYPE = 4000", applet);
+                using (var transaction = new Transaction())
+                    text = APPLETROUTE.BuildWeChatRoute(transaction, applet).ToString();
+                Assert.DoesNotMatch(@",\s*[\]}]", text);
             }
             finally
             {

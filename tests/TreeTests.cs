@@ -152,11 +152,13 @@ namespace Tests
         {
             UserTypes();
             var tree = new TreeView();
+            var anyProvince = new TreeView();
             string subTypes = "";
             using (var transaction = new Transaction())
             {
                 var userType = new USERTYPE(transaction);
                 userType.BindingTreeView("", tree.Nodes, "", true, "M1", P1);
+                userType.BindingTreeView("", anyProvince.Nodes, "", true, "M1", OtherCondition: " AND PROVINCE_CODE = " + P1);
                 userType.GetSubUserType(ref subTypes, P1, (B + 51).ToString(), "");
             }
             TreeNode head = Assert.Single(tree.Nodes.Cast<TreeNode>());
@@ -166,6 +168,8 @@ namespace Tests
             Assert.Equal("USERPage.aspx?ID=" + Enc(B + 57) + "&Module_ID=M1", head.ChildNodes[0].NavigateUrl);
             Assert.Equal("张三【zs】|王五【ww】", Texts(head.ChildNodes[1].ChildNodes));
             Assert.Equal((B + 52) + "," + (B + 54), subTypes);
+            // With no province code, the types of every province are read (here narrowed to one).
+            Assert.Equal(Texts(tree.Nodes), Texts(anyProvince.Nodes));
         }
 
         /// <summary>

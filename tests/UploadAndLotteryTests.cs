@@ -61,6 +61,8 @@ namespace Tests
                 Assert.All(drawn, n => Assert.InRange(n, 1, 7));
             }
             Assert.Equal(4, CommonHelper.getNum(new[] { 1, 2, 3 }, 1, 1, 5, new Random()));
+            // 0 can be drawn too.
+            Assert.Contains(0, Enumerable.Range(0, 50).SelectMany(i => CommonHelper.getRandomNum(2, 0, 3)));
         }
 
         /// <summary>J15: a level with all the probability is always chosen, none gives the default; amounts stay in the level's interval.</summary>
