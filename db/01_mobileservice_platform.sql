@@ -1,5 +1,5 @@
 -- MOBILESERVICE_PLATFORM: one table and one sequence per TableSchema_X of
--- 003_*/src/Interface (TableName, KeyFieldName, SequenceName, the column constants), column types
+-- Interface/ (TableName, KeyFieldName, SequenceName, the column constants), column types
 -- from the interface IX: string -> VARCHAR2(4000), or VARCHAR2(2000) where 4000 would exceed MariaDB's
 -- 65535-byte row limit (utf8mb4), or CLOB where 2000 would too; int?/short? -> NUMBER(10),
 -- long? -> NUMBER(19), double? -> DOUBLE, decimal? -> DECIMAL(18,4), DateTime? -> DATE, byte[] -> BLOB.
