@@ -1,4 +1,4 @@
--- The sources the to-do counts read (CommonHelper.7 GetPendingItems, CommonHelper.8 GetToDoList, and
+-- The sources the to-do counts read (CommonHelper.PendingItems.cs GetPendingItems, CommonHelper.ToDoCountsAndPosts.cs GetToDoList, and
 -- the app push's badge through them) in the other products' schemas: settlements and cash checks
 -- (HIGHWAY_SELLDATA), countersign steps and approvals of running cases (HIGHWAY_RUNNING), documents
 -- sent to readers (HIGHWAY_STORAGE) and project warnings (CONTRACT_STORAGE). Columns: the ones the

@@ -1,14 +1,14 @@
 -- The workflow-case archive (HIGHWAY_RUNNING: cases in progress -> HIGHWAY_STORAGE: archive and
 -- stock), the cash-register settlements (HIGHWAY_SELLDATA), the delivery product's commodities
 -- (SENDREC_STORAGE) and the data versions of the data-exchange product (EXCHANGE_DATA).
--- Columns are those the project's SQL (CommonHelper.3/.4/.5/.6/.15, FlowOperation.Business.cs,
--- EndAccount.cs) and the stand-ins (stubs/Framework HighWay.*.cs, SendRec.cs, ExchangeData.cs) use.
+-- Columns are those the project's SQL (the CommonHelper archive pieces, CommonHelper.ImagesLotteryAndAuthority.cs,
+-- FlowOperation.Business.cs, EndAccount.cs) and the stand-ins (stubs/Framework HighWay.*.cs, SendRec.cs, ExchangeData.cs) use.
 -- No sequences: the stand-ins take MAX(key) + 1 for a record inserted without a key; archive copies
 -- keep the key of their running row.
 -- Tables another file may create as well (other jobs read some of them) are written
 -- CREATE TABLE IF NOT EXISTS (with the key) plus ADD COLUMN IF NOT EXISTS for each column, so no
 -- column is lost whatever loads first.
--- HIGHWAY_STORAGE.T_HIGHWAYPROINST has no STATISTIC_TYPE: CommonHelper.5/.15 join it to T_SERVERPART
+-- HIGHWAY_STORAGE.T_HIGHWAYPROINST has no STATISTIC_TYPE: CommonHelper.CommodityArchive.cs and .CommodityChangeArchive.cs join it to T_SERVERPART
 -- and name that column unqualified.
 SET sql_mode=ORACLE;
 CREATE DATABASE IF NOT EXISTS HIGHWAY_RUNNING CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
@@ -84,8 +84,8 @@ CALL HIGHWAY_RUNNING.CREATE_CASE_TABLES('HIGHWAY_RUNNING');
 CALL HIGHWAY_RUNNING.CREATE_CASE_TABLES('HIGHWAY_STORAGE');
 CALL HIGHWAY_RUNNING.CREATE_COMMODITY_TABLE('HIGHWAY_RUNNING.T_COMMODITY');
 -- The stock of the platform's own province (PROVINCE_CODE) is T_COMMODITY; a service area of another
--- province keeps its stock in T_COMMODITY_<its DIVISION_CODE value> (CommonHelper.3 EndProinst);
--- 330000 is the other province the code names (CommonHelper.2's default province).
+-- province keeps its stock in T_COMMODITY_<its DIVISION_CODE value> (CommonHelper.ProcessArchive.cs EndProinst);
+-- 330000 is the other province the code names (CommonHelper.Push.cs's default province).
 CALL HIGHWAY_RUNNING.CREATE_COMMODITY_TABLE('HIGHWAY_STORAGE.T_COMMODITY');
 CALL HIGHWAY_RUNNING.CREATE_COMMODITY_TABLE('HIGHWAY_STORAGE.T_COMMODITY_330000');
 DROP PROCEDURE HIGHWAY_RUNNING.CREATE_CASE_TABLES;

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>J8: app push with in-app messages (CommonHelper.PushMsgToAPP through GetuiSDK).</summary>
+    /// <summary>App push with in-app messages (CommonHelper.PushMsgToAPP through GetuiSDK).</summary>
     public class AppPushTests
     {
         private const string WalkAbout = "c26c1620-2149-4b3d-ac2e-07e0c0494042";

@@ -8,7 +8,7 @@ using Notices = GARNETO.Common.Common.CommonHelper;
 
 namespace Tests
 {
-    /// <summary>J16: a finished workflow case archived by CommonHelper.EndProinst, as the workflow pages call it.</summary>
+    /// <summary>A finished workflow case archived by CommonHelper.EndProinst, as the workflow pages call it.</summary>
     public class ArchiveTests
     {
         private static readonly Random Random = new Random();

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>J9: a member's module authority and the to-do counts built on it (CommonHelper.6/.7/.8).</summary>
+    /// <summary>A member's module authority and the to-do counts built on it (CommonHelper.ImagesLotteryAndAuthority.cs, .PendingItems.cs, .ToDoCountsAndPosts.cs).</summary>
     public class AuthorityTests
     {
         private const string Tender = "916cdbb5-f05b-4624-b6c4-9f111d4389fc";

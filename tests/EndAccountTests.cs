@@ -10,7 +10,7 @@ namespace Tests
     public class EndAccountTests
     {
         /// <summary>
-        /// J17: the settlements downloaded in the period of the province are listed, a valid corrected
+        /// The settlements downloaded in the period of the province are listed, a valid corrected
         /// copy (T_ENDACCOUNT_TEMP) in place of its settlement; one outside the period or of another
         /// province is not.
         /// </summary>

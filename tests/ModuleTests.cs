@@ -9,8 +9,8 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// J10 module permissions (CommonHelper.13/.14 GetModulePermission, GetObjMemberModule, UpdateModule),
-    /// J11 the app login log (UserOperate), J12 a member for a new platform user (AddMemberByUser).
+    /// Module permissions (CommonHelper.ModulePermission.cs GetModulePermission, GetObjMemberModule, UpdateModule),
+    /// the app login log (UserOperate), a member for a new platform user (AddMemberByUser).
     /// </summary>
     public class ModuleTests
     {

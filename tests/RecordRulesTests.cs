@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>J2: the rules the Business table classes add to plain records.</summary>
+    /// <summary>The rules the Business table classes add to plain records.</summary>
     public class RecordRulesTests
     {
         private static readonly Random Random = new Random();

@@ -13,7 +13,7 @@ namespace Tests
         private static readonly Random Random = new Random();
 
         /// <summary>
-        /// J3: an applet's rows give its pages.json (only active top-level rows, "true"/"false" bare,
+        /// An applet's rows give its pages.json (only active top-level rows, "true"/"false" bare,
         /// style and list nesting); InsertWeChatRoute adds a sub-package whose rows chain by new keys.
         /// </summary>
         [Fact]
@@ -111,7 +111,7 @@ namespace Tests
         }
 
         /// <summary>
-        /// J6, in an ASP.NET host: the member's service areas are those whose code is in the
+        /// In an ASP.NET host, the member's service areas are those whose code is in the
         /// authority of the user bound in the host's province; a second call comes from the cache
         /// until updateCach asks for a fresh list; a member without a binding gets "".
         /// </summary>

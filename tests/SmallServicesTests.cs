@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Data dictionary, HTTP posts and reachability (J18).</summary>
+    /// <summary>Data dictionary, HTTP posts and reachability.</summary>
     public class SmallServicesTests
     {
         /// <summary>

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Trees and drop-downs of the table classes (J4) and the service-area trees of CommonHelper (J5).</summary>
+    /// <summary>Trees and drop-downs of the table classes and the service-area trees of CommonHelper.</summary>
     public class TreeTests : IDisposable
     {
         // Every row of a test has a key in B+1 … B+99, with B unique to the test; Dispose deletes them.
@@ -50,7 +50,7 @@ namespace Tests
             return string.Join("|", nodes.Cast<TreeNode>().Select(n => n.Text));
         }
 
-        #region J4 rows: a type tree (B+41 … B+44) of owner unit B whose second level owns two service areas
+        #region Rows: a type tree (B+41 … B+44) of owner unit B whose second level owns two service areas
         private void AutoTypes()
         {
             ServiceAreas();
@@ -65,7 +65,7 @@ namespace Tests
         }
         #endregion
 
-        /// <summary>J4: the type tree with its service areas and shops as the pages bind it.</summary>
+        /// <summary>The type tree with its service areas and shops as the pages bind it.</summary>
         [Fact]
         public void AutoTypeTreeListsTypesServiceAreasAndShops()
         {
@@ -130,7 +130,7 @@ namespace Tests
             Assert.Empty(head.ChildNodes[1].ChildNodes);
         }
 
-        #region J4 rows: user types / departments (B+51 … B+54) of province B+1 and users / staff (B+56 … B+59)
+        #region Rows: user types / departments (B+51 … B+54) of province B+1 and users / staff (B+56 … B+59)
         private void UserTypes()
         {
             const string type = "T_USERTYPE", typeColumns = "USERTYPE_ID,USERTYPE_PID,USERTYPE_NAME,USERTYPE_INDEX,PROVINCE_CODE";
@@ -272,7 +272,7 @@ namespace Tests
             Assert.Equal((B + 86).ToString(), apps.SelectedValue);
         }
 
-        #region J5 rows: two provinces (B+1, B+2), a region type in the first, service areas and shops
+        #region Rows: two provinces (B+1, B+2), a region type in the first, service areas and shops
         private string P1 { get { return (B + 1).ToString(); } }
         private string P2 { get { return (B + 2).ToString(); } }
         private string Code(int n) { return "S" + B + "_" + n; }
@@ -301,7 +301,7 @@ namespace Tests
         }
         #endregion
 
-        /// <summary>J5: the province / region type / service area / shop tree as the pages bind it, and ExpandMethod.</summary>
+        /// <summary>The province / region type / service area / shop tree as the pages bind it, and ExpandMethod.</summary>
         [Fact]
         public void ServerPartTreeListsProvincesRegionTypesAreasAndShops()
         {
@@ -357,7 +357,7 @@ namespace Tests
                     else yield return node;
         }
 
-        /// <summary>A service-area list and a province list given together both restrict the tree (CommonHelper.9, .10).</summary>
+        /// <summary>A service-area list and a province list given together both restrict the tree (CommonHelper.ServerPartTree.cs, .BusinessTree.cs).</summary>
         [Fact]
         public void ServerPartTreesApplyAreaAndProvinceFiltersTogether()
         {

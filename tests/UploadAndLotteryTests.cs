@@ -22,12 +22,12 @@ namespace Tests
             }
         }
 
-        /// <summary>J14, in an ASP.NET request: a data-URI image lands as a file under the site and as a T_IMAGE row.</summary>
+        /// <summary>In an ASP.NET request: a data-URI image lands as a file under the site and as a T_IMAGE row.</summary>
         [Fact]
         public void UploadedImageLandsAsFileAndRow()
         {
             int table = Random.Next(100000000, 200000000);
-            string folder = "/UploadImageDir/J14" + Guid.NewGuid().ToString("N").Substring(0, 8) + "/";
+            string folder = "/UploadImageDir/" + Guid.NewGuid().ToString("N").Substring(0, 8) + "/";
             byte[] image = { 0xFF, 0xD8, 0xFF, 0xE0, 1, 2, 3, 0xFF, 0xD9 };
 
             Assert.Equal(true, AspNetHost.Run(Upload, "data:image/jpeg;base64," + Convert.ToBase64String(image), folder, table.ToString()));
@@ -41,16 +41,16 @@ namespace Tests
             Assert.Equal(image, File.ReadAllBytes(AspNetHost.Site + path));
         }
 
-        /// <summary>J14: text that is not base64 stores nothing and reports false.</summary>
+        /// <summary>Text that is not base64 stores nothing and reports false.</summary>
         [Fact]
         public void UploadOfNonBase64IsRefused()
         {
             int table = Random.Next(100000000, 200000000);
-            Assert.Equal(false, AspNetHost.Run(Upload, "not*base64", "/UploadImageDir/J14/", table.ToString()));
+            Assert.Equal(false, AspNetHost.Run(Upload, "not*base64", "/UploadImageDir/", table.ToString()));
             Assert.Equal(0L, Convert.ToInt64(Db.Scalar("SELECT COUNT(*) FROM T_IMAGE WHERE TABLE_ID = @p0", table)));
         }
 
-        /// <summary>J15: draws are distinct and in [min, max); a drawn number already taken is drawn again.</summary>
+        /// <summary>Draws are distinct and in [min, max); a drawn number already taken is drawn again.</summary>
         [Fact]
         public void DrawsAreDistinctAndInRange()
         {
@@ -65,7 +65,7 @@ namespace Tests
             Assert.Contains(0, Enumerable.Range(0, 50).SelectMany(i => CommonHelper.getRandomNum(2, 0, 3)));
         }
 
-        /// <summary>J15: a level with all the probability is always chosen, none gives the default; amounts stay in the level's interval.</summary>
+        /// <summary>A level with all the probability is always chosen, none gives the default; amounts stay in the level's interval.</summary>
         [Fact]
         public void LevelsAndAmountsFollowTheProbabilities()
         {

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>WeChat template messages (J7) and the mini-program login (J13), on the WeChat stand-in.</summary>
+    /// <summary>WeChat template messages and the mini-program login, on the WeChat stand-in.</summary>
     public class WeChatTests
     {
         private static readonly WeChatServer Server = WeChatServer.At(ConfigurationManager.AppSettings["WeChatApi"]);
