@@ -591,11 +591,13 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
                     WHERE ROLE_GUID IN (" + _RoleGuid + ") AND ROLE_ID IN ({0})", FilterIdList(roleIds));
             // Role rows are added only when roleIds is given.
             if (!string.IsNullOrEmpty(roleIds))
-            foreach (DataRow dr in new Module(_Transaction).ExecuteDataTable(strRoleWhere).Rows)
             {
-                DataRow newdr = dt.NewRow();
-                newdr["MODULE_GUID"] = dr["MODULE_GUID"].ToString();
-                dt.Rows.Add(newdr);
+                foreach (DataRow dr in new Module(_Transaction).ExecuteDataTable(strRoleWhere).Rows)
+                {
+                    DataRow newdr = dt.NewRow();
+                    newdr["MODULE_GUID"] = dr["MODULE_GUID"].ToString();
+                    dt.Rows.Add(newdr);
+                }
             }
             return dt;
         }
