@@ -293,7 +293,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             try
             {
                 MEMBERSHIP ms = new MEMBERSHIP(_Transaction);
-                ms.PROVINCE_CODE = Convert.ToInt32(provinceCode);//省编码
+                ms.PROVINCE_CODE = provinceCode;//省编码
                 ms.MEMBERSHIP_NAME = userName;//会员名称
                 ms.MEMBERSHIP_MOBILEPHONE = mobile;
                 ms.Insert();
