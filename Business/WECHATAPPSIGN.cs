@@ -104,6 +104,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             string queryObscureName = string.IsNullOrEmpty(obscureName) ? "" : " AND OWNERUNIT_NAME like '%" + obscureName.Replace("'", "''") + "%'";
             //判断可用
             queryObscureName += JudgeValid ? " AND OWNERUNIT_STATE = 1" : "";
+            queryObscureName += _Province_code == null ? "" : " AND PROVINCE_CODE = " + _Province_code;
 
             //查询条件附加判断
             string querySqlString = string.Format(sqlFormat, queryPid, queryObscureName, sqlWhere);

@@ -65,6 +65,7 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
 			// becomes '%O''Brien%'.
 			string result2 = string.IsNullOrEmpty(obscureName) ? "" : " AND OWNERUNIT_NAME like '%" + obscureName.Replace("'", "''") + "%'";
             result2 += JudgeValid ? " AND OWNERUNIT_STATE = 1" : "";
+            result2 += _Province_code == null ? "" : " AND PROVINCE_CODE = " + _Province_code;
 			// No space separates {0} from {1}; result1 always ends with a space, so the joined
 			// text stays valid SQL.
 			string SQLString = string.Format(@"SELECT * FROM T_OWNERUNIT WHERE {0}{1}ORDER BY OWNERUNIT_PID,OWNERUNIT_INDEX", result1, result2);

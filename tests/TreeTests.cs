@@ -237,29 +237,36 @@ namespace Tests
             Row("PLATFORM_DICTIONARY.T_FIELDEXPLAIN", "FIELDEXPLAIN_ID,FIELDEXPLAIN_FIELD", B + 3, "OWNERUNIT_NATURE");
             Row("PLATFORM_DICTIONARY.T_FIELDENUM", "FIELDENUM_ID,FIELDEXPLAIN_ID,FIELDENUM_PID,FIELDENUM_VALUE,FIELDENUM_NAME", B + 4, B + 3, -1, (B + 4).ToString(), "管理单位");
             Row("PLATFORM_DICTIONARY.T_FIELDENUM", "FIELDENUM_ID,FIELDEXPLAIN_ID,FIELDENUM_PID,FIELDENUM_VALUE,FIELDENUM_NAME", B + 5, B + 3, -1, (B + 5).ToString(), "经营单位");
-            const string unit = "T_OWNERUNIT", unitColumns = "OWNERUNIT_ID,OWNERUNIT_PID,OWNERUNIT_NAME,OWNERUNIT_NATURE,OWNERUNIT_STATE,OWNERUNIT_INDEX,OWNERUNIT_ICO";
-            Row(unit, unitColumns, B + 65, -1, "集团" + tag, B + 4, 1, 1, "/i.png");
-            Row(unit, unitColumns, B + 66, B + 65, "子公司" + tag, B + 5, 0, 1, null);
-            Row(unit, unitColumns, B + 67, B + 66, "孙公司" + tag, B + 5, 1, 1, null);
+            const string unit = "T_OWNERUNIT", unitColumns = "OWNERUNIT_ID,OWNERUNIT_PID,OWNERUNIT_NAME,OWNERUNIT_NATURE,OWNERUNIT_STATE,OWNERUNIT_INDEX,OWNERUNIT_ICO,PROVINCE_CODE";
+            Row(unit, unitColumns, B + 65, -1, "集团" + tag, B + 4, 1, 1, "/i.png", B + 1);
+            Row(unit, unitColumns, B + 66, B + 65, "子公司" + tag, B + 5, 0, 1, null, B + 1);
+            Row(unit, unitColumns, B + 67, B + 66, "孙公司" + tag, B + 5, 1, 1, null, B + 1);
             Row("T_WECHATAPPSIGN", "WECHATAPPSIGN_ID,WECHATAPPSIGN_NAME,OWNERUNIT_ID", B + 85, "应用一", B + 65);
             Row("T_WECHATAPPSIGN", "WECHATAPPSIGN_ID,WECHATAPPSIGN_NAME,OWNERUNIT_ID", B + 86, "应用二", B + 65);
             var all = new List<ListItemEx>();
             var inUse = new List<ListItemEx>();
             var withoutChild = new List<ListItemEx>();
+            var otherProvince = new List<ListItemEx>();
             var tree = new TreeView();
             var apps = new DropDownListEx();
+            System.Data.DataTable otherProvinceUnits;
             using (var transaction = new Transaction())
             {
                 var publicSign = new WECHATPUBLICSIGN(transaction);
                 publicSign.BindingDropDownList(all, tag, false);
                 publicSign.BindingDropDownList(inUse, tag, true);
                 publicSign.BindingDropDownList(withoutChild, tag, false, (B + 66).ToString());
+                publicSign.BindingDropDownList(otherProvince, tag, false, "", B + 2);
+                otherProvinceUnits = new WECHATAPPSIGN(transaction).GetOwnerUnitDataSource("", tag, false, B + 2);
                 new WECHATAPPSIGN(transaction).BindingOwnerUnitTreeView("", tree.Nodes, "", true, "M1", "Unit.aspx", sqlWhere: " AND OWNERUNIT_NAME LIKE '%" + tag + "'");
                 WECHATAPPSIGN.BindDropDownListEx(transaction, apps, "0", "全部", (B + 86).ToString(), " AND OWNERUNIT_ID = " + (B + 65));
             }
             Assert.Equal("集团:0:True|子公司:1:False|孙公司:2:True", string.Join("|", all.Select(i => i.Text.Replace(tag, "") + ":" + i.Level + ":" + i.Enabled)));
             Assert.Equal("集团" + tag, Assert.Single(inUse).Text);
             Assert.Equal("集团" + tag, Assert.Single(withoutChild).Text);
+            // The units of one province: none of these three is in province B+2.
+            Assert.Empty(otherProvince);
+            Assert.Equal(0, otherProvinceUnits.Rows.Count);
 
             TreeNode head = Assert.Single(tree.Nodes.Cast<TreeNode>());
             Assert.Equal("&nbsp;集团" + tag + "【管理单位】", head.Text);
