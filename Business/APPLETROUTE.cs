@@ -264,8 +264,9 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
 
         /// <summary>
         /// Adds one sub-package with two pages, "index" and "detail". The root name and the page
-        /// title come from the arguments. All rows copy the applet and type from the first existing
-        /// sub-package root.
+        /// title come from the arguments. All rows copy the applet from the first existing
+        /// sub-package root, or from the first top-level route row when there is none yet, and
+        /// have type 2000.
         /// </summary>
         public static void InsertWeChatRoute(Transaction transaction, string rootName, string pageName)
         {
@@ -273,8 +274,10 @@ namespace SuperMap.RealEstate.MobileServicePlatform.Business
             // sets the new node's name and order. For example, 3 existing roots give
             // "subPackages[3]" with index 40.
             var listRa = new APPLETROUTE(transaction).FillCollection("WHERE APPLETROUTE_TYPE = 2000 AND APPLETROUTE_PID = -1", null);
+            var rFirst = listRa.Count > 0 ? listRa[0] : new APPLETROUTE(transaction).FillCollection("WHERE APPLETROUTE_PID = -1", null)[0];
+            rFirst.APPLETROUTE_TYPE = 2000;
             //插入subPackages根节点
-            var rContentRoot = InsertData(transaction, listRa[0], -1, "subPackages[" + listRa.Count + "]", "", (listRa.Count + 1) * 10);
+            var rContentRoot = InsertData(transaction, rFirst, -1, "subPackages[" + listRa.Count + "]", "", (listRa.Count + 1) * 10);
             //插入下级节点 root
             InsertData(transaction, rContentRoot, rContentRoot.APPLETROUTE_ID, "root", rootName, 10);
             //插入下级节点 pages

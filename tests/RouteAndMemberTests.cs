@@ -99,6 +99,31 @@ namespace Tests
             }
         }
 
+        /// <summary>The first sub-package of an applet that has only pages takes the applet from its top-level row.</summary>
+        [Fact]
+        public void FirstSubPackageIsInsertedForTheApplet()
+        {
+            int applet = Random.Next(200000000, 300000000);
+            try
+            {
+                Db.Execute("INSERT INTO T_APPLETROUTE (APPLETROUTE_ID, APPLETROUTE_PID, APPLET_TYPE, APPLET_ID, APPLETROUTE_TYPE, APPLETROUTE_NAME, APPLETROUTE_INDEX, APPLETROUTE_STATE) VALUES (@p0, -1, 1, @p0, 1000, 'pages[0]', 10, 1)", applet);
+                Assert.Equal(0, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM T_APPLETROUTE WHERE APPLETROUTE_TYPE = 2000 AND APPLETROUTE_PID = -1")));
+                using (var transaction = new Transaction())
+                {
+                    APPLETROUTE.InsertWeChatRoute(transaction, "pkg", "Orders");
+                    transaction.Commit();
+                }
+                DataRow root = Db.Query("SELECT * FROM T_APPLETROUTE WHERE APPLETROUTE_PID = -1 AND APPLET_ID = @p0 AND APPLETROUTE_TYPE = 2000", applet).Rows.Cast<DataRow>().Single();
+                Assert.Equal("subPackages[0]", root["APPLETROUTE_NAME"]);
+                Assert.Equal(10, Convert.ToInt32(root["APPLETROUTE_INDEX"]));
+                Assert.Equal(11, Convert.ToInt32(Db.Scalar("SELECT COUNT(*) FROM T_APPLETROUTE WHERE APPLET_ID = @p0 AND APPLETROUTE_TYPE = 2000 AND APPLETROUTE_PID <> -1", applet)));
+            }
+            finally
+            {
+                Db.Execute("DELETE FROM T_APPLETROUTE WHERE APPLET_ID = @p0", applet);
+            }
+        }
+
         private static object MemberServerParts(object[] args)
         {
             using (var transaction = new Transaction())
