@@ -246,6 +246,7 @@ namespace Tests
             var all = new List<ListItemEx>();
             var inUse = new List<ListItemEx>();
             var withoutChild = new List<ListItemEx>();
+            var inProvince = new List<ListItemEx>();
             var otherProvince = new List<ListItemEx>();
             var tree = new TreeView();
             var apps = new DropDownListEx();
@@ -256,6 +257,7 @@ namespace Tests
                 publicSign.BindingDropDownList(all, tag, false);
                 publicSign.BindingDropDownList(inUse, tag, true);
                 publicSign.BindingDropDownList(withoutChild, tag, false, (B + 66).ToString());
+                publicSign.BindingDropDownList(inProvince, tag, false, "", B + 1);
                 publicSign.BindingDropDownList(otherProvince, tag, false, "", B + 2);
                 otherProvinceUnits = new WECHATAPPSIGN(transaction).GetOwnerUnitDataSource("", tag, false, B + 2);
                 new WECHATAPPSIGN(transaction).BindingOwnerUnitTreeView("", tree.Nodes, "", true, "M1", "Unit.aspx", sqlWhere: " AND OWNERUNIT_NAME LIKE '%" + tag + "'");
@@ -264,7 +266,8 @@ namespace Tests
             Assert.Equal("集团:0:True|子公司:1:False|孙公司:2:True", string.Join("|", all.Select(i => i.Text.Replace(tag, "") + ":" + i.Level + ":" + i.Enabled)));
             Assert.Equal("集团" + tag, Assert.Single(inUse).Text);
             Assert.Equal("集团" + tag, Assert.Single(withoutChild).Text);
-            // The units of one province: none of these three is in province B+2.
+            // The units of one province: all three are in province B+1, none in B+2.
+            Assert.Equal(all.Select(i => i.Value), inProvince.Select(i => i.Value));
             Assert.Empty(otherProvince);
             Assert.Equal(0, otherProvinceUnits.Rows.Count);
 
